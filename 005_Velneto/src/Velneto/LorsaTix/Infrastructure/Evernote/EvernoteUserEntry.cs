@@ -1,0 +1,236 @@
+using System;
+using System.Xml;
+using System.Collections;
+
+namespace Velneto.LorsaTix.Infrastructure.Evernote
+{
+	/// <summary>
+	/// Summary description for evernoteUserEntry.
+	/// </summary>
+	internal class EvernoteUserEntry : ConfigEntry
+	{
+        #region Variables
+
+        private string username = string.Empty;
+        private string token = string.Empty;
+        private string userid = string.Empty;
+        private string notestoreurl = string.Empty;
+        private long expires = 0;
+
+        /// <summary>
+        /// The outer element wraps the whole list of accounts, while each account is written inside
+        /// its own per-user element.
+        /// </summary>
+        private static readonly string _startElement = "Velneto-ANA-EvernoteUsers";
+        private static readonly string _startTaskElement = "Velneto-ANA-User";
+        private static readonly string _sampleText = "";
+        #endregion //Variables
+
+        #region Constructor
+        public EvernoteUserEntry()
+            : base(_startElement, _sampleText)
+        {
+        }
+        #endregion
+
+        #region Properties
+
+        public string Name
+        {
+            get { return username; }
+            set { username = value; }
+        }
+
+        public string Token
+        {
+            get { return token; }
+            set { token = value; }
+        }
+
+        public string UserId 
+        {
+            get { return userid; }
+            set { userid = value; }
+        }
+
+        public string NoteStoreUrl 
+        {
+            get { return notestoreurl; }
+            set { notestoreurl = value; }
+        }
+
+        public long Expires 
+        {
+            get { return expires; }
+            set { expires = value; }
+        }
+        #endregion //Properties
+
+        #region Methods
+
+        /// <summary>
+        /// Without a flag this opens the outer list element, not a single user's element.
+        /// </summary>
+        public static new void WriteXMLStart(ref System.Xml.XmlTextWriter a_anXWriter)
+        {
+            WriteXMLStart(ref a_anXWriter, false);
+        }
+        public static void WriteXMLStart(ref System.Xml.XmlTextWriter a_anXWriter, bool isNewUser)
+        {
+            if(isNewUser)
+                ConfigEntry.WriteXMLStart(ref a_anXWriter, _startTaskElement);
+            else
+                ConfigEntry.WriteXMLStart(ref a_anXWriter, _startElement);
+        }
+
+        public override void WriteXML(ref System.Xml.XmlTextWriter a_anXWriter)
+        {
+            // Nothing is written when the underlying stream is not writable, so the entry is
+            // silently left out of the file.
+            if (a_anXWriter.BaseStream.CanWrite)
+            {
+                // Each entry opens its own per-user element, so the caller must have opened the
+                // outer list element first.
+                WriteXMLStart(ref a_anXWriter, true);
+
+                a_anXWriter.WriteElementString("Name", username);
+                a_anXWriter.WriteElementString("Token", token);
+                a_anXWriter.WriteElementString("UserId", userid);
+                a_anXWriter.WriteElementString("NoteStoreUrl", notestoreurl);
+                // Expires is written with the current culture's number format and read back with
+                // long.Parse, so both sides must use the same culture.
+                a_anXWriter.WriteElementString("Expires", expires.ToString());
+
+                ConfigEntry.WriteXMLStop(ref a_anXWriter);
+            }
+        }
+
+        /// <summary>
+        /// Expects the reader positioned on the outer list element; adds one new list to the
+        /// caller's list even when no users follow.
+        /// </summary>
+        public static void ParseXML(ref XmlTextReader a_xmltextreader, ref ArrayList a_arraylistConfigList)
+        {
+            bool doneFlag = false;
+            EvernoteUserEntry evernoteUserEntry = null;
+            ConfigList configList = null;
+
+            configList = new ConfigList("Velneto-ANA-EvernoteUsers");
+            a_arraylistConfigList.Add(configList);
+            while (!doneFlag)
+            {
+                a_xmltextreader.Read();
+
+                // An end tag of a user element stores the entry built since its start tag; the
+                // next end tag that follows closes the whole list and ends parsing.
+                if (a_xmltextreader.NodeType == XmlNodeType.EndElement)
+                {
+                    if (a_xmltextreader.Name == "Velneto-ANA-User")
+                    {
+                        // A user end tag without a preceding start tag adds a null entry.
+                        configList.Add(evernoteUserEntry);
+                        a_xmltextreader.Read();
+                    }
+                    if (a_xmltextreader.NodeType == XmlNodeType.EndElement)
+                    {
+                        doneFlag = true;
+                        return;
+                    }
+                }
+                switch (a_xmltextreader.Name)
+                {
+                    case "Velneto-ANA-User":
+                        // Child elements are only valid after this; a field element outside a user
+                        // element dereferences a null entry.
+                        evernoteUserEntry = new EvernoteUserEntry();
+                        break;
+                    case "Name":
+                        a_xmltextreader.Read();//Move to the text
+                        evernoteUserEntry.Name = a_xmltextreader.Value;
+                        ReadXMLTag(ref a_xmltextreader, a_xmltextreader.NodeType);
+                        break;
+                    case "Token":
+                        a_xmltextreader.Read();//Move to the text
+                        evernoteUserEntry.Token = a_xmltextreader.Value;
+                        ReadXMLTag(ref a_xmltextreader, a_xmltextreader.NodeType);
+                        break;
+                    case "UserId":
+                        a_xmltextreader.Read();//Move to the text
+                        evernoteUserEntry.UserId = a_xmltextreader.Value;
+                        ReadXMLTag(ref a_xmltextreader, a_xmltextreader.NodeType);
+                        break;
+                    case "NoteStoreUrl":
+                        a_xmltextreader.Read();//Move to the text
+                        evernoteUserEntry.NoteStoreUrl = a_xmltextreader.Value;
+                        ReadXMLTag(ref a_xmltextreader, a_xmltextreader.NodeType);
+                        break;
+                    case "Expires":
+                        a_xmltextreader.Read();//Move to the text
+                        // A missing or non-numeric Expires value throws here and stops the whole
+                        // parse.
+                        evernoteUserEntry.Expires = long.Parse(a_xmltextreader.Value);
+                        ReadXMLTag(ref a_xmltextreader, a_xmltextreader.NodeType);
+                        break;
+                    default:
+                        // Unknown elements are skipped by stepping past their text to their end
+                        // tag, so they must hold simple text content.
+                        a_xmltextreader.Read();//Move to the text no preceding tag recognized
+                        ReadXMLTag(ref a_xmltextreader, a_xmltextreader.NodeType);//Move to the end tag
+                        break;
+                }
+            }
+        }
+
+        public override bool Validate()
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Assumes the argument is an EvernoteUserEntry; any other type makes the cast yield null
+        /// and throws. A field that is null on either side is not compared, so it counts as equal;
+        /// Expires is always compared.
+        /// </summary>
+        public override bool IsEqual(ConfigEntry a_configEntry)
+        {
+            EvernoteUserEntry EvernoteUserEntry = a_configEntry as EvernoteUserEntry;
+            bool a_ret = true;
+            if(Name!=null && EvernoteUserEntry.Name != null)
+               a_ret = Name.Equals(EvernoteUserEntry.Name);
+            if (Token != null && EvernoteUserEntry.Token != null)
+                a_ret = a_ret && Token.Equals(EvernoteUserEntry.Token);
+            if (UserId != null && EvernoteUserEntry.UserId != null)
+                a_ret = a_ret && UserId.Equals(EvernoteUserEntry.UserId);
+            if (NoteStoreUrl != null && EvernoteUserEntry.NoteStoreUrl != null)
+                a_ret = a_ret && NoteStoreUrl.Equals(EvernoteUserEntry.NoteStoreUrl);
+            a_ret = a_ret && Expires.Equals(EvernoteUserEntry.Expires);
+
+            return a_ret;
+        }
+
+        /// <summary>
+        /// Returns a new entry with all five fields copied; null in gives null out.
+        /// </summary>
+        public static EvernoteUserEntry Copy(EvernoteUserEntry a_entry)
+        {
+            if (null == a_entry)
+            {
+                return null;
+            }
+            else
+            {
+                EvernoteUserEntry lvis_config = new EvernoteUserEntry();
+
+                lvis_config.Name = a_entry.Name;
+                lvis_config.NoteStoreUrl = a_entry.NoteStoreUrl;
+                lvis_config.Token = a_entry.Token;
+                lvis_config.UserId = a_entry.UserId;
+                lvis_config.Expires = a_entry.Expires;
+
+                return lvis_config;
+            }
+        }
+
+        #endregion //Methods
+    }
+}

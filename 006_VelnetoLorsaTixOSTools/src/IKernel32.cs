@@ -1,0 +1,7 @@
+namespace Velneto.LorsaTix.OSTools
+{
+  public interface IKernel32
+  {
+    uint GetLastError();
+  }
+}

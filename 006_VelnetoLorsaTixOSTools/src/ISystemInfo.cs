@@ -1,0 +1,7 @@
+namespace Velneto.LorsaTix.OSTools
+{
+  public interface ISystemInfo
+  {
+    bool Is64BitOperatingSystem();
+  }
+}

@@ -1,0 +1,7 @@
+namespace Velneto.LorsaTix.OSTools
+{
+  public interface IWinSpool
+  {
+    bool AddPrinterConnection(string printerName);
+  }
+}

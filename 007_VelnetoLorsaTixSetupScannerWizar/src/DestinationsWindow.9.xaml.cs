@@ -1,0 +1,87 @@
+using ChilkatX;
+using Devices;
+using Devices.Scanner;
+using Velneto.LorsaTix.Volmgr.Main.DataAccess;
+using Velneto.LorsaTix.Volmgr.Main.DataAccess.Interfaces;
+using Velneto.LorsaTix.Volmgr.Main.Utilities;
+using OSTools.Network;
+using SetupScannerWizard.AppCode;
+using System.Windows;
+using System.Windows.Automation.Peers;
+using System.Windows.Controls;
+using Velneto.LorsaTix.AxFramework.Main;
+using Velneto.LorsaTix.AxFramework.Main.Controls;
+using Velneto.LorsaTix.AxFramework.Main.Util;
+using Velneto.LorsaTix.AxFramework.Main.Workflow;
+using Velneto.LorsaTix.AxFramework.Main.Workflow.Actions;
+using Velneto.LorsaTix.AxFramework.Main.Workflow.Actions.Background;
+using Velneto.LorsaTix.AxFramework.Main.Workflow.Actions.Button;
+using Velneto.LorsaTix.AxFramework.Main.Workflow.Activity;
+using Velneto.LorsaTix.AxFramework.Main.Workflow.WorkflowEvents;
+using Velneto.LorsaTix.AxFramework.Main.Forms;
+using System.Windows.Interop;
+using System.Security.Cryptography;
+using Velneto.LorsaTix.AxFramework.Utilities;
+using Velneto.LorsaTix.Volmgr.Main.Utilities.Resources;
+using Velneto.LorsaTix.SetupScannerWizard;
+using System.Windows.Forms;
+using DestinationControl;
+using SetupScannerWizard.Interfaces;
+using ANADefectService;
+using ANASetupWizardPersister;
+
+namespace Velneto.LorsaTix.SetupScannerWizard
+{
+    public partial class DestinationsWindow : Window
+    {
+        #region - Member Variables
+
+        // job/network type
+
+        public static readonly string DESTINATIONEMAIL = "DestinationEmail";  
+        /// <summary>
+        /// These strings name the destination types. Keep each one unique and unchanged, because
+        /// any code that matches on the text depends on it.
+        /// </summary>
+        public static readonly string DESTINATIONNETWORK = "DestinationNetwork"; 
+        public static readonly string DESTINATIONPRINTER = "DestinationPrinter";  
+        public static readonly string DESTINATIONFTP = "DestinationFTP"; 
+        public static readonly string DESTINATIONFAX = "DestinationFax";
+        public static readonly string DESTINATIONFAXSERVER = "DestinationFaxServer";
+        #region Customer Project FIM
+        public static readonly string DESTINATIONSHAREPOINT = "DestinationSharePoint"; 
+        public static readonly string DESTINATIONEVERNOTE = "DestinationEvernote";
+        public static readonly string DESTINATIONGOOGLEDOCS = "DestinationGoogleDocs";
+        public static readonly string DESTINATIONKFOS = "DestinationKfos"; 
+        #endregion Customer Project FIM
+
+        #endregion
+
+        /// <summary>
+        /// Each value is the zero-based position of a wizard page, counted from the destination
+        /// main page at 0. Reordering the pages means renumbering these values too.
+        /// </summary>
+        private enum PAGE_INDECES
+        {
+            DESTINATION_MAIN = 0,
+            EMAIL_PAGE = 1,
+            NETWORK_PAGE = 2,
+            PRINTER_PAGE = 3,
+            FTP_PAGE = 4,
+            FAX_PAGE = 5,
+            /// <summary>
+            /// The cloud service pages SharePoint, Evernote, GoogleDocs and KFOS sit at 6 to 9. The
+            /// fax server type has no page of its own in this list.
+            /// </summary>
+            SP_PAGE = 6,  //  SharePoint
+            EN_PAGE = 7,  //  Evernote
+            GD_PAGE = 8,  //  GoogleDocs
+            KF_PAGE = 9,   //  KFOS
+            /// <summary>
+            /// The group page comes after every destination page, so a new destination page must
+            /// take a value below it, and this one must be moved up.
+            /// </summary>
+            DESTGROUP_PAGE = 10, // EnableGroup Page
+        }
+    }
+}
