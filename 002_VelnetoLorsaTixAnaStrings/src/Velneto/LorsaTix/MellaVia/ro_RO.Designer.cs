@@ -1,4 +1,4 @@
-namespace Velneto.LorsaTix.MellaVia {
+namespace Velneto.LorsaTix.AnaStrings {
     internal partial class ro_RO {
         
         internal static string MSG_SCANNING {
