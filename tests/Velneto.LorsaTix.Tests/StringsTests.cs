@@ -1,0 +1,34 @@
+using System.Globalization;
+using System.Threading;
+using Velneto.LorsaTix.AnaStrings;
+using Xunit;
+
+namespace Velneto.LorsaTix.Tests
+{
+    public class StringsTests
+    {
+        [Fact]
+        public void GetNameMapsCulturesToTheirTable()
+        {
+            Assert.Equal("en-US", Cultures.GetName(new CultureInfo("en-GB")));
+            Assert.Equal("zh-TW", Cultures.GetName(new CultureInfo("zh-HK")));
+            Assert.Equal("de-DE", Cultures.GetName(new CultureInfo("de-DE")));
+            Assert.Equal("en-US", Cultures.GetName(new CultureInfo("sw-KE")));
+        }
+
+        [Fact]
+        public void SetApplicationCultureSetsTheThreadCulture()
+        {
+            var saved = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Assert.True(new Cultures().SetApplicationCulture(Cultures.Languages.FR_FR));
+                Assert.Equal("fr-FR", Thread.CurrentThread.CurrentCulture.Name);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = saved;
+            }
+        }
+    }
+}
