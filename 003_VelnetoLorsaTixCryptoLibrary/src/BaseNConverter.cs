@@ -42,7 +42,7 @@ namespace Velneto.LorsaTix.CryptoLibrary
             }
 
             for (int i = 0; i < data.Length && data[i] == 0; i++)
-                result = '1' + result;
+                result = Digits[0] + result;
 
             return result;
         }
@@ -66,7 +66,7 @@ namespace Velneto.LorsaTix.CryptoLibrary
                 value = value * Base + digit;
             }
 
-            int leadingZeros = encodedString.TakeWhile(c => c == '1').Count();
+            int leadingZeros = encodedString.TakeWhile(c => c == Digits[0]).Count();
             var result = Enumerable.Repeat((byte)0, leadingZeros)
                 .Concat(value.ToByteArray().Reverse().SkipWhile(b => b == 0));
             return result.ToArray();
