@@ -1,0 +1,35 @@
+using System.Globalization;
+using System.Threading;
+using Velneto.LorsaTix.AnacondaExc;
+using Velneto.LorsaTix.AnaStrings;
+using Xunit;
+
+namespace Velneto.LorsaTix.Tests
+{
+    public class AnaStringsTests
+    {
+        [Theory]
+        [InlineData("en-US")]
+        [InlineData("de-DE")]
+        public void LoadStrReadsTheEnglishTable(string culture)
+        {
+            var saved = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
+                Assert.Equal("German - Germany", AnacondaStrings.Instance.LoadStr("TEXT_DEFAULTLANGUAGE_DE_DE"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = saved;
+            }
+        }
+
+        [Fact]
+        public void ExceptionMessageComesFromTheTableWithTheDetail()
+        {
+            var e = new AnaExceptions(AnaExceptions.AnaErrCodes.ERR_FS_FILENOTFOUND, "scan.xml");
+            Assert.Equal("The file scan.xml was not found.", e.Message);
+        }
+    }
+}
