@@ -28,8 +28,8 @@ namespace Velneto.LorsaTix.Tests
         [Fact]
         public void ExceptionMessageComesFromTheTableWithTheDetail()
         {
-            var e = new AnaExceptions(AnaExceptions.AnaErrCodes.ERR_FS_FILENOTFOUND, "scan.xml");
-            Assert.Equal("The file scan.xml was not found.", e.Message);
+            var e = new AnaExceptions(AnaExceptions.AnaErrCodes.PREF_RANGE, "0 to 100");
+            Assert.Equal("The value must be in the range 0 to 100.", e.Message);
         }
     }
 }
