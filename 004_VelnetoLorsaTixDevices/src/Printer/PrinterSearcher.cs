@@ -40,7 +40,7 @@ namespace Velneto.LorsaTix.Devices.Printer
 				LogSearchParameters(printerPath, extendedSearchParams);
 				var installedPrinters = new List<Printer>();
 
-				foreach (var wmiPrinter in _wmiPrinterFactory.GetAllPrinters())
+				foreach (IPrinter wmiPrinter in _wmiPrinterFactory.GetAllPrinters())
 				{
 					bool wmiPrinterIsMatch = ComparePath(printerPath, wmiPrinter) ||
 												CompareQueueDriverAndPort(printerPath, extendedSearchParams, wmiPrinter) ||
