@@ -1,4 +1,5 @@
 using System.Net.NetworkInformation;
+using System.Net.Sockets;
 using System.Threading;
 
 namespace NetworkTools
@@ -31,6 +32,10 @@ namespace NetworkTools
                     catch (PingException)
                     {
                         // A host name that does not resolve counts as a failed try.
+                    }
+                    catch (SocketException)
+                    {
+                        // Mono reports the unresolved name without wrapping it in a PingException.
                     }
                 }
             }
