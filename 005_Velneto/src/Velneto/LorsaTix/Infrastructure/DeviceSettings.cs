@@ -190,14 +190,14 @@ namespace Velneto.LorsaTix.Infrastructure
         /// language for this station. Use this index to access all the other
         /// local specific data from the tables
         /// </summary>
-        private Languages _languageIndex = Languages.English;
+        private Languages _languageIndex = Languages.EN_US;
 
 
         /// <!--DeviceSettings::_LanguageCode-->
         /// <summary>
         /// the language we are using ANA for
         /// </summary>
-        private int _languageCode = Cultures.LocaleData[(int)Languages.English].LangCode;
+        private int _languageCode = Cultures.LocaleData[(int)Languages.EN_US].LangCode;
 
 
         /// <!--PublicDefs::_TimeZoneIndex-->

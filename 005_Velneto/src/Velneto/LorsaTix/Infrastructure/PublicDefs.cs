@@ -1,5 +1,5 @@
 using System;
-using AnacondaExc;
+using Velneto.LorsaTix.AnacondaExc;
 namespace Velneto.LorsaTix.Infrastructure
 {
 	/// <summary>
