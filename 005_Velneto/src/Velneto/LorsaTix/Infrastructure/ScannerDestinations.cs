@@ -12,9 +12,6 @@ namespace Velneto.LorsaTix.Infrastructure
         /// </summary>
         public ScannerDestinationsEmail[] Email { get; set; }
         public ScannerDestinationsNetwork[] Network { get; set; }
-        /// <summary>
-        /// The printer item type is referenced here but its members are not part of this file.
-        /// </summary>
         public ScannerDestinationsPrinter[] Printer { get; set; }
         public ScannerDestinationsFtp[] Ftp { get; set; }
         public ScannerDestinationsFax[] Fax { get; set; }
@@ -60,6 +57,21 @@ namespace Velneto.LorsaTix.Infrastructure
         public string ID { get; set; }
         public string Name { get; set; }
         public ScannerDestinationsPrinterItem[] Item { get; set; }
+    }
+
+    public class ScannerDestinationsPrinterItem
+    {
+        public string ID { get; set; }
+        public bool Selected { get; set; }
+        public string Description { get; set; }
+        public string Address { get; set; }
+        public string Username { get; set; }
+        public string Password { get; set; }
+        public string Domain { get; set; }
+        public string DriverAddress { get; set; }
+        public string DriverInfLocation { get; set; }
+        public string DriverName { get; set; }
+        public string DriverPort { get; set; }
     }
 
     public class ScannerDestinationsFtp
@@ -145,6 +157,27 @@ namespace Velneto.LorsaTix.Infrastructure
         public ScannerDestinationsSharePointItem[] Item { get; set; }
     }
 
+    public class ScannerDestinationsSharePointItem
+    {
+        public string ID { get; set; }
+        public bool Selected { get; set; }
+        public string Description { get; set; }
+        public string Address { get; set; }
+        public string Username { get; set; }
+        public string Password { get; set; }
+        public string DocumentsPath { get; set; }
+        public bool CheckInType { get; set; }
+        public ScannerDestinationsSharePointItemIndexField[] IndexField { get; set; }
+        /// <summary>
+        /// A SharePoint item may carry several certificates, unlike a KFOS item.
+        /// </summary>
+        public ScannerDestinationsSharePointItemCertificate[] Certificate { get; set; }
+        public string ProxyAddress { get; set; }
+        public string ProxyUsername { get; set; }
+        public string ProxyPassword { get; set; }
+        public uint ProxyPort { get; set; }
+    }
+
     /// <summary>
     /// Index field and certificate types for SharePoint items have the same shape as the KFOS ones
     /// below but are separate classes.
@@ -173,11 +206,43 @@ namespace Velneto.LorsaTix.Infrastructure
         public ScannerDestinationsEvernoteItem[] Item { get; set; }
     }
 
+    public class ScannerDestinationsEvernoteItem
+    {
+        public string ID { get; set; }
+        public bool Selected { get; set; }
+        public string Description { get; set; }
+        public string Username { get; set; }
+        public string Notebook { get; set; }
+        public string[] Tags { get; set; }
+        public bool CreateOneNote { get; set; }
+        public bool UseFilename { get; set; }
+        public string Title { get; set; }
+        public string Content { get; set; }
+        public string ProxyAddress { get; set; }
+        public string ProxyUsername { get; set; }
+        public string ProxyPassword { get; set; }
+        public uint ProxyPort { get; set; }
+    }
+
     public class ScannerDestinationsGoogleDocs
     {
         public string ID { get; set; }
         public string Name { get; set; }
         public ScannerDestinationsGoogleDocsItem[] Item { get; set; }
+    }
+
+    public class ScannerDestinationsGoogleDocsItem
+    {
+        public string ID { get; set; }
+        public bool Selected { get; set; }
+        public string Description { get; set; }
+        public string Username { get; set; }
+        public string Password { get; set; }
+        public string Collection { get; set; }
+        public string ProxyAddress { get; set; }
+        public string ProxyUsername { get; set; }
+        public string ProxyPassword { get; set; }
+        public uint ProxyPort { get; set; }
     }
 
     public class ScannerDestinationsKFOS
