@@ -257,17 +257,7 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
                 return false;
             }
             int colon = login.IndexOf(':');
-            return colon >= 0 && UpToNul(login.Substring(colon + 1)) == UpToNul(ReadPassword());
-        }
-
-        /// <summary>
-        /// Mono's NetworkCredential ends a password at its first NUL character (the default password
-        /// is hidden as NULs here), so passwords are compared up to it.
-        /// </summary>
-        private static string UpToNul(string password)
-        {
-            int nul = password.IndexOf('\0');
-            return nul < 0 ? password : password.Substring(0, nul);
+            return colon >= 0 && login.Substring(colon + 1) == ReadPassword();
         }
 
         private static string ContentType(string file)
