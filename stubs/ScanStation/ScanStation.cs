@@ -291,7 +291,7 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
                     doc.LoadXml(DecryptBytes(commandFile));
                     XmlNode command = doc.SelectSingleNode("/ksscommand/command");
                     key = CommandKey(command);
-                    XmlNode valueNode = command.SelectSingleNode("value") ?? doc.SelectSingleNode("/ksscommand/value");
+                    XmlNode valueNode = command.SelectSingleNode("value");
                     if (valueNode != null)
                         value = valueNode.InnerText;
                 }
@@ -321,22 +321,11 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
         }
 
         /// <summary>
-        /// The command's key is the text of the command element (its first three letters, so
-        /// "ORS" and "ORSCMD" are alike), or else its first attribute or first child other than value.
+        /// The command's key is the text of the command element itself, beside its value.
         /// </summary>
         private static string CommandKey(XmlNode command)
         {
-            string key = string.Concat(command.ChildNodes.OfType<XmlCharacterData>().Where(n => !(n is XmlComment)).Select(n => n.Value)).Trim();
-            if (key.Length == 0 && command.Attributes.Count > 0)
-                key = command.Attributes[0].Value.Trim();
-            if (key.Length == 0)
-            {
-                XmlElement child = command.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.Name != "value");
-                if (child != null)
-                    key = child.InnerText.Trim();
-            }
-            key = key.ToUpperInvariant();
-            return key.Length > 3 ? key.Substring(0, 3) : key;
+            return string.Concat(command.ChildNodes.OfType<XmlText>().Select(n => n.Value)).Trim();
         }
 
         private void Execute(string key, string value)
