@@ -6,7 +6,7 @@
 // Usage: KFOSServer.exe <service url> [data file] [image folder]
 //   service url   the destination's KFOS service URL (KFOSData.KfsServiceUrl), e.g.
 //                 http://127.0.0.1:8091/kfos; each service answers at <service url>/<ServiceName>.
-//   data file     XML with the users and shortcuts the server knows:
+//   data file     (may be "") XML with the users and shortcuts the server knows:
 //                 <kfos><user name="scan" password="pw"/>
 //                   <shortcut name="Invoices" type="1" user="">
 //                     <indexField name="inv" displayName="Invoice" dataType="int" required="true"
@@ -47,7 +47,7 @@ namespace KFOSServer
 				Console.Error.WriteLine("usage: KFOSServer.exe <service url> [data file] [image folder]");
 				return 1;
 			}
-			if (args.Length > 1)
+			if (args.Length > 1 && args[1].Length > 0)
 				s_data = XElement.Load(args[1]);
 			s_imageFolder = args.Length > 2 ? args[2] : Path.Combine(Path.GetTempPath(), "KFOSServer");
 			Directory.CreateDirectory(s_imageFolder);
