@@ -28,7 +28,8 @@ namespace Velneto.LorsaTix.Infrastructure
 
     /// <summary>
     /// The analog log: every line goes through NLog to PublicDefs.ANA_LOG_NAME in the user's
-    /// application data folder, unless an NLog configuration of the program names other targets.
+    /// application data folder, with the lines of the libraries that log through NLog, unless an
+    /// NLog configuration of the program names other targets.
     /// </summary>
     public static class AnaLog
     {
@@ -46,7 +47,7 @@ namespace Velneto.LorsaTix.Infrastructure
                     ArchiveAboveSize = 5 * 1024 * 1024,
                     MaxArchiveFiles = 2,
                 };
-                config.AddRule(NLog.LogLevel.Debug, NLog.LogLevel.Fatal, file, "AnaLog");
+                config.AddRule(NLog.LogLevel.Debug, NLog.LogLevel.Fatal, file);
                 LogManager.Configuration = config;
             }
             _logger = LogManager.GetLogger("AnaLog");
