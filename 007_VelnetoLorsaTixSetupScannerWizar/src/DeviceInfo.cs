@@ -337,7 +337,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
 			if (e.Error != null)
 			{
-				System.Windows.MessageBox.Show(e.Error.Message);
+				System.Windows.Forms.MessageBox.Show(e.Error.Message);
 			}
 			else if (e.Cancelled)
 			{

@@ -544,7 +544,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             {
                 DataRow myrow = (row.DataBoundItem as DataRowView).Row;
                 List<ProcessingData> queue;
-                if (GetBackgroundProcessingQueue(myrow, out queue) == FileGetResult.Success)
+                if (GetBackgroundProcessingQueue(myrow, out queue) == (int)FileGetResult.Success)
                 {
                     if (queue.Count > 0)
                     {
@@ -564,9 +564,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             {
                 switch (shutdownoption.RebootOptions)
                 {
-                    case PublicDefs.RebootOptions.Immediately:
+                    case PublicDefs.RebootOptions.LoseJobs:
                         {
-                            if (a_shutdowntype == PublicDefs.ShutdownType.PowerOff)
+                            if (a_shutdowntype == PublicDefs.ShutdownType.Shutdown)
                             {
                                 SendCommand(ShutdownCmdFile, "TEXT_SHUTDOWN");
                             }
@@ -576,9 +576,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                             }
                         }
                         break;
-                    case PublicDefs.RebootOptions.AfterResendDocs:
+                    case PublicDefs.RebootOptions.AfterSentJobs:
                         {
-                            if (a_shutdowntype == PublicDefs.ShutdownType.PowerOff)
+                            if (a_shutdowntype == PublicDefs.ShutdownType.Shutdown)
                             {
                                 SendCommand(ShutdownSentCmdFile, "TEXT_SHUTDOWN");
                             }
@@ -588,9 +588,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                             }
                         }
                         break;
-                    case PublicDefs.RebootOptions.AfterKeeperDocs:
+                    case PublicDefs.RebootOptions.KeepJobs:
                         {
-                            if (a_shutdowntype == PublicDefs.ShutdownType.PowerOff)
+                            if (a_shutdowntype == PublicDefs.ShutdownType.Shutdown)
                             {
                                 SendCommand(ShutdownKeepCmdFile, "TEXT_SHUTDOWN");
                             }

@@ -15,7 +15,6 @@ using System.Windows.Forms;
 using System.Xml;
 
 using Velneto.LorsaTix.Infrastructure;
-using Velneto.LorsaTix.Software.AnaException;
 
 namespace Velneto.LorsaTix.SetupScannerWizard
 {
@@ -489,7 +488,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
                     if (status.Contains("HTTPS"))
                     {
-                        UpdateRowInfo(row);
+                        UpdateRowInfo(row, null);
                     }
                     break;
                 }
@@ -513,7 +512,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(),
                 row["PasswordColumn"].ToString(), ref ssl, strTempFile, "sslog", "BackgroundProcessing.xml", ref blForbidden, ref https))
             {
-                return 1;
+                return blForbidden ? (int)FileGetResult.Forbidden : (int)FileGetResult.Failure;
             }
 
             try

@@ -1,4 +1,3 @@
-using Gat.Controls;
 using System.IO;
 using Velneto.LorsaTix.Infrastructure;
 using System;

@@ -1,6 +1,4 @@
-using ChilkatHelper;
 using Velneto.LorsaTix.AnaStrings;
-using Velneto.LorsaTix.CertificateInstaller;
 using Velneto.LorsaTix.DeviceCapabilities;
 using Velneto.LorsaTix.Infrastructure;
 using Velneto.LorsaTix.OSTools;
@@ -166,7 +164,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard {
                                 case FileGetResult.Success:
                                     if (!UpdateRowFromNetworkInfo(datarow, datarow["ScannerNameColumn"].ToString(),
                                         datarow["IPAddressColumn"].ToString(),
-                                       (bool)datarow["HttpsColumn"]))
+                                       (bool)datarow["HttpsColumn"], null))
                                     {
                                         failed = true;
                                         failedList += string.Format("{0}\n", datarow["ScannerNameColumn"].ToString());
@@ -278,7 +276,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard {
                                               datarow["MacAddressColumn"].ToString(),
                                               selectedConfig.ConfigFilename,
                                               (bool)datarow["IsSS500Column"],
-                                              (bool)datarow["HttpsColumn"]))
+                                              (bool)datarow["HttpsColumn"], null))
                             AnaLog.Log(LogLevel.ERROR, "UploadConfiguration", string.Format("Failed to upload configuration file to scanner: {0} with ipaddress: {1}", datarow["ScannerNameColumn"], datarow["IPAddressColumn"]));
                     }
                 }

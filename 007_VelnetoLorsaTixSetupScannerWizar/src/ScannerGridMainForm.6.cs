@@ -6,14 +6,12 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     using System.Data;
     using System.IO;
     using System.Windows.Forms;
-    using IPAddressControlLib;
     using Velneto.LorsaTix.AnaStrings;
     using Velneto.LorsaTix.Infrastructure;
     using System.Drawing.Text;
 
     using System.Linq;
 
-    using DataGridViewPrint;
     using DeviceCapabilities;
 
     #endregion
@@ -324,7 +322,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             // When ShutdownOptions returns true, it has handled the request itself and no
             // confirmation or restart command is sent.
-            var retVal = ShutdownOptions(PublicDefs.ShutdownType.reboot);
+            var retVal = ShutdownOptions(PublicDefs.ShutdownType.Reboot);
 
             if (retVal)
             {
@@ -347,7 +345,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             // When ShutdownOptions returns true, it has handled the request itself and no
             // power-off command is sent.
-            var retFunction = ShutdownOptions(PublicDefs.ShutdownType.shutdown);
+            var retFunction = ShutdownOptions(PublicDefs.ShutdownType.Shutdown);
 
             if (retFunction)
             {

@@ -3,22 +3,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using Velneto.LorsaTix.Infrastructure;
 using Velneto.LorsaTix.AnaStrings;
-using Velneto.SetupScannerWizard;
-using SetupScannerWizard.Properties;
+using Velneto.LorsaTix.SetupScannerWizard.Properties;
 using System.IO;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Threading;
-using xmlDevice;
 using System.ComponentModel;
 using System.Data;
 using System.Media;
-using CR = IPAddressControlLib;
-using BarcodeOcrSpecialSymbols = Velneto.SetupScannerWizard.Settings.BarcodeOcrSpecialSymbols;
-using CoronaConfiguration;
-using ScannerConfiguration = CoronaConfiguration.ScannerConfiguration;
-using JobSettings = CoronaConfiguration.JobSettings;
-using Nulls = CoronaConfiguration.Nulls;
 
 namespace Velneto.LorsaTix.SetupScannerWizard
 {

@@ -54,7 +54,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             // The certificate callback is detached while the file is opened and attached again
             // afterwards. If OpenConfigFile throws, the catch below is reached before the += runs,
             // so the callback stays detached.
-            ServicePointManager.ServerCertificateValidationCallback -= new RemoteCertificateValidationCallback(this.CertificateValidation);
+            ServicePointManager.ServerCertificateValidationCallback -= new RemoteCertificateValidationCallback(CertificateValidation);
             Scanner scanner;
             this.OpenConfigFile(fileName, out scanner);
             ConfigData configData = new ConfigData()
@@ -64,7 +64,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
               Scanner = scanner
             };
             this.AddConfiguration(configData);
-            ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(this.CertificateValidation);
+            ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(CertificateValidation);
           }
         }
       }
@@ -149,9 +149,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
       }
       // When maximized or minimized, RestoreBounds holds the normal placement. The placement is
       // saved even when the close is cancelled.
-      global::SetupScannerWizard.Properties.Settings.Default.WindowLocation = this.WindowState == FormWindowState.Normal ? this.Location : this.RestoreBounds.Location;
-      global::SetupScannerWizard.Properties.Settings.Default.WindowSize = this.WindowState == FormWindowState.Normal ? this.Size : this.RestoreBounds.Size;
-      global::SetupScannerWizard.Properties.Settings.Default.Save();
+      Properties.Settings.Default.WindowLocation = this.WindowState == FormWindowState.Normal ? this.Location : this.RestoreBounds.Location;
+      Properties.Settings.Default.WindowSize = this.WindowState == FormWindowState.Normal ? this.Size : this.RestoreBounds.Size;
+      Properties.Settings.Default.Save();
       this.Cursor = Cursors.Default;
       e.Cancel = blCancel;
     }

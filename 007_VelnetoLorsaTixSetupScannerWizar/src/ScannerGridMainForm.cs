@@ -79,6 +79,13 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 		public const string REGISTRY_DISPLAYTAB_INDEX = "Index";
 		#endregion
 
+		public enum MenuType
+		{
+			FileMenu,
+			EditMenu,
+			ContextMenu
+		}
+
 		private AnacondaStrings	_astrs;
 
 		ButtonsBase m_btnAddScanner;
@@ -253,8 +260,8 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			ds.Tables[0].Columns.Add("IsSS500Column", Type.GetType("System.Boolean"));
 			ds.Tables[0].Columns.Add("DeviceCapabilities", Type.GetType("Velneto.LorsaTix.DeviceCapabilities.DeviceCapabilitiesWrapper"));
 			
-			checkMarkImage = global::SetupScannerWizard.Properties.Resources.SmallCheck;
-			blankImage = global::SetupScannerWizard.Properties.Resources.Blank;
+			checkMarkImage = Properties.Resources.SmallCheck;
+			blankImage = Properties.Resources.Blank;
 			// The image columns of the table are typed byte[], so the check and blank icons are
 			// converted once here and shared by every row.
 			checkMarkByteArray = ConvertImageToByteArray(checkMarkImage, ImageFormat.Png);
@@ -395,7 +402,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 				// KSSstatus.txt is the first thing read from the device. If it fails, no further
 				// requests are made. Unauthorized means the stored password was rejected.
 				result = GetFileFromDevice(myNewRow, "sslog", "KSSstatus.txt", WakeOnLan.DontAttempt, out mstreamStatus);
-				if (result != FileGetResult.Ok)
+				if (result != FileGetResult.Success)
 				{
 					StopProgressWindow(pc);
 					// Tell user we couldn't get it
@@ -448,7 +455,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 				// Forbidden here gets its own message, but Unauthorized falls into the add-anyway
 				// prompt.
 				result = GetFileFromDevice(myNewRow, "sslog", "KSSNetworkInformation.txt", WakeOnLan.DontAttempt, out mstreamNetworkInformation);
-				if (result != FileGetResult.Ok)
+				if (result != FileGetResult.Success)
 				{
 					StopProgressWindow(pc);
 					AnaLog.Log(LogLevel.Error, "AddScanners", string.Format("Failed to get status on {0}", myNewRow["IPAddressColumn"]));

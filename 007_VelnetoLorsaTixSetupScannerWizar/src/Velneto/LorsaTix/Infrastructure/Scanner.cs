@@ -1,0 +1,26 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Velneto.LorsaTix.Infrastructure
+{
+    /// <summary>
+    /// A configuration as the setup windows edit it: the Scanner XML that ScannerUtility saves
+    /// and reads back. Name is written as ConfigName, the element SysConfig.GetConfigName looks
+    /// for when the configurations are listed.
+    /// </summary>
+    [Serializable]
+    public class Scanner
+    {
+        [XmlElement("ConfigName")]
+        public string Name { get; set; }
+        public ScannerScannerSettings[] ScannerSettings { get; set; }
+        public ScannerDestinations Destinations { get; set; }
+        public ScannerGroup[] Group { get; set; }
+        public ScannerJob[] Job { get; set; }
+        public ScannerUser[] EvernoteUsers { get; set; }
+        /// <summary>
+        /// The stations this configuration was uploaded to.
+        /// </summary>
+        public ScannerDevice[] Upload { get; set; }
+    }
+}
