@@ -1,4 +1,5 @@
 using Velneto.LorsaTix.AnaStrings;
+using Velneto.LorsaTix.CertificateInstaller;
 using Velneto.LorsaTix.DeviceCapabilities;
 using Velneto.LorsaTix.Infrastructure;
 using Velneto.LorsaTix.OSTools;
@@ -276,7 +277,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard {
                                               datarow["MacAddressColumn"].ToString(),
                                               selectedConfig.ConfigFilename,
                                               (bool)datarow["IsSS500Column"],
-                                              (bool)datarow["HttpsColumn"], null))
+                                              (bool)datarow["HttpsColumn"]))
                             AnaLog.Log(LogLevel.ERROR, "UploadConfiguration", string.Format("Failed to upload configuration file to scanner: {0} with ipaddress: {1}", datarow["ScannerNameColumn"], datarow["IPAddressColumn"]));
                     }
                 }

@@ -5,6 +5,6 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         /// <summary>
         /// Kept beside a configuration file: the stations that configuration was uploaded to.
         /// </summary>
-        public const string FILE_NAME_UPLOAD = ScannerGridMainForm.UPLOADSCANNER_FILENAME;
+        public const string FILE_NAME_UPLOAD = "UploadScanner.xml";
     }
 }
