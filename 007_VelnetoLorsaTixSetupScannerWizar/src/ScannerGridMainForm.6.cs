@@ -818,7 +818,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             // Both files use fixed names in the temp folder, so a later call overwrites an earlier
             // one. The caller deletes the returned file once the upload is done.
-            var pwdFile = AnacondaUtility.GetTempPath() + "ksscpd.dat";
+            var pwdFile = AnacondaUtility.GetTempPath() + "ksscpd2.dat";
             var pwdFileTemp = AnacondaUtility.GetTempPath() + "tmpksscpd.dat";
 
             try
