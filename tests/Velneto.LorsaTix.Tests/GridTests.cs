@@ -3,6 +3,7 @@ using System.IO;
 using System.Reflection;
 using System.Text;
 using System.Threading;
+using Velneto.LorsaTix.AnaStrings;
 using Velneto.LorsaTix.SetupScannerWizard;
 using Xunit;
 
@@ -39,6 +40,21 @@ namespace Velneto.LorsaTix.Tests
                 Assert.NotNull(table.Rows[0]["DhcpConfigured"] as byte[]);
             }
             File.Delete(gridFile);
+        }
+
+        [Fact]
+        public void DiscoveryRangeNeedsTwoAddressesInOrder()
+        {
+            using (DiscoverDevices dialog = new DiscoverDevices(AnacondaStrings.Instance))
+            {
+                dialog.StartIpAddress = "192.168.1.9";
+                dialog.EndIpAddress = "192.168.1.10";
+                Assert.True(dialog.ValidRange);
+                dialog.EndIpAddress = "192.168.1.8";
+                Assert.False(dialog.ValidRange);
+                dialog.EndIpAddress = "192.168.1";
+                Assert.False(dialog.ValidRange);
+            }
         }
 
         private static void AddStation(DataTable table, string name, string ip, string password, bool dhcp)
