@@ -92,11 +92,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             m_iCurrentIndex++;
 
-            // ActivePageIndex is read after m_iCurrentIndex was bumped, and the cases act on the
-            // page being entered: 1 after leaving the name page, 2 when entering the summary page.
+            // The wizard raises NextClick before it moves on, so ActivePageIndex is the page being
+            // left: 0 when leaving the name page, 2 when entering the summary page.
             switch (m_Wizard.ActivePageIndex)
             {
-                case 1:
+                case 0:
                     bool reset = false;
                     // Clearing the flag once the text is back to the name loaded by LoadGroup
                     // means an unchanged name is never checked against the group list, so editing
