@@ -17,7 +17,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 	/// <summary>
 	/// Interaction logic for DestinationsWindow.xaml
 	/// </summary>
-	public partial class DestinationsWindow : Window, System.Windows.Markup.IComponentConnector
+	public partial class DestinationsWindow : Window
 	{
 		#region - kfos operations -
 		/// <summary>

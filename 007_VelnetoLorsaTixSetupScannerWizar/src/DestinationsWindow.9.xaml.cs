@@ -1,34 +1,4 @@
-using ChilkatX;
-using Devices;
-using Devices.Scanner;
-using Velneto.LorsaTix.Volmgr.Main.DataAccess;
-using Velneto.LorsaTix.Volmgr.Main.DataAccess.Interfaces;
-using Velneto.LorsaTix.Volmgr.Main.Utilities;
-using OSTools.Network;
-using SetupScannerWizard.AppCode;
 using System.Windows;
-using System.Windows.Automation.Peers;
-using System.Windows.Controls;
-using Velneto.LorsaTix.AxFramework.Main;
-using Velneto.LorsaTix.AxFramework.Main.Controls;
-using Velneto.LorsaTix.AxFramework.Main.Util;
-using Velneto.LorsaTix.AxFramework.Main.Workflow;
-using Velneto.LorsaTix.AxFramework.Main.Workflow.Actions;
-using Velneto.LorsaTix.AxFramework.Main.Workflow.Actions.Background;
-using Velneto.LorsaTix.AxFramework.Main.Workflow.Actions.Button;
-using Velneto.LorsaTix.AxFramework.Main.Workflow.Activity;
-using Velneto.LorsaTix.AxFramework.Main.Workflow.WorkflowEvents;
-using Velneto.LorsaTix.AxFramework.Main.Forms;
-using System.Windows.Interop;
-using System.Security.Cryptography;
-using Velneto.LorsaTix.AxFramework.Utilities;
-using Velneto.LorsaTix.Volmgr.Main.Utilities.Resources;
-using Velneto.LorsaTix.SetupScannerWizard;
-using System.Windows.Forms;
-using DestinationControl;
-using SetupScannerWizard.Interfaces;
-using ANADefectService;
-using ANASetupWizardPersister;
 
 namespace Velneto.LorsaTix.SetupScannerWizard
 {

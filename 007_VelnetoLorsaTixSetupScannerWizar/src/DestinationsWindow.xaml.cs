@@ -42,203 +42,6 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 		private string oldName;
 		#endregion
 
-		#region Controls
-
-		internal Velneto.LorsaTix.Wizard.Wizard m_Wizard;
-		internal Label LabelDestinationsTitle;
-		internal Label LabelDestinationSelect;
-		internal ListBox RadioListBoxScanDestinations;
-		internal Label LabelDestinationName;
-		internal TextBox TextBoxDestinationName;
-		internal Label LabelDestinationsEmailTitle;
-		internal Label LabelEmailDescription;
-		internal TextBox TextBoxEmailDescription;
-		internal Label LabelEmailAddress;
-		internal TextBox TextBoxEmailAddress;
-		internal Button ButtonEmailSearch;
-		internal Button ButtonEmailImport;
-		internal ListBox RadioListBoxEmailSearch;
-		internal ListBox ListBoxEmailImport;
-		internal Label LabelDestinationsNetworkTitle;
-		internal Label LabelNetworkDescription;
-		internal TextBox TextBoxNetworkDescription;
-		internal Label LabelNetworkFolder;
-		internal TextBox TextBoxNetworkFolder;
-		internal Label LabelDestinationsPrinterTitle;
-		internal ScrollViewer ScrollViewerPrinter;
-		internal Label LabelPrinterDescription;
-		internal TextBox TextBoxPrinterDescription;
-		internal Label LabelPrinterAddress;
-		internal TextBox TextBoxPrinterAddress;
-		internal Label LabelPrinterUsername;
-		internal TextBox TextBoxPrinterUsername;
-		internal Label LabelPrinterPassword;
-		internal PasswordBox PasswordBoxPrinterPassword;
-		internal Label LabelPrinterDomain;
-		internal TextBox TextBoxPrinterDomain;
-		internal Expander ExpanderPrinterDriver;
-		internal Label LabelPrinterDriverAddress;
-		internal TextBox TextBoxPrinterDriverAddress;
-		internal Label LabelPrinterDriverInfLocation;
-		internal TextBox TextBoxPrinterDriverInfLocation;
-		internal Button ButtonBrowsePrinterDriverInfLocation;
-		internal Label LabelPrinterDriverName;
-		internal TextBox TextBoxPrinterDriverName;
-		internal Label LabelPrinterDriverPort;
-		internal TextBox TextBoxPrinterDriverPort;
-		internal Label LabelDestinationsFtpTitle;
-		internal ScrollViewer ScrollViewerFtp;
-		internal Label LabelFtpDescription;
-		internal TextBox TextBoxFtpDescription;
-		internal Label LabelFtpFolder;
-		internal TextBox TextBoxFtpFolder;
-		internal Label LabelFtpUsername;
-		internal TextBox TextBoxFtpUsername;
-		internal Label LabelFtpPassword;
-		internal PasswordBox PasswordFtpPassword;
-		internal GroupBox GroupBoxFtpProtocol;
-		internal RadioButton RadioButtonFtp;
-		internal RadioButton RadioButtonFtps;
-		internal RadioButton RadioButtonSftp;
-		internal Label LabelFtpPort;
-		internal IntegerUpDown IntegerUpDownFtpPort;
-		internal GroupBox GroupBoxFtpsEncryption;
-		internal RadioButton RadioButtonFtpsEncryptionImplicit;
-		internal RadioButton RadioButtonFtpsEncryptionExplicit;
-		internal CheckBox CheckBoxFtpPassive;
-		internal CheckBox CheckBoxFtpSsl;
-		internal GroupBox GroupBoxSftpSecurityOptions;
-		internal Label LabelSftpCertificateFilename;
-		internal TextBox TextBoxSftpCertificateFilename;
-		internal Button ButtonSftpCertificateBrowse;
-		internal Label LabelSftpCertificatePassword;
-		internal PasswordBox PasswordBoxSftpCertificatePassword;
-		internal Expander ExpanderFtpProxy;
-		internal Label LabelFtpProxyType;
-		internal ComboBox ComboBoxFtpProxyType;
-		internal Label LabelFtpProxyAddress;
-		internal TextBox TextBoxFtpProxyAddress;
-		internal Label LabelFtpProxyUsername;
-		internal TextBox TextBoxFtpProxyUsername;
-		internal Label LabelFtpProxyPassword;
-		internal PasswordBox PasswordBoxFtpProxyPassword;
-		internal Label LabelFtpProxyPort;
-		internal IntegerUpDown IntegerUpDownFtpProxyPort;
-		internal GroupBox GroupBoxFtpProxyTypeSocks;
-		internal RadioButton RadioButtonFtpProxyTypeSocks4;
-		internal RadioButton RadioButtonFtpProxyTypeSocks5;
-		internal GroupBox GroupBoxFtpProxyTypeHttp;
-		internal RadioButton RadioButtonFtpProxyTypeHttpAuthenticationTypeLogin;
-		internal RadioButton RadioButtonFtpProxyTypeHttpAuthenticationTypeNTLM;
-		internal Label LabelDestinationsFaxTitle;
-		internal Label LabelFaxDescription;
-		internal TextBox TextBoxFaxDescription;
-		internal Label LabelFaxNumber;
-		internal TextBox TextBoxFaxNumer;
-		internal Label LabelDestinationsSharePointTitle;
-		internal ScrollViewer ScrollViewerSharePoint;
-		internal Label LabelSharePointDescription;
-		internal TextBox TextBoxSharePointDescription;
-		internal Label LabelSharePointAddress;
-		internal TextBox TextBoxSharePointAddress;
-		internal Label LabelSharePointUsername;
-		internal TextBox TextBoxSharePointUsername;
-		internal Label LabelSharePointPassword;
-		internal PasswordBox PasswordBoxSharePointPassword;
-		internal Label LabelSharePointDocumentsPath;
-		internal TextBox TextBoxSharePointDocumentsPath;
-		internal Button ButtonSharePointDocumentsPathBrowse;
-		internal Button ButtonSharePointIndexFields;
-		internal Expander ExpanderSharePointCertificate;
-		internal Label LabelSharePointCertificateFilename;
-		internal TextBox TextBoxSharePointCertificateFilename;
-		internal Button ButtonSharePointCertificateBrowse;
-		internal Label LabelSharePointCertificatePassword;
-		internal PasswordBox PasswordBoxSharePointCertificatePassword;
-		internal Expander ExpanderSharePointProxy;
-		internal Label LabelSharePointProxyAddress;
-		internal TextBox TextBoxSharePointProxyAddress;
-		internal Label LabelSharePointProxyUsername;
-		internal TextBox TextBoxSharePointProxyUsername;
-		internal Label LabelSharePointProxyPassword;
-		internal PasswordBox PasswordBoxSharePointProxyPassword;
-		internal Label LabelSharePointProxyPort;
-		internal IntegerUpDown IntegerUpDownSharePointProxyPort;
-		internal Label LabelDestinationsEvernoteTitle;
-		internal ScrollViewer ScrollViewerEvernote;
-		internal Label LabelEvernoteDescription;
-		internal TextBox TextBoxEvernoteDescription;
-		internal Label LabelEvernoteUsername;
-		internal ComboBox ComboBoxEvernoteUsername;
-		internal Label LabelEvernoteNotebook;
-		internal TextBox TextBoxEvernoteNotebook;
-		internal Button ButtonEvernoteNotebookBrowse;
-		internal Button ButtonEvernoteAdvanced;
-		internal Label LabelEvernoteProxySettings;
-		internal Expander ExpanderEvernoteProxy;
-		internal Label LabelEvernoteProxyAddress;
-		internal TextBox TextBoxEvernoteProxyAddress;
-		internal Label LabelEvernoteProxyUsername;
-		internal TextBox TextBoxEvernoteProxyUsername;
-		internal Label LabelEvernoteProxyPassword;
-		internal PasswordBox PasswordBoxEvernoteProxyPassword;
-		internal Label LabelEvernoteProxyPort;
-		internal IntegerUpDown IntegerUpDownEvernoteProxyPort;
-		internal Label LabelDestinationsGoogleDocsTitle;
-		internal ScrollViewer ScrollViewerGoogleDocs;
-		internal Label LabelGoogleDocsDescription;
-		internal TextBox TextBoxGoogleDocsDescription;
-		internal Label LabelGoogleDocsUsername;
-		internal TextBox TextBoxGoogleDocsUsername;
-		internal Label LabelGoogleDocsPassword;
-		internal PasswordBox PasswordBoxGoogleDocsPassword;
-		internal Label LabelGoogleDocsCollection;
-		internal TextBox TextBoxGoogleDocsCollection;
-		internal Button ButtonGoogleDocsCollectionBrowse;
-		internal Label LabelGoogleDocsProxySettings;
-		internal Expander ExpanderGoogleDocsProxy;
-		internal Label LabelGoogleDocsProxyAddress;
-		internal TextBox TextBoxGoogleDocsProxyAddress;
-		internal Label LabelGoogleDocsProxyUsername;
-		internal TextBox TextBoxGoogleDocsProxyUsername;
-		internal Label LabelGoogleDocsProxyPassword;
-		internal PasswordBox PasswordBoxGoogleDocsProxyPassword;
-		internal Label LabelGoogleDocsProxyPort;
-		internal IntegerUpDown IntegerUpDownGoogleDocsProxyPort;
-		internal Label LabelDestinationsKfosTitle;
-		internal ScrollViewer ScrollViewerKfos;
-		internal Label LabelKfosDescription;
-		internal TextBox TextBoxKfosDescription;
-		internal Label LabelKfosIPAddress;
-		internal TextBox TextBoxKfosIPAddress;
-		internal Label LabelKfosProxyPort;
-		internal IntegerUpDown IntegerUpDownKfosPort;
-		internal Label LabelKfosServicesURL;
-		internal TextBox TextBoxKfosServicesURL;
-		internal Label LabelKfosUsername;
-		internal TextBox TextBoxKfosUsername;
-		internal Label LabelKfosPassword;
-		internal PasswordBox PasswordBoxKfosPassword;
-		internal Label LabelKfosClientId;
-		internal TextBox TextBoxKfosClientId;
-		internal Label LabelKfosShortcutType;
-		internal ComboBox ComboBoxKfosShortcutType;
-		internal Label LabelKfosShortcutName;
-		internal TextBox TextBoxKfosShortcutName;
-		internal Button ButtonKfosShortCutBrowse;
-		internal Button ButtonKfosIndexFields;
-		internal Expander ExpanderKfosCertificate;
-		internal Label LabelKfosCertificateFilename;
-		internal TextBox TextBoxKfosCertificateFilename;
-		internal Button ButtonKfosCertificateBrowse;
-		internal Label LabelKfosCertificatePassword;
-		internal PasswordBox PasswordBoxKfosCertificatePassword;
-		internal Label LabelDestinationsGroupTitle;
-		internal Label LabelDestinationGroupName;
-		internal TextBox TextBoxDestinationGroupName;
-
-		#endregion
-
 		public DestinationsWindow(Scanner a_scanner)
 		{
 			m_scanner = a_scanner;
@@ -351,15 +154,12 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 					}
 					break;
 
-				case 4: // Ftp Destination Page
-					if (TextBoxFtpDescription.IsVisible == true)
+				case 4: // Ftp Destination Page, with its settings
+					if (sender == TextBoxFtpDescription && TextBoxFtpDescription.IsVisible == true)
 					{
 						TextBoxFtpDescription.Focus();
 					}
-					break;
-
-				case 5: // Ftp Settings Page
-					if (sender == TextBoxSftpCertificateFilename && TextBoxSftpCertificateFilename.IsVisible == true)
+					else if (sender == TextBoxSftpCertificateFilename && TextBoxSftpCertificateFilename.IsVisible == true)
 					{
 						TextBoxSftpCertificateFilename.Focus();
 					}
@@ -369,7 +169,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 					}
 					break;
 
-				case 6: // Fax Destination page
+				case 5: // Fax Destination page
 					if (TextBoxFaxDescription.IsVisible == true)
 					{
 						TextBoxFaxDescription.Focus();
@@ -377,7 +177,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 					break;
 
 
-				case 7: // SharePoint Destination Page
+				case 6: // SharePoint Destination Page
 					if (sender == TextBoxSharePointDescription && TextBoxSharePointDescription.IsVisible == true)
 					{
 						TextBoxSharePointDescription.Focus();
@@ -392,7 +192,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 					}
 					break;
 
-				case 8: // Evernote Destination Page
+				case 7: // Evernote Destination Page
 					if (sender == TextBoxEvernoteDescription && TextBoxEvernoteDescription.IsVisible == true)
 					{
 						TextBoxEvernoteDescription.Focus();
@@ -403,7 +203,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 					}
 					break;
 
-				case 9: // Google docs Destination Page
+				case 8: // Google docs Destination Page
 					if (sender == TextBoxGoogleDocsDescription && TextBoxGoogleDocsDescription.IsVisible == true)
 					{
 						TextBoxGoogleDocsDescription.Focus();
@@ -413,7 +213,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 						TextBoxGoogleDocsProxyAddress.Focus();
 					}
 					break;
-				case 10: // KFOS Destination Page
+				case 9: // KFOS Destination Page
 					if (sender == TextBoxKfosDescription && TextBoxKfosDescription.IsVisible == true)
 					{
 						TextBoxKfosDescription.Focus();
