@@ -12,7 +12,7 @@ namespace Velneto.LorsaTix.Wizard
         public static readonly RoutedEvent PageShowEvent = EventManager.RegisterRoutedEvent(
             "PageShow", RoutingStrategy.Bubble, typeof(RoutedEventHandler), typeof(WizardPage));
 
-        private bool m_blCanFinish;
+        private bool m_blCanFinish = true;
         private bool m_blCanNext = true;
         private bool m_blCanPrevious = true;
         private bool m_blCanNavigateNext = true;
