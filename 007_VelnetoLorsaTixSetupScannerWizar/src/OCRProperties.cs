@@ -95,8 +95,8 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
                 List<DataItem> lstCboSeparation = new List<DataItem>();
                 lstCboSeparation.Add(new DataItem((int)SeparationType.None, "None"));
-                lstCboSeparation.Add(new DataItem((int)SeparationType.CreateDoc, "Create new document"));
-                lstCboSeparation.Add(new DataItem((int)SeparationType.DeleteSimplexPage, "Delete page"));
+                lstCboSeparation.Add(new DataItem((int)SeparationType.CreateNewDocument, "Create new document"));
+                lstCboSeparation.Add(new DataItem((int)SeparationType.DeletePage, "Delete page"));
                 lstCboSeparation.Add(new DataItem((int)SeparationType.DeleteDuplexPage, "Delete duplex page"));
                 cboSeparation.DisplayMember = "DisplayString";
                 cboSeparation.DataSource = lstCboSeparation;

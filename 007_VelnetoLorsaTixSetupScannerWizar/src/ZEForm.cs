@@ -699,14 +699,14 @@ namespace Velneto.LorsaTix.SetupScannerWizard
          KeyPreview = true;
 
          // Point.Empty counts as unset, so a window saved at exactly 0,0 opens centred instead.
-         if (global::SetupScannerWizard.Properties.Settings.Default.ZoneEditorLocation != Point.Empty)
+         if (global::Velneto.LorsaTix.SetupScannerWizard.Properties.Settings.Default.ZoneEditorLocation != Point.Empty)
          {
-            Location = global::SetupScannerWizard.Properties.Settings.Default.ZoneEditorLocation;
+            Location = global::Velneto.LorsaTix.SetupScannerWizard.Properties.Settings.Default.ZoneEditorLocation;
          }
 
-         if (global::SetupScannerWizard.Properties.Settings.Default.ZoneEditorSize != Size.Empty)
+         if (global::Velneto.LorsaTix.SetupScannerWizard.Properties.Settings.Default.ZoneEditorSize != Size.Empty)
          {
-            Size = global::SetupScannerWizard.Properties.Settings.Default.ZoneEditorSize;
+            Size = global::Velneto.LorsaTix.SetupScannerWizard.Properties.Settings.Default.ZoneEditorSize;
          }
 
          _mAnaString = AnacondaStrings.Instance;
@@ -730,21 +730,21 @@ namespace Velneto.LorsaTix.SetupScannerWizard
          ZEcontextMenu.Items[0].Text = _mAnaString.LoadStr("TEXT_BUTTON_ZOOM_PROPERTIES");
          ZEcontextMenu.Items[2].Text = _mAnaString.LoadStr("TEXT_DELETE");
 
-         tsbOpenFile.Image = global::SetupScannerWizard.Properties.Resources.openHS;
+         tsbOpenFile.Image = global::Velneto.LorsaTix.SetupScannerWizard.Properties.Resources.openHS;
          tsbOpenFile.ToolTipText = _mAnaString.LoadStr("TEXT_BUTTON_OPEN_FILE");
-         tsbZoomIn.Image = global::SetupScannerWizard.Properties.Resources.ZoomIn;
+         tsbZoomIn.Image = global::Velneto.LorsaTix.SetupScannerWizard.Properties.Resources.ZoomIn;
          tsbZoomIn.ToolTipText = _mAnaString.LoadStr("TEXT_BUTTON_ZOOM_IN");
-         tsbZoomOut.Image = global::SetupScannerWizard.Properties.Resources.ZoomOut;
+         tsbZoomOut.Image = global::Velneto.LorsaTix.SetupScannerWizard.Properties.Resources.ZoomOut;
          tsbZoomOut.ToolTipText = _mAnaString.LoadStr("TEXT_BUTTON_ZOOM_OUT");
-         tsbZoomActual.Image = global::SetupScannerWizard.Properties.Resources.Zoom100;
+         tsbZoomActual.Image = global::Velneto.LorsaTix.SetupScannerWizard.Properties.Resources.Zoom100;
          tsbZoomActual.ToolTipText = _mAnaString.LoadStr("TEXT_BUTTON_ZOOM_ACTUAL");
-         tsbProperties.Image = global::SetupScannerWizard.Properties.Resources.Modify;
+         tsbProperties.Image = global::Velneto.LorsaTix.SetupScannerWizard.Properties.Resources.Modify;
          tsbProperties.ToolTipText = _mAnaString.LoadStr("TEXT_BUTTON_ZOOM_PROPERTIES");
-         tsbDelete.Image = global::SetupScannerWizard.Properties.Resources.Delete;
+         tsbDelete.Image = global::Velneto.LorsaTix.SetupScannerWizard.Properties.Resources.Delete;
          tsbDelete.ToolTipText = _mAnaString.LoadStr("TEXT_DELETE");
-         tsbBarcode.Image = global::SetupScannerWizard.Properties.Resources.Barcode;
+         tsbBarcode.Image = global::Velneto.LorsaTix.SetupScannerWizard.Properties.Resources.Barcode;
          tsbBarcode.ToolTipText = _mAnaString.LoadStr("TEXT_BUTTON_NEW_BARCODE_FIELD");
-         tsbOcr.Image = global::SetupScannerWizard.Properties.Resources.Ocr;
+         tsbOcr.Image = global::Velneto.LorsaTix.SetupScannerWizard.Properties.Resources.Ocr;
          tsbOcr.ToolTipText = _mAnaString.LoadStr("TEXT_BUTTON_NEW_OCR_FIELD");
 
          indexFieldsBindingSource.DataSource = _mIndexTemplate.IndexFields;
@@ -764,9 +764,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
          // Runs after InitializeImage, so a stored zoom replaces the fit-based zoom. A stored
          // value outside 20..240 is ignored.
-         if (global::SetupScannerWizard.Properties.Settings.Default.ZoneEditorZoomPercent > 0)
+         if (global::Velneto.LorsaTix.SetupScannerWizard.Properties.Settings.Default.ZoneEditorZoomPercent > 0)
          {
-            SetZoom(global::SetupScannerWizard.Properties.Settings.Default.ZoneEditorZoomPercent);
+            SetZoom(global::Velneto.LorsaTix.SetupScannerWizard.Properties.Settings.Default.ZoneEditorZoomPercent);
          }
 
          SetToolstripButtonStates();
@@ -791,10 +791,10 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
          // When the window is maximized or minimized, RestoreBounds holds the normal-window
          // geometry, so that is what gets saved. The settings are saved on both OK and Cancel.
-         global::SetupScannerWizard.Properties.Settings.Default.ZoneEditorLocation = (WindowState == FormWindowState.Normal) ? Location : RestoreBounds.Location;
-         global::SetupScannerWizard.Properties.Settings.Default.ZoneEditorSize = (WindowState == FormWindowState.Normal) ? Size : RestoreBounds.Size;
-         global::SetupScannerWizard.Properties.Settings.Default.ZoneEditorZoomPercent = _mZoomPercent;
-         global::SetupScannerWizard.Properties.Settings.Default.Save();
+         global::Velneto.LorsaTix.SetupScannerWizard.Properties.Settings.Default.ZoneEditorLocation = (WindowState == FormWindowState.Normal) ? Location : RestoreBounds.Location;
+         global::Velneto.LorsaTix.SetupScannerWizard.Properties.Settings.Default.ZoneEditorSize = (WindowState == FormWindowState.Normal) ? Size : RestoreBounds.Size;
+         global::Velneto.LorsaTix.SetupScannerWizard.Properties.Settings.Default.ZoneEditorZoomPercent = _mZoomPercent;
+         global::Velneto.LorsaTix.SetupScannerWizard.Properties.Settings.Default.Save();
       }
 
       private void ZEcontextMenu_Opening(object sender, CancelEventArgs e)
