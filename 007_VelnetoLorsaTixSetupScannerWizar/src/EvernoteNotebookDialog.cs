@@ -75,7 +75,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			this.ButtonCancel.Text = instance.LoadStr("TEXT_CANCEL");
 			// The list holds a single image, so every node shows it at index 0.
 			this.TreeViewNotebooks.ImageList = new ImageList();
-			this.TreeViewNotebooks.ImageList.Images.Add(global::SetupScannerWizard.Properties.Resources.Notebook);
+			this.TreeViewNotebooks.ImageList.Images.Add(global::Velneto.LorsaTix.SetupScannerWizard.Properties.Resources.Notebook);
 		}
 
 		protected override void Dispose(bool disposing)

@@ -61,7 +61,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			this.ButtonOk.Text = instance.LoadStr("TEXT_OK");
 			this.ButtonCancel.Text = instance.LoadStr("TEXT_CANCEL");
 			this.documentsView.ImageList = new ImageList();
-			this.documentsView.ImageList.Images.Add(global::SetupScannerWizard.Properties.Resources.openHS);
+			this.documentsView.ImageList.Images.Add(global::Velneto.LorsaTix.SetupScannerWizard.Properties.Resources.openHS);
 			this.documentsView.Nodes.Clear();
 			// A TreeNode can belong to only one TreeView. The nodes are copied out and removed
 			// from baseView before they are added here; adding them while still attached would
