@@ -351,11 +351,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			CheckListBoxDeviceSettings.ItemsSource = psteps;
 
 			var authentication = new List<DataItem>();
-			authentication.Add(new DataItem((int)PublicDefs.EmailSmtpAuthScheme.STARTTLS, m_astrs.LoadStr("TEXT_USE_STRONGEST")));
-			authentication.Add(new DataItem((int)PublicDefs.EmailSmtpAuthScheme.Anonymous, m_astrs.LoadStr("TEXT_NONE")));
+			authentication.Add(new DataItem((int)PublicDefs.EmailSmtpAuthScheme.Strongest, m_astrs.LoadStr("TEXT_USE_STRONGEST")));
+			authentication.Add(new DataItem((int)PublicDefs.EmailSmtpAuthScheme.None, m_astrs.LoadStr("TEXT_NONE")));
 			authentication.Add(new DataItem((int)PublicDefs.EmailSmtpAuthScheme.Plain, m_astrs.LoadStr("TEXT_PLAIN")));
 			authentication.Add(new DataItem((int)PublicDefs.EmailSmtpAuthScheme.Login, m_astrs.LoadStr("TEXT_LOGIN")));
-			authentication.Add(new DataItem((int)PublicDefs.EmailSmtpAuthScheme.CramMD5, m_astrs.LoadStr("TEXT_MD5CHALLENGE")));
+			authentication.Add(new DataItem((int)PublicDefs.EmailSmtpAuthScheme.MD5ChallengeResponse, m_astrs.LoadStr("TEXT_MD5CHALLENGE")));
 			authentication.Add(new DataItem((int)PublicDefs.EmailSmtpAuthScheme.NTLM, m_astrs.LoadStr("TEXT_NTLM")));
 			ComboBoxEmailAuthentication.ItemsSource = authentication;
 			ComboBoxEmailAuthentication.DisplayMemberPath = "DisplayString";
@@ -580,12 +580,12 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			IntegerUpDownDeviceDefaultEnergyStar.Increment = 1;
 
 			var DateFormats = new List<DataItem>();
-			DateFormats.Add(new DataItem((int)PublicDefs.DateFormatCodes.MDDY, "mm-dd-yyyy"));
-			DateFormats.Add(new DataItem((int)PublicDefs.DateFormatCodes.MDY, "m-d-yyyy"));
-			DateFormats.Add(new DataItem((int)PublicDefs.DateFormatCodes.YMDD, "yyyy-mm-dd"));
-			DateFormats.Add(new DataItem((int)PublicDefs.DateFormatCodes.YMD, "yyyy-m-d"));
-			DateFormats.Add(new DataItem((int)PublicDefs.DateFormatCodes.DDMY, "dd-mm-yyyy"));
-			DateFormats.Add(new DataItem((int)PublicDefs.DateFormatCodes.DMY, "d-m-yyyy"));
+			DateFormats.Add(new DataItem((int)PublicDefs.DateFormats.mmddyyyy, "mm-dd-yyyy"));
+			DateFormats.Add(new DataItem((int)PublicDefs.DateFormats.mdyyyy, "m-d-yyyy"));
+			DateFormats.Add(new DataItem((int)PublicDefs.DateFormats.yyyymmdd, "yyyy-mm-dd"));
+			DateFormats.Add(new DataItem((int)PublicDefs.DateFormats.yyyymd, "yyyy-m-d"));
+			DateFormats.Add(new DataItem((int)PublicDefs.DateFormats.ddmmyyyy, "dd-mm-yyyy"));
+			DateFormats.Add(new DataItem((int)PublicDefs.DateFormats.dmyyyy, "d-m-yyyy"));
 			ComboBoxDeviceDefaultDateFormat.ItemsSource = DateFormats;
 			ComboBoxDeviceDefaultDateFormat.DisplayMemberPath = "DisplayString";
 			ComboBoxDeviceDefaultDateFormat.SelectedValuePath = "iValue";
@@ -918,7 +918,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
 				switch (result)
 				{
-					case ActiveDir.TestResult.ConnectionFailed:
+					case ActiveDir.TestResult.ConnectFailed:
 						MessageBox.Show(m_astrs.LoadStr("TEXT_LDAP_CONNECT_FAILED"), m_astrs.LoadStr("TEXT_ERROR"), MessageBoxButton.OK, MessageBoxImage.Error);
 						break;
 
@@ -926,7 +926,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 						MessageBox.Show(m_astrs.LoadStr("TEXT_LDAP_SEARCH_FAILED"), m_astrs.LoadStr("TEXT_ERROR"), MessageBoxButton.OK, MessageBoxImage.Error);
 						break;
 
-					case ActiveDir.TestResult.Succeeded:
+					case ActiveDir.TestResult.Success:
 					default:
 						MessageBox.Show(m_astrs.LoadStr("MSG_SUCCESS"), m_astrs.LoadStr("TEXT_DEVICESETTINGSACTIVEDIRECTORY"), MessageBoxButton.OK);
 						break;

@@ -1122,7 +1122,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			// Keeps the JPEG file type consistent with the scan mode. For black and white, the
 			// file type switches to 12 (the TIFF single pages entry). Otherwise the color
 			// compression is forced to 6 (the JPEG entry).
-			if (null != ComboBoxFileType.SelectedValue && (int)ComboBoxFileType.SelectedValue == (int)ScannerFileTypes.Jpeg)
+			if (null != ComboBoxFileType.SelectedValue && (int)ComboBoxFileType.SelectedValue == (int)ScannerSettings.FileTypes.JPEG)
 			{
 				// JPEG cannot hold black and white images.
 				if (value == 0)
@@ -1159,11 +1159,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
 			// The OCR language is only needed for the document, rich text and spreadsheet output
 			// types.
-			bool blIsOcrFileType = value == (int)ScannerFileTypes.Doc || value == (int)ScannerFileTypes.Rtf || value == (int)ScannerFileTypes.Xls;
+			bool blIsOcrFileType = value == (int)ScannerSettings.FileTypes.DOC || value == (int)ScannerSettings.FileTypes.RTF || value == (int)ScannerSettings.FileTypes.XLS;
 			LabelOcrLanguage.Visibility = blIsOcrFileType ? Visibility.Visible : Visibility.Collapsed;
 			ComboBoxOcrLanguage.Visibility = blIsOcrFileType ? Visibility.Visible : Visibility.Collapsed;
 
-			bool blIsPdf = value == 10 || value == (int)ScannerFileTypes.Pdf;
+			bool blIsPdf = value == 10 || value == (int)ScannerSettings.FileTypes.PDF_NOOCR;
 			// The compression controls are hidden for PDF output. The rest of this handler may
 			// show the color quality controls again.
 			LabelCompressionColor.Visibility = !blIsPdf ? Visibility.Visible : Visibility.Collapsed;
@@ -1177,7 +1177,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			// switches the scan mode to color. That fires ComboBoxScanAs_SelectionChanged with
 			// value 2, which then sets the color compression to JPEG (6). The two handlers stop
 			// there, because neither changes a value that is already in place.
-			if (value == (int)ScannerFileTypes.Jpeg)
+			if (value == (int)ScannerSettings.FileTypes.JPEG)
 			{
 				if ((int)ComboBoxScanAs.SelectedValue == 0)
 				{
@@ -1210,7 +1210,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			// Choosing None (0) or LZW (7) with JPEG output for a non-black-and-white scan moves
 			// the file type to 12 (the TIFF single pages entry). This keeps the JPEG file type
 			// tied to JPEG compression.
-			if ((value == 0 || value == 7) && (int)ComboBoxScanAs.SelectedValue != 0 && (int)ComboBoxFileType.SelectedValue == (int)ScannerFileTypes.Jpeg)
+			if ((value == 0 || value == 7) && (int)ComboBoxScanAs.SelectedValue != 0 && (int)ComboBoxFileType.SelectedValue == (int)ScannerSettings.FileTypes.JPEG)
 			{
 				ComboBoxFileType.SelectedValue = 12;
 				UpdateFilenameTemplate();
@@ -1650,22 +1650,22 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 				int iSelectedValue = (int)ComboBoxFileType.SelectedValue;
 				switch (iSelectedValue)
 				{
-					case (int)ScannerFileTypes.Tiff:
+					case (int)ScannerSettings.FileTypes.TIFF:
 						strPartText = ".tif";
 						break;
-					case (int)ScannerFileTypes.Jpeg:
+					case (int)ScannerSettings.FileTypes.JPEG:
 						strPartText = ".jpg";
 						break;
-					case (int)ScannerFileTypes.Pdf:
+					case (int)ScannerSettings.FileTypes.PDF_NOOCR:
 						strPartText = ".pdf";
 						break;
-					case (int)ScannerFileTypes.Doc:
+					case (int)ScannerSettings.FileTypes.DOC:
 						strPartText = ".doc";
 						break;
-					case (int)ScannerFileTypes.Rtf:
+					case (int)ScannerSettings.FileTypes.RTF:
 						strPartText = ".rtf";
 						break;
-					case (int)ScannerFileTypes.Xls:
+					case (int)ScannerSettings.FileTypes.XLS:
 						strPartText = ".xls";
 						break;
 					default:
@@ -1888,7 +1888,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			}
 			else
 			{
-				ComboBoxPDFCompatibility.SelectedValue = (int) PfdCompatibilityLevels.PDF_A;
+				ComboBoxPDFCompatibility.SelectedValue = (int) PublicDefs.ImfPdfcompatibility.ImfPdfa;
 			}
 			CheckBoxPDFSecure.IsChecked = ssObj.PDFSecure;
 
@@ -2122,7 +2122,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			ssObj.PDFSecure = CheckBoxPDFSecure.IsChecked == true;
 			// The PDFA flag is derived from the compatibility selection, so the two cannot
 			// disagree.
-			ssObj.PDFA = ((int)ComboBoxPDFCompatibility.SelectedValue == (int)PfdCompatibilityLevels.PDF_A);
+			ssObj.PDFA = ((int)ComboBoxPDFCompatibility.SelectedValue == (int)PublicDefs.ImfPdfcompatibility.ImfPdfa);
 			ssObj.PdfCompatibility = (int)ComboBoxPDFCompatibility.SelectedValue;
 
 			#endregion PDFSettings
@@ -2314,7 +2314,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			CheckBoxPDFSecure.IsEnabled = true;
 			// PDF/A output excludes the secure option, so the check box is cleared and disabled.
 			// Leaving PDF/A enables it again but leaves it unchecked.
-			if ((int)ComboBoxPDFCompatibility.SelectedValue == (int)PfdCompatibilityLevels.PDF_A)
+			if ((int)ComboBoxPDFCompatibility.SelectedValue == (int)PublicDefs.ImfPdfcompatibility.ImfPdfa)
 			{
 				CheckBoxPDFSecure.IsEnabled = false;
 				CheckBoxPDFSecure.IsChecked = false;
