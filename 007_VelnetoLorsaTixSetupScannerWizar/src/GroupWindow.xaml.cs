@@ -7,7 +7,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using Velneto.LorsaTix.AnaStrings;
 using Velneto.LorsaTix.Infrastructure;
-using Velneto.LorsaTix.Infrastructure.DirectoryService;
 using Microsoft.Windows.Controls;
 using MessageBox = Microsoft.Windows.Controls.MessageBox;
 
@@ -392,9 +391,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 Mouse.OverrideCursor = Cursors.Wait;
 
                 if (a_blGroup)
-                    nvc = ad.SearchGroup(TextBoxLdapGroupsSearch.Text, out blTooManyHits);
+                    nvc = (NameValueCollection)ad.SearchGroup(TextBoxLdapGroupsSearch.Text, ref blTooManyHits);
                 else
-                    nvc = ad.Search(TextBoxLdapUsernameSearch.Text, out blTooManyHits);
+                    nvc = (NameValueCollection)ad.Search(TextBoxLdapUsernameSearch.Text, ref blTooManyHits);
 
                 Mouse.OverrideCursor = null;
 
