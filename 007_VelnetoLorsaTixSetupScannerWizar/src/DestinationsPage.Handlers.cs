@@ -45,14 +45,14 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     (m_scanner.DeviceSettings.ActiveDirectoryServer != null))
                 {
                     search.Server = m_scanner.DeviceSettings.ActiveDirectoryServer.Address;
-                    search.Port = m_scanner.DeviceSettings.ActiveDirectoryServer.Port;
+                    search.Port = (int)m_scanner.DeviceSettings.ActiveDirectoryServer.Port;
                     search.BaseDn = m_scanner.DeviceSettings.ActiveDirectoryServer.BaseDN;
                     search.DisplayNameTag = m_scanner.DeviceSettings.ActiveDirectoryServer.FullNameTag;
                     search.SearchTag = m_scanner.DeviceSettings.ActiveDirectoryServer.SearchFieldTag;
                     search.HomeDirectoryTag = m_scanner.DeviceSettings.ActiveDirectoryServer.HomeDirectoryFieldTag;
                     search.Credentials = new Credentials(m_scanner.DeviceSettings.ActiveDirectoryServer.Username, m_scanner.DeviceSettings.ActiveDirectoryServer.Password, m_scanner.DeviceSettings.ActiveDirectoryServer.Domain);
                     search.FieldToGetTag = m_scanner.DeviceSettings.ActiveDirectoryServer.EmailAddressTag;
-                    search.SearchResults = m_scanner.DeviceSettings.ActiveDirectoryServer.MaxSearchResult;
+                    search.SearchResults = (int)m_scanner.DeviceSettings.ActiveDirectoryServer.MaxSearchResult;
                     search.LdapSecurity = (PublicDefs.LDAPSecurity)m_scanner.DeviceSettings.ActiveDirectoryServer.SecurityType;
                     search.CertificateData = m_scanner.DeviceSettings.ActiveDirectoryServer.CertificateData;
                     search.CertificatePassword = m_scanner.DeviceSettings.ActiveDirectoryServer.CertificatePassword;

@@ -484,7 +484,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                         // null item throws here.
                         DataItem dataItem = (DataItem)ComboBoxFtpProxyType.SelectedItem;
 
-                        if (dataItem.iValue != (int)ProxyType.None && String.IsNullOrEmpty(TextBoxFtpProxyAddress.Text))
+                        if (dataItem.iValue != (int)FtpProxyType.any && String.IsNullOrEmpty(TextBoxFtpProxyAddress.Text))
                         {
                             Microsoft.Windows.Controls.MessageBox.Show(m_astrs.LoadStr("ERR_PROXY_ADDRESS_REQUIRED"), m_astrs.LoadStr("TEXT_ERROR"),
                                 MessageBoxButton.OK, MessageBoxImage.Error);

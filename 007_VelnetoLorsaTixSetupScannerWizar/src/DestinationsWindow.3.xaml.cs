@@ -95,7 +95,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     }
 
                     SharePointItem spitem = new SharePointItem(lc.Name, lc.DisplayName, lc.DefaultValue, lc.Required,
-                        lc.Options, SharePointItem.EditorType.SHAREPOINTITEMEDITORTYPE_COMBOBOXITEM);
+                        lc.Options, SharePointItem.EditorType.ListBox);
                     m_sharepointdata.SharePointItemList.Add(spitem);
                 }
             }

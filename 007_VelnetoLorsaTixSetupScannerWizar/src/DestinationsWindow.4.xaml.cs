@@ -8,7 +8,6 @@ using System.Windows.Interop;
 using Microsoft.Win32;
 using Microsoft.Windows.Controls;
 using Velneto.LorsaTix.Infrastructure;
-using AnaStrings;
 using MessageBox = Microsoft.Windows.Controls.MessageBox;
 
 
@@ -722,10 +721,10 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 									TextBoxKfosUsername.Text = kfosItem.Username;
 									PasswordBoxKfosPassword.Password = kfosItem.Password;
 									TextBoxKfosClientId.Text = kfosItem.ClientID;
-									// Only SHARED_LINK selects index 1, and every other stored
+									// Only Personal selects index 1, and every other stored
 									// type shows index 0. The order of the combo's items must
 									// match these indexes.
-									if (kfosItem.ShortcutType == (uint)KFOSData.ShortcutType.SHARED_LINK)
+									if (kfosItem.ShortcutType == (uint)KFOSData.ShortcutType.Personal)
 										ComboBoxKfosShortcutType.SelectedIndex = 1;
 									else
 										ComboBoxKfosShortcutType.SelectedIndex = 0;

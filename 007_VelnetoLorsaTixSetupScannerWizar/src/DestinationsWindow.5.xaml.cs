@@ -4,14 +4,11 @@ using System.Windows;
 using Velneto.LorsaTix.SetupScannerWizard.Properties;
 using Velneto.LorsaTix.Infrastructure;
 using System.Windows.Controls;
-using Devices;
 using Microsoft.Win32;
 using System.Windows.Threading;
-using Velneto.LorsaTix.Infrastructure.OSTools;
 using System.Windows.Shell;
 using System.Web;
 using Velneto.LorsaTix.Infrastructure.Database;
-using Velneto.LorsaTix.Infrastructure.Database.Model;
 
 namespace Velneto.LorsaTix.SetupScannerWizard
 {

@@ -12,3 +12,19 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         http = 3
     }
 }
+
+namespace Velneto.LorsaTix.SetupScannerWizard
+{
+    /// <summary>
+    /// The FTP destination page's values, as ScannerDestinationsFtpItem.Protocol stores them.
+    /// </summary>
+    public static class WizPageDestinations
+    {
+        public enum FTPProtocol
+        {
+            FTP = 0,
+            FTPS = 1,
+            SFTP = 2
+        }
+    }
+}
