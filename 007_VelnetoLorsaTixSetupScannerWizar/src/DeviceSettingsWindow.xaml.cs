@@ -77,7 +77,6 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 		private bool m_blSkipUpdate;
 		private byte[] m_abCertificateData;
 
-		private OAuthEvernote _oauth = new OAuthEvernote();
 
 		#endregion
 
