@@ -130,6 +130,10 @@ namespace Velneto.LorsaTix.Infrastructure
         public bool OutputMetadata { get; set; }
         public bool AllowEmailListForJobs { get; set; }
         public bool DOCUWareXMLOutputMetadata { get; set; }
+        /// <summary>
+        /// Set by the grid after a setup window closes: the configuration has jobs to show.
+        /// </summary>
+        public bool ShowJobsOnly { get; set; }
     }
 
     public class ScannerDeviceSettingsDeviceSetup
