@@ -8,10 +8,10 @@ namespace Velneto.LorsaTix.Infrastructure
     public class KFOSData
     {
         /// <summary>
-        /// Numbering starts at 1, so a zero value is not a named scope; the field below starts at
-        /// Global for that reason.
+        /// The scopes are numbered from 1; UNDEFINED (0) is the type when none is chosen. The field
+        /// below starts at Global.
         /// </summary>
-        public enum ShortcutType { Global=1, Group, Personal}
+        public enum ShortcutType { UNDEFINED = 0, Global=1, Group, Personal}
         private string m_strAddress = string.Empty;
         private string m_strIPAddress = string.Empty;
         private string m_strKfsServiceUrl = string.Empty;

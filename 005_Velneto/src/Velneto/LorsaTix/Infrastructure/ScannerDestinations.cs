@@ -239,6 +239,7 @@ namespace Velneto.LorsaTix.Infrastructure
         public string Username { get; set; }
         public string Password { get; set; }
         public string Collection { get; set; }
+        public string CollectionId { get; set; }
         public string ProxyAddress { get; set; }
         public string ProxyUsername { get; set; }
         public string ProxyPassword { get; set; }
