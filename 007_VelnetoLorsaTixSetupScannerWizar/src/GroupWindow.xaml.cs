@@ -7,7 +7,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using Velneto.LorsaTix.AnaStrings;
 using Velneto.LorsaTix.Infrastructure;
-using Velneto.LorsaTix.Infrastructure.DirectoryService;
 using Microsoft.Windows.Controls;
 using MessageBox = Microsoft.Windows.Controls.MessageBox;
 
@@ -92,11 +91,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             m_iCurrentIndex++;
 
-            // ActivePageIndex is read after m_iCurrentIndex was bumped, and the cases act on the
-            // page being entered: 1 after leaving the name page, 2 when entering the summary page.
+            // The wizard raises NextClick before it moves on, so ActivePageIndex is the page being
+            // left: 0 when leaving the name page, 2 when entering the summary page.
             switch (m_Wizard.ActivePageIndex)
             {
-                case 1:
+                case 0:
                     bool reset = false;
                     // Clearing the flag once the text is back to the name loaded by LoadGroup
                     // means an unchanged name is never checked against the group list, so editing
@@ -392,9 +391,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 Mouse.OverrideCursor = Cursors.Wait;
 
                 if (a_blGroup)
-                    nvc = ad.SearchGroup(TextBoxLdapGroupsSearch.Text, out blTooManyHits);
+                    nvc = (NameValueCollection)ad.SearchGroup(TextBoxLdapGroupsSearch.Text, ref blTooManyHits);
                 else
-                    nvc = ad.Search(TextBoxLdapUsernameSearch.Text, out blTooManyHits);
+                    nvc = (NameValueCollection)ad.Search(TextBoxLdapUsernameSearch.Text, ref blTooManyHits);
 
                 Mouse.OverrideCursor = null;
 
