@@ -585,7 +585,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 return null;
 
             Mouse.OverrideCursor = Cursors.Wait;
-            iError = KFOSConnector.GetShortcuts(m_kfosdata, ref listShortcuts);
+            iError = KFOSConnector.GetShortcuts(m_kfosdata, out listShortcuts);
             // The cursor is reset before any error message, so the message box is not shown under
             // a wait cursor.
             Mouse.OverrideCursor = null;
@@ -608,7 +608,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 return null;
 
             Mouse.OverrideCursor = Cursors.Wait;
-            iError = KFOSConnector.GetIndexFields(m_kfosdata, ref listKfosItem);
+            iError = KFOSConnector.GetIndexFields(m_kfosdata, out listKfosItem);
             Mouse.OverrideCursor = null;
             if (iError != 0)
             {
