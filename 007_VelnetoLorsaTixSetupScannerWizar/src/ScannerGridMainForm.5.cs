@@ -1,4 +1,3 @@
-using ChilkatHelper;
 using Velneto.LorsaTix.AnaStrings;
 using Velneto.LorsaTix.CertificateInstaller;
 using Velneto.LorsaTix.DeviceCapabilities;
@@ -166,7 +165,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard {
                                 case FileGetResult.Success:
                                     if (!UpdateRowFromNetworkInfo(datarow, datarow["ScannerNameColumn"].ToString(),
                                         datarow["IPAddressColumn"].ToString(),
-                                       (bool)datarow["HttpsColumn"]))
+                                       (bool)datarow["HttpsColumn"], null))
                                     {
                                         failed = true;
                                         failedList += string.Format("{0}\n", datarow["ScannerNameColumn"].ToString());
