@@ -22,5 +22,7 @@ namespace Velneto.LorsaTix.Infrastructure
         /// The stations this configuration was uploaded to.
         /// </summary>
         public ScannerDevice[] Upload { get; set; }
+        public ScannerDeviceSettings DeviceSettings { get; set; }
+        public IndexTemplate[] IndexTemplates { get; set; }
     }
 }
