@@ -8,7 +8,6 @@ using Microsoft.Win32;
 using System.Windows.Threading;
 using System.Windows.Shell;
 using System.Web;
-using Velneto.LorsaTix.Infrastructure.Database;
 
 namespace Velneto.LorsaTix.SetupScannerWizard
 {

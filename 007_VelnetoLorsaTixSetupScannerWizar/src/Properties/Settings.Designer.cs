@@ -36,5 +36,41 @@ namespace Velneto.LorsaTix.SetupScannerWizard.Properties {
                 this["WindowSize"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
+        public global::System.Drawing.Point ZoneEditorLocation {
+            get {
+                return ((global::System.Drawing.Point)(this["ZoneEditorLocation"]));
+            }
+            set {
+                this["ZoneEditorLocation"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
+        public global::System.Drawing.Size ZoneEditorSize {
+            get {
+                return ((global::System.Drawing.Size)(this["ZoneEditorSize"]));
+            }
+            set {
+                this["ZoneEditorSize"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int ZoneEditorZoomPercent {
+            get {
+                return ((int)(this["ZoneEditorZoomPercent"]));
+            }
+            set {
+                this["ZoneEditorZoomPercent"] = value;
+            }
+        }
     }
 }
