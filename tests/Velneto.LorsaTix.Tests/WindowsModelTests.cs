@@ -1,3 +1,5 @@
+using System.IO;
+using Velneto.LorsaTix.AnacondaExc;
 using Velneto.LorsaTix.Infrastructure;
 using Velneto.LorsaTix.SetupScannerWizard;
 using Xunit;
@@ -29,6 +31,40 @@ namespace Velneto.LorsaTix.Tests
             // the copy's file name still points at its own field
             Assert.Equal(copy.IndexFields[0].ID, ((IndexFieldFilenameComponent)copy.FilenameComponents[0]).IndexFieldID);
             Assert.IsType<BarcodeField>(copy.IndexFields[0]);
+        }
+
+        [Fact]
+        public void CsvImportReadsNamedAddressesAndCountsBadRows()
+        {
+            string strPath = Path.GetTempFileName();
+            File.WriteAllLines(strPath, new[] {
+                "First,Last,Mail",
+                "Ada;Lovelace;ada@example.com",
+                "Bob|Smith|not-an-address",
+                "Carl,Short",
+                "",
+                "Dora,Dane,dora@example.com" });
+            CSVImporter importer = new CSVImporter { CSVPath = strPath, FirstNameCol = 0, LastNameCol = 1, EmailCol = 2 };
+
+            int iCount = importer.ConvertCSV(true);
+
+            Assert.Equal(2, iCount);
+            Assert.Equal(2, importer.NumBad);
+            AddressBookEntry first = (AddressBookEntry)importer.TheAddresses[0];
+            Assert.Equal("Ada Lovelace", first.RecipientName);
+            Assert.Equal("ada@example.com", first.RecipientAddress);
+            // without skipping, the header row is one more bad row
+            importer.ConvertCSV(false);
+            Assert.Equal(3, importer.NumBad);
+            File.Delete(strPath);
+        }
+
+        [Fact]
+        public void CsvImportOfAMissingFileThrowsFileNotFound()
+        {
+            CSVImporter importer = new CSVImporter { CSVPath = Path.Combine(Path.GetTempPath(), "no-such-addresses.csv") };
+            AnaExceptions ex = Assert.Throws<AnaExceptions>(() => importer.ConvertCSV(false));
+            Assert.Equal(AnaExceptions.AnaErrCodes.ANA_FILE_NOTFOUND, ex.ErrNo);
         }
 
         [Fact]
