@@ -27,20 +27,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
 		public string SharePointDocumentsPath
 		{
-			get
-			{
-				if (this.TreeViewLibraries.SelectedNode == null)
-				{
-					return m_strDocumentsPath;
-				}
-				string strLibrary = this.TreeViewLibraries.SelectedNode.Text;
-				// the folders below the library stay when the same library is chosen
-				if (m_strDocumentsPath.TrimStart('/', '\\').Split('\\')[0] == strLibrary)
-				{
-					return m_strDocumentsPath;
-				}
-				return strLibrary;
-			}
+			get { return m_strDocumentsPath; }
 			set
 			{
 				m_strDocumentsPath = value ?? string.Empty;
@@ -81,6 +68,23 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			}
 		}
 
+		/// <summary>
+		/// The path is taken when OK is pressed, while the tree still holds the selection.
+		/// </summary>
+		private void ButtonOk_Click(object sender, System.EventArgs e)
+		{
+			if (this.TreeViewLibraries.SelectedNode == null)
+			{
+				return;
+			}
+			string strLibrary = this.TreeViewLibraries.SelectedNode.Text;
+			// the folders below the library stay when the same library is chosen
+			if (m_strDocumentsPath.TrimStart('/', '\\').Split('\\')[0] != strLibrary)
+			{
+				m_strDocumentsPath = strLibrary;
+			}
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && this.components != null)
@@ -109,6 +113,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			this.ButtonOk.Size = new System.Drawing.Size(75, 23);
 			this.ButtonOk.TabIndex = 1;
 			this.ButtonOk.UseVisualStyleBackColor = true;
+			this.ButtonOk.Click += new System.EventHandler(this.ButtonOk_Click);
 			this.TreeViewLibraries.HideSelection = false;
 			this.TreeViewLibraries.Location = new System.Drawing.Point(0, 0);
 			this.TreeViewLibraries.Name = "TreeViewLibraries";
