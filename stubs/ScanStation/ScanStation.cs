@@ -75,7 +75,18 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
             Log("Station started on " + Address);
         }
 
+        /// <summary>
+        /// Stops the servers once the command in hand is done.
+        /// </summary>
         public void Stop()
+        {
+            lock (m_commandLock)
+            {
+                StopListeners();
+            }
+        }
+
+        private void StopListeners()
         {
             m_http.Stop();
             m_https.Stop();
@@ -231,7 +242,17 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
                 if (name == "KSSCMD.xml")
                 {
                     byte[] command = request.Body;
-                    new Thread(() => RunCommand(command)) { IsBackground = true }.Start();
+                    new Thread(() =>
+                    {
+                        try
+                        {
+                            RunCommand(command);
+                        }
+                        catch (Exception ex)
+                        {
+                            Console.Error.WriteLine("command: {0}", ex.Message);
+                        }
+                    }) { IsBackground = true }.Start();
                 }
                 return new HttpResponse(200, "OK");
             }
@@ -427,7 +448,7 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
             if (newAddress != null)
             {
                 Log("Moving to " + newAddress);
-                Stop();
+                StopListeners();
                 Address = newAddress;
                 StartListeners();
             }
