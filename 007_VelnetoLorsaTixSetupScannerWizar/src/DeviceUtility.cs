@@ -31,13 +31,12 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             if (Ping(a_strHost, PING_TIMEOUT))
                 return true;
 
-            if (string.IsNullOrEmpty(a_strMacAddress))
+            // No answer at an address: wake the station and give it a few chances to come up.
+            // A name that does not resolve is not helped by waking the station.
+            IPAddress address;
+            if (string.IsNullOrEmpty(a_strMacAddress) || !IPAddress.TryParse(a_strHost, out address))
                 return false;
 
-            // No answer: wake the station and give it a few chances to come up.
-            IPAddress address;
-            if (!IPAddress.TryParse(a_strHost, out address))
-                address = IPAddress.Broadcast;
             WakeOnLan(a_strMacAddress, address);
             return PingIp(a_strHost, 5, PING_TIMEOUT);
         }
