@@ -57,6 +57,22 @@ namespace Velneto.LorsaTix.Tests
             }
         }
 
+        [Fact]
+        public void StatusLinesFromTheStationReadAsTheGridShowsThem()
+        {
+            using (ScannerGridMainForm form = new ScannerGridMainForm())
+            {
+                typeof(ScannerGridMainForm).GetField("m_eventRefresh", Private).SetValue(form, new ManualResetEvent(false));
+                MethodInfo getStatus = typeof(ScannerGridMainForm).GetMethod("GetStatus", Private);
+                AnacondaStrings strings = AnacondaStrings.Instance;
+                Assert.Equal(strings.LoadStr("MSG_STATUS_IDLE").TrimEnd('.'), getStatus.Invoke(form, new object[] { "STS=MSG_STATUS_REBOOTING;STS=MSG_STATUS_IDLE;", "STS=" }));
+                string command = (string)getStatus.Invoke(form, new object[] { "CMD=MENUITEM_CLEAR_LOGS MSG_SUCCESS;", "CMD=" });
+                Assert.StartsWith(strings.LoadStr("MENUITEM_CLEAR_LOGS") + " - ", command);
+                Assert.EndsWith(" - " + strings.LoadStr("MSG_SUCCESS"), command);
+                Assert.Equal(string.Empty, getStatus.Invoke(form, new object[] { "STS=MSG_STATUS_IDLE", "STS=" }));
+            }
+        }
+
         private static void AddStation(DataTable table, string name, string ip, string password, bool dhcp)
         {
             DataRow row = table.NewRow();
