@@ -32,15 +32,6 @@ namespace Velneto.LorsaTix.Tests
 
         public ScanStationJobsTests()
         {
-            // The program reads its command templates from CMD next to its assembly, which the
-            // runner may have shadow-copied elsewhere.
-            string templates = AnacondaUtility.GetExecutingDirectory(true) + "CMD";
-            if (!Directory.Exists(templates))
-            {
-                Directory.CreateDirectory(templates);
-                foreach (string file in Directory.GetFiles(Path.Combine(Path.GetDirectoryName(new Uri(GetType().Assembly.CodeBase).LocalPath), "CMD")))
-                    File.Copy(file, Path.Combine(templates, Path.GetFileName(file)));
-            }
             m_station = new ScanStation(m_folder, IPAddress.Loopback, "SCAN-01", "730EX Plus") { BusyMilliseconds = 200 };
             m_station.Start();
             m_form = new ScannerGridMainForm();
