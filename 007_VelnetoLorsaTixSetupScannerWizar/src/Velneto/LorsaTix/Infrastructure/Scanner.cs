@@ -4,9 +4,9 @@ using System.Xml.Serialization;
 namespace Velneto.LorsaTix.Infrastructure
 {
     /// <summary>
-    /// A configuration as the setup windows edit it: the Scanner XML that ScannerUtility saves
-    /// and reads back. Name is written as ConfigName, the element SysConfig.GetConfigName looks
-    /// for when the configurations are listed.
+    /// A configuration as the setup windows edit it. ScannerUtility saves and reads it as a
+    /// SysConfig file, with Name as its ConfigName; as XML it is the upload list file
+    /// (ScannerUtility.OpenXmlFile) and the deep copy.
     /// </summary>
     [Serializable]
     public class Scanner
