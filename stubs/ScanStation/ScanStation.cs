@@ -162,6 +162,7 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
             {
                 SysConfig config = new SysConfig(Ssxml("kss.xml"));
                 config.ConfigType = PublicDefs.ConfigType.Administrative;
+                config.ConfigName = m_defaultName;
                 config.DevSettings.DeviceName = m_defaultName;
                 config.DevSettings.DHCP = true;
                 config.WriteXML(false);
