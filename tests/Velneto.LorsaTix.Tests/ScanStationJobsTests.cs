@@ -129,6 +129,20 @@ namespace Velneto.LorsaTix.Tests
             Assert.Equal(new[] { "Email to accounts", "Fax to 5550100" }, ((List<ProcessingData>)args[1]).Select(job => job.Name));
         }
 
+        [Fact]
+        public void DoubleClickPullsTheStationsConfigurationIntoANewOne()
+        {
+            Add();
+            string configDir = Path.Combine(m_folder, "configurations");
+            Directory.CreateDirectory(configDir);
+            typeof(ScannerGridMainForm).GetField("m_strConfigDir", Private).SetValue(m_form, configDir);
+            ((DataGridView)typeof(ScannerGridMainForm).GetField("ScannersDataGridView", Private).GetValue(m_form)).Rows[0].Selected = true;
+
+            Call("ScannersDataGridView_CellDoubleClick", null, null);
+            IEnumerable<ConfigData> configurations = (IEnumerable<ConfigData>)typeof(ScannerGridMainForm).GetField("m_listconfigdata", Private).GetValue(m_form);
+            Assert.Contains(configurations, configuration => configuration.ConfigName == "SCAN-01");
+        }
+
         private void Add()
         {
             Assert.True(m_form.AddScanner(m_row, new ProgressControl(), true));
