@@ -27,7 +27,7 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
             if (folder == null)
             {
                 Console.Error.WriteLine("usage: ScanStation.exe <data folder> [--address 127.0.0.1] [--name ScanStation1] [--model \"730EX Plus\"]");
-                Console.Error.WriteLine("--name and --model are used only when the folder is empty (first start).");
+                Console.Error.WriteLine("--address, --name and --model are used only when the folder is empty (first start); the station keeps them in its folder.");
                 return 2;
             }
 

@@ -58,7 +58,6 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
 
         public string Name { get { return ReadNetworkInfo()[LineName]; } }
         public bool Https { get { return ReadNetworkInfo()[LineHttps] == "True"; } }
-        public int StatusClients { get { return m_status.ClientCount; } }
 
         private string SslogDir { get { return Path.Combine(Folder, "sslog"); } }
         private string SsxmlDir { get { return Path.Combine(Folder, "ssxml"); } }
@@ -70,6 +69,8 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
         public void Start()
         {
             CreateDefaults();
+            // A station keeps its address (a modify may have moved it).
+            Address = IPAddress.Parse(ReadNetworkInfo()[LineIp]);
             m_certificate = new X509Certificate2(File.ReadAllBytes(State("station.pfx")), "station");
             StartListeners();
             Log("Station started on " + Address);
@@ -731,7 +732,7 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
             WriteDetails();
         }
 
-        public string ReadStatus()
+        private string ReadStatus()
         {
             lock (m_fileLock)
             {
@@ -739,7 +740,7 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
             }
         }
 
-        public string ReadPassword()
+        private string ReadPassword()
         {
             lock (m_fileLock)
             {

@@ -37,11 +37,6 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
             DropClients();
         }
 
-        public int ClientCount
-        {
-            get { lock (m_clients) return m_clients.Count; }
-        }
-
         /// <summary>
         /// Sends the text to every connected grid; a grid that is gone is dropped.
         /// </summary>
