@@ -352,7 +352,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
           }
           else
           {
-            MessageBox.Show(this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS_COMPLETE"), this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show(string.Format(this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS_COMPLETE"), (object) folderBrowserDialog.SelectedPath), this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
           }
         }
       }
