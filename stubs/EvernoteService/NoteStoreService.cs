@@ -2,7 +2,7 @@
 // (listNotebooks, listTags, createNotebook, createNote), checked against the service's rules and
 // kept in a data folder: notebooks/GUID and notes/GUID hold the Thrift binary form of each, and
 // tags/GUID holds a tag's name as text (nothing the client calls creates tags). One data folder is
-// one account; the token is taken as it comes.
+// one account; a call must carry a token that the sign-in (OAuthService) issued.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -32,9 +32,11 @@ namespace EvernoteService
         private readonly string _notebooks;
         private readonly string _notes;
         private readonly string _tags;
+        private readonly Func<string, bool> _isUserToken;
 
-        public NoteStoreService(string dataFolder)
+        public NoteStoreService(string dataFolder, Func<string, bool> isUserToken)
         {
+            _isUserToken = isUserToken;
             _notebooks = Directory.CreateDirectory(Path.Combine(dataFolder, "notebooks")).FullName;
             _notes = Directory.CreateDirectory(Path.Combine(dataFolder, "notes")).FullName;
             _tags = Directory.CreateDirectory(Path.Combine(dataFolder, "tags")).FullName;
@@ -48,10 +50,15 @@ namespace EvernoteService
             TMessage call = prot.ReadMessageBegin();
             Notebook notebook = null;
             Note note = null;
+            string token = null;
             TField field;
             while ((field = prot.ReadFieldBegin()).Type != TType.Stop)
             {
-                if (field.ID == 2 && field.Type == TType.Struct && call.Name == "createNotebook")
+                if (field.ID == 1 && field.Type == TType.String)
+                {
+                    token = prot.ReadString();
+                }
+                else if (field.ID == 2 && field.Type == TType.Struct && call.Name == "createNotebook")
                 {
                     notebook = new Notebook();
                     notebook.Read(prot);
@@ -71,6 +78,8 @@ namespace EvernoteService
             TType successType = TType.List;
             try
             {
+                if (!_isUserToken(token))
+                    throw new EDAMUserException(EDAMErrorCode.PERMISSION_DENIED, "authenticationToken");
                 switch (call.Name)
                 {
                     case "listNotebooks":

@@ -1,5 +1,6 @@
-// Stand-in for the Evernote note store service: answers Thrift binary calls posted over HTTP on
-// 127.0.0.1:PORT (any path, e.g. http://127.0.0.1:PORT/shard/s1/notestore) until it is stopped.
+// Stand-in for the Evernote service: answers the OAuth sign-in's GET requests (OAuthService) and
+// the note store's Thrift binary calls posted over HTTP on 127.0.0.1:PORT (any path, e.g.
+// http://127.0.0.1:PORT/shard/s1/notestore) until it is stopped.
 // Usage: EvernoteService.exe PORT DATAFOLDER
 using System;
 using System.IO;
@@ -19,18 +20,24 @@ namespace EvernoteService
                 return 2;
             }
             int port = int.Parse(args[0]);
-            NoteStoreService service = new NoteStoreService(args[1]);
+            OAuthService oauth = new OAuthService(args[1], "http://127.0.0.1:" + port + "/shard/s1/notestore");
+            NoteStoreService service = new NoteStoreService(args[1], oauth.IsUserToken);
 
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
-            Console.WriteLine("Evernote note store stand-in on http://127.0.0.1:" + port + "/, data in " + Path.GetFullPath(args[1]));
+            Console.WriteLine("Evernote service stand-in on http://127.0.0.1:" + port + "/, data in " + Path.GetFullPath(args[1]));
 
             while (true)
             {
                 HttpListenerContext context = listener.GetContext();
                 try
                 {
+                    if (context.Request.HttpMethod == "GET")
+                    {
+                        oauth.Process(context);
+                        continue;
+                    }
                     if (context.Request.HttpMethod != "POST")
                     {
                         context.Response.StatusCode = 405;

@@ -1,9 +1,18 @@
 namespace EvernoteOAuth
 {
+    using System.Configuration;
+
     internal static class EvernoteOAuthConstants
     {
-        public const string RequestUrl = "https://www.evernote.com/oauth";
-        public const string AuthorizationUrl = "https://www.evernote.com/OAuth.action";
+        /// <summary>
+        /// The service's base address is the EvernoteServiceUrl setting.
+        /// </summary>
+        private static string ServiceUrl
+        {
+            get { return (ConfigurationManager.AppSettings["EvernoteServiceUrl"] ?? "https://www.evernote.com").TrimEnd('/'); }
+        }
+        public static string RequestUrl { get { return ServiceUrl + "/oauth"; } }
+        public static string AuthorizationUrl { get { return ServiceUrl + "/OAuth.action"; } }
         public const string ConsumerKeyName = @"oauth_consumer_key";
         public const string SignatureName = @"oauth_signature";
         public const string SignatureMethodName = @"oauth_signature_method";
