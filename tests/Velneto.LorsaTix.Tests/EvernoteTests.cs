@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using Evernote.EDAM.NoteStore;
@@ -15,49 +16,27 @@ namespace Velneto.LorsaTix.Tests
 {
     /// <summary>
     /// EvernoteConnector signs in and uploads through the Evernote stand-in (stubs/EvernoteService),
-    /// started here at the EvernoteServiceUrl address of App.config.
+    /// started here. The connector runs in an application domain of its own whose configuration
+    /// file sets EvernoteServiceUrl: under Mono, once a SOAP client has run (KfosTests), the
+    /// domain's app settings read as empty.
     /// </summary>
     public class EvernoteTests
     {
-        private const int PORT = 18095;
-
         [Fact]
         public void UploadFile_AfterSignIn_NoteArrivesInNotebook()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "EvernoteTests", Guid.NewGuid().ToString("N"));
-            string data = Path.Combine(folder, "data");
-            string file = Path.Combine(Directory.CreateDirectory(folder).FullName, "page.pdf");
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "EvernoteTests", Guid.NewGuid().ToString("N"))).FullName;
+            string file = Path.Combine(folder, "page.pdf");
             File.WriteAllBytes(file, Enumerable.Range(0, 100).Select(i => (byte)i).ToArray());
-            string notebookGuid;
 
-            using (Process server = StartService(data))
-            {
-                try
-                {
-                    EvernoteConnector connector = new EvernoteConnector();
-                    connector.Connect("ann", "secret");
-                    Assert.Empty(connector.ListNoteBooksNames());
-
-                    // The connector makes no notebooks: the account gets one with the token it was given.
-                    string token = Path.GetFileName(Directory.GetFiles(Path.Combine(data, "tokens")).Single());
-                    NoteStore.Client client = new NoteStore.Client(new TBinaryProtocol(new THttpClient(string.Format("http://127.0.0.1:{0}/shard/s1/notestore", PORT))));
-                    notebookGuid = client.createNotebook(token, new Notebook { Name = "Scans" }).Guid;
-                    Assert.Equal(new[] { "Scans" }, connector.ListNoteBooksNames());
-
-                    connector.UploadFile("Invoice", "Scans", file);
-                }
-                finally
-                {
-                    server.Kill();
-                    server.WaitForExit();
-                }
-            }
+            string[] result = RunConnector(folder, Upload).Split('|');
+            Assert.Equal(new[] { "", "Scans" }, result.Take(2));
 
             Note note = new Note();
-            using (FileStream stream = File.OpenRead(Directory.GetFiles(Path.Combine(data, "notes")).Single()))
+            using (FileStream stream = File.OpenRead(Directory.GetFiles(Path.Combine(folder, "data", "notes")).Single()))
                 note.Read(new TBinaryProtocol(new TStreamTransport(stream, null)));
             Assert.Equal("Invoice", note.Title);
-            Assert.Equal(notebookGuid, note.NotebookGuid);
+            Assert.Equal(result[2], note.NotebookGuid);
             Assert.Equal("application/pdf", note.Resources.Single().Mime);
             Assert.Equal(File.ReadAllBytes(file), note.Resources.Single().Data.Body);
         }
@@ -65,30 +44,85 @@ namespace Velneto.LorsaTix.Tests
         [Fact]
         public void ListNoteBooksNames_ServiceStopped_NetworkError()
         {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "EvernoteTests", Guid.NewGuid().ToString("N"))).FullName;
+
+            Assert.Equal(ECErrorCode.CNT_NETWORKERROR.ToString(), RunConnector(folder, ListAfterStop));
+        }
+
+        private static void Upload()
+        {
             EvernoteConnector connector = new EvernoteConnector();
-            using (Process server = StartService(Path.Combine(Path.GetTempPath(), "EvernoteTests", Guid.NewGuid().ToString("N"))))
+            connector.Connect("ann", "secret");
+            string before = string.Join(",", connector.ListNoteBooksNames());
+
+            // The connector makes no notebooks: the account gets one with the token it was given.
+            string token = Path.GetFileName(Directory.GetFiles(Path.Combine((string)AppDomain.CurrentDomain.GetData("folder"), "data", "tokens")).Single());
+            NoteStore.Client client = new NoteStore.Client(new TBinaryProtocol(new THttpClient((string)AppDomain.CurrentDomain.GetData("url") + "/shard/s1/notestore")));
+            string notebookGuid = client.createNotebook(token, new Notebook { Name = "Scans" }).Guid;
+
+            connector.UploadFile("Invoice", "Scans", Path.Combine((string)AppDomain.CurrentDomain.GetData("folder"), "page.pdf"));
+            AppDomain.CurrentDomain.SetData("result", before + "|" + string.Join(",", connector.ListNoteBooksNames()) + "|" + notebookGuid);
+        }
+
+        private static void ListAfterStop()
+        {
+            EvernoteConnector connector = new EvernoteConnector();
+            connector.Connect("ann", "secret");
+            Process server = Process.GetProcessById((int)AppDomain.CurrentDomain.GetData("server"));
+            server.Kill();
+            server.WaitForExit();
+            try
             {
+                connector.ListNoteBooksNames();
+            }
+            catch (ECException ex)
+            {
+                AppDomain.CurrentDomain.SetData("result", ex.ErrorCode.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Starts the stand-in on a free port with its data in a_folder\data, runs a_action in a new
+        /// domain that reaches it through the setting, and stops it; returns the domain's "result".
+        /// </summary>
+        private static string RunConnector(string a_folder, CrossAppDomainDelegate a_action)
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            string url = "http://127.0.0.1:" + port;
+            string config = Path.Combine(a_folder, "test.config");
+            File.WriteAllText(config, "<configuration><appSettings><add key=\"EvernoteServiceUrl\" value=\"" + url + "\" /></appSettings></configuration>");
+
+            using (Process server = StartService(port, Path.Combine(a_folder, "data")))
+            {
+                AppDomainSetup setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config };
+                AppDomain domain = AppDomain.CreateDomain("EvernoteTests", null, setup);
                 try
                 {
-                    connector.Connect("ann", "secret");
+                    domain.SetData("folder", a_folder);
+                    domain.SetData("url", url);
+                    domain.SetData("server", server.Id);
+                    domain.DoCallBack(a_action);
+                    return (string)domain.GetData("result");
                 }
                 finally
                 {
-                    server.Kill();
+                    AppDomain.Unload(domain);
+                    if (!server.HasExited)
+                        server.Kill();
                     server.WaitForExit();
                 }
             }
-
-            ECException ex = Assert.Throws<ECException>(() => connector.ListNoteBooksNames());
-            Assert.Equal(ECErrorCode.CNT_NETWORKERROR, ex.ErrorCode);
         }
 
-        private static Process StartService(string a_dataFolder)
+        private static Process StartService(int a_port, string a_dataFolder)
         {
             string exe = null;
             for (DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); exe == null || !File.Exists(exe); dir = dir.Parent)
                 exe = Path.Combine(dir.FullName, "stubs", "EvernoteService", "bin", "Debug", "EvernoteService.exe");
-            string args = string.Format("{0} \"{1}\"", PORT, a_dataFolder);
+            string args = string.Format("{0} \"{1}\"", a_port, a_dataFolder);
             bool mono = Type.GetType("Mono.Runtime") != null;
             ProcessStartInfo info = new ProcessStartInfo(mono ? "mono" : exe, mono ? "\"" + exe + "\" " + args : args);
             info.UseShellExecute = false;
@@ -99,7 +133,7 @@ namespace Velneto.LorsaTix.Tests
             {
                 try
                 {
-                    using (new TcpClient("127.0.0.1", PORT))
+                    using (new TcpClient("127.0.0.1", a_port))
                         return server;
                 }
                 catch (SocketException)
