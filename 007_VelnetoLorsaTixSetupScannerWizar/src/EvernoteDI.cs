@@ -35,7 +35,8 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         }
 
         /// <summary>
-        /// Connects as the destination's authorized user, through its proxy when one is set.
+        /// Signs the destination's user in (the connector's one-argument Connect only reopens an
+        /// earlier sign-in of the same connector), through its proxy when one is set.
         /// </summary>
         private static int Run(EvernoteData a_evernoteData, Action<EvernoteConnector> a_action)
         {
@@ -50,7 +51,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 }
 
                 EvernoteConnector connector = new EvernoteConnector();
-                connector.Connect(a_evernoteData.EvernoteUsername);
+                connector.Connect(a_evernoteData.EvernoteUsername, null);
                 a_action(connector);
                 return ERROR_NONE;
             }
