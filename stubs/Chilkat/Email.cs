@@ -9,7 +9,7 @@ namespace Chilkat
 {
     public class Email : IDisposable
     {
-        internal class FileAttachment
+        private class FileAttachment
         {
             public string Path;
             public string ContentType;
@@ -24,11 +24,6 @@ namespace Chilkat
         public string From { get; set; }
         public string Subject { get; set; }
         public string Body { get; set; }
-
-        internal MailAddressCollection To { get { return _to; } }
-        internal MailAddressCollection CC { get { return _cc; } }
-        internal MailAddressCollection Bcc { get { return _bcc; } }
-        internal List<FileAttachment> Attachments { get { return _attachments; } }
 
         /// <summary>
         /// Adds comma separated recipients; throws FormatException on a malformed address.
