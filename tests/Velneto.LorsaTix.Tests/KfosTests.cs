@@ -27,7 +27,7 @@ namespace Velneto.LorsaTix.Tests
             int port = FreePort();
             StringBuilder calls = new StringBuilder();
 
-            using (Process server = StartKfosServer(port, Path.Combine(folder, "images"), calls))
+            using (Process server = StartKfosServer(port, calls))
             {
                 try
                 {
@@ -121,10 +121,10 @@ namespace Velneto.LorsaTix.Tests
         /// Starts the stand-in under the running runtime and waits until it takes connections;
         /// each line it prints ("path operation") goes into a_calls.
         /// </summary>
-        private static Process StartKfosServer(int a_port, string a_imageFolder, StringBuilder a_calls)
+        private static Process StartKfosServer(int a_port, StringBuilder a_calls)
         {
             string exe = FindInParents(Path.Combine("stubs", "KFOSServer", "bin", "Debug", "KFOSServer.exe"));
-            string args = string.Format("\"http://127.0.0.1:{0}/kfos\" \"\" \"{1}\"", a_port, a_imageFolder);
+            string args = string.Format("\"http://127.0.0.1:{0}/kfos\"", a_port);
             bool mono = Type.GetType("Mono.Runtime") != null;
             ProcessStartInfo info = new ProcessStartInfo(mono ? "mono" : exe, mono ? "\"" + exe + "\" " + args : args);
             info.UseShellExecute = false;
