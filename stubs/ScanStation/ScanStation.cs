@@ -141,13 +141,7 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
             if (!File.Exists(Sslog("KSSPostInstall.log")))
                 File.WriteAllText(Sslog("KSSPostInstall.log"), string.Empty);
             if (!File.Exists(Sslog("BackgroundProcessing.xml")))
-            {
-                File.WriteAllText(Sslog("BackgroundProcessing.xml"),
-                    "<Processing>" +
-                    "<Id>1</Id><Name>Email to accounts</Name><Type>Email</Type><State>Waiting</State><Time>" + DateTime.Now.AddMinutes(-20).ToString("s") + "</Time>" +
-                    "<Id>2</Id><Name>Fax to 5550100</Name><Type>Fax</Type><State>Failed</State><Time>" + DateTime.Now.AddMinutes(-10).ToString("s") + "</Time>" +
-                    "</Processing>");
-            }
+                WriteQueue(new List<XmlElement[]>());
             if (!File.Exists(State("TransactionLog.xml")))
             {
                 File.WriteAllText(State("TransactionLog.xml"), "<TransactionLog />");
@@ -371,11 +365,6 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
                     ClearTransactionLog();
                     Finish("MENUITEM_CLEAR_TRANSACTION_LOGS", true);
                     break;
-                case "FAL":
-                    ClearLog();
-                    ClearTransactionLog();
-                    Finish("MENUITEM_CLEAR_ALL_LOGS", true);
-                    break;
                 case "CPD": ChangePassword(); break;
                 case "UDT": UpdateDateTime(); break;
                 case "SSL": SwitchHttps(true); break;
@@ -384,15 +373,6 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
                 case "DWU": SwitchWindowsUpdate(false, value); break;
                 case "BPQ": ProcessQueue(); break;
                 case "RAI": InstallApplication(); break;
-                case "CLS":
-                    lock (m_fileLock)
-                    {
-                        File.WriteAllText(Sslog("KSSCommandStatus.txt"), string.Empty);
-                    }
-                    break;
-                case "OSS":
-                    m_status.Send("STS=" + ReadStatus() + ";");
-                    break;
                 default:
                     Log("Unknown command " + key);
                     Finish(key, false);
