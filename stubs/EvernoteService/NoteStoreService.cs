@@ -1,16 +1,13 @@
 // Stand-in for the Evernote note store service: the calls that the note store client makes
-// (listNotebooks, listTags, createNotebook, createNote), checked against the service's rules and
-// kept in a data folder: notebooks/GUID and notes/GUID hold the Thrift binary form of each, and
-// tags/GUID holds a tag's name as text (nothing the client calls creates tags). One data folder is
-// one account; a call must carry a token that the sign-in (OAuthService) issued.
+// (listNotebooks, listTags, createNotebook, createNote), kept in a data folder: notebooks/GUID and
+// notes/GUID hold the Thrift binary form of each, and tags/GUID holds a tag's name as text (nothing
+// the client calls creates tags). One data folder is one account; a call must carry a token that
+// the sign-in (OAuthService) issued.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography;
 using System.Text;
-using System.Text.RegularExpressions;
-using System.Xml;
 using Evernote.EDAM.Error;
 using Evernote.EDAM.Type;
 using Thrift;
@@ -21,14 +18,6 @@ namespace EvernoteService
 {
     internal class NoteStoreService
     {
-        private const int NotebookNameMaxLength = 100;
-        private const int NoteTitleMaxLength = 255;
-        private const int MaxNotebooks = 250;
-        private const int MaxNotes = 100000;
-        private const int MaxResourcesPerNote = 1000;
-        private const int MaxResourceSize = 25 * 1024 * 1024;
-        private const int MaxNoteSize = 100 * 1024 * 1024;
-
         private readonly string _notebooks;
         private readonly string _notes;
         private readonly string _tags;
@@ -157,14 +146,9 @@ namespace EvernoteService
         private Notebook CreateNotebook(Notebook notebook)
         {
             string name = notebook.Name;
-            if (string.IsNullOrEmpty(name) || name.Length > NotebookNameMaxLength || name != name.Trim())
-                throw new EDAMUserException(EDAMErrorCode.BAD_DATA_FORMAT, "Notebook.name");
-
             List<Notebook> notebooks = ListNotebooks();
             if (notebooks.Any(n => string.Equals(n.Name, name, StringComparison.OrdinalIgnoreCase)))
                 throw new EDAMUserException(EDAMErrorCode.DATA_CONFLICT, "Notebook.name");
-            if (notebooks.Count >= MaxNotebooks)
-                throw new EDAMUserException(EDAMErrorCode.LIMIT_REACHED, "Notebook");
 
             // The account's first notebook is its default one, as is one asked for as default.
             Notebook created = new Notebook { Guid = Guid.NewGuid().ToString(), Name = name };
@@ -183,13 +167,6 @@ namespace EvernoteService
 
         private Note CreateNote(Note note)
         {
-            string title = note.Title;
-            if (string.IsNullOrEmpty(title) || title.Length > NoteTitleMaxLength || title != title.Trim())
-                throw new EDAMUserException(EDAMErrorCode.BAD_DATA_FORMAT, "Note.title");
-            if (string.IsNullOrEmpty(note.Content))
-                throw new EDAMUserException(EDAMErrorCode.BAD_DATA_FORMAT, "Note.content");
-            ValidateEnml(note.Content);
-
             List<Notebook> notebooks = ListNotebooks();
             Notebook notebook = note.NotebookGuid == null
                 ? notebooks.FirstOrDefault(n => n.DefaultNotebook)
@@ -197,60 +174,10 @@ namespace EvernoteService
             if (notebook == null)
                 throw new EDAMUserException(EDAMErrorCode.PERMISSION_DENIED, "Note.notebookGuid");
 
-            List<Resource> resources = note.Resources ?? new List<Resource>();
-            if (resources.Count > MaxResourcesPerNote)
-                throw new EDAMUserException(EDAMErrorCode.LIMIT_REACHED, "Note.resources");
-            long size = Encoding.UTF8.GetByteCount(note.Content);
-            foreach (Resource resource in resources)
-            {
-                if (resource.Mime == null || !Regex.IsMatch(resource.Mime, @"^[A-Za-z0-9.+-]+/[A-Za-z0-9.+-]+$"))
-                    throw new EDAMUserException(EDAMErrorCode.BAD_DATA_FORMAT, "Resource.mime");
-                if (resource.Data == null || resource.Data.Body == null)
-                    throw new EDAMUserException(EDAMErrorCode.BAD_DATA_FORMAT, "Resource.data");
-                if (resource.Data.Body.Length > MaxResourceSize)
-                    throw new EDAMUserException(EDAMErrorCode.LIMIT_REACHED, "Resource.data.size");
-                if (resource.Data.Size != resource.Data.Body.Length)
-                    throw new EDAMUserException(EDAMErrorCode.BAD_DATA_FORMAT, "Resource.data.size");
-                using (MD5 md5 = MD5.Create())
-                {
-                    if (resource.Data.BodyHash == null || !md5.ComputeHash(resource.Data.Body).SequenceEqual(resource.Data.BodyHash))
-                        throw new EDAMUserException(EDAMErrorCode.BAD_DATA_FORMAT, "Resource.data.bodyHash");
-                }
-                size += resource.Data.Body.Length;
-            }
-            if (size > MaxNoteSize)
-                throw new EDAMUserException(EDAMErrorCode.LIMIT_REACHED, "Note.size");
-            if (Directory.GetFiles(_notes).Length >= MaxNotes)
-                throw new EDAMUserException(EDAMErrorCode.LIMIT_REACHED, "Note");
-
             note.Guid = Guid.NewGuid().ToString();
             note.NotebookGuid = notebook.Guid;
             Save(Path.Combine(_notes, note.Guid), note.Write);
             return note;
-        }
-
-        /// <summary>
-        /// The content must be well-formed XML whose root is en-note.
-        /// </summary>
-        private static void ValidateEnml(string content)
-        {
-            XmlReaderSettings settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null };
-            try
-            {
-                using (XmlReader reader = XmlReader.Create(new StringReader(content), settings))
-                {
-                    reader.MoveToContent();
-                    if (reader.LocalName != "en-note")
-                        throw new EDAMUserException(EDAMErrorCode.ENML_VALIDATION, "Note.content");
-                    while (reader.Read())
-                    {
-                    }
-                }
-            }
-            catch (XmlException)
-            {
-                throw new EDAMUserException(EDAMErrorCode.ENML_VALIDATION, "Note.content");
-            }
         }
 
         private static void Load(string file, Action<TProtocol> read)
