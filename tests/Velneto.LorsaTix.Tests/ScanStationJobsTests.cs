@@ -37,8 +37,10 @@ namespace Velneto.LorsaTix.Tests
             m_form = new ScannerGridMainForm();
             // SetCell writes through Invoke, which needs the window handle.
             IntPtr handle = m_form.Handle;
-            typeof(ScannerGridMainForm).GetField("m_eventRefresh", Private).SetValue(m_form, new ManualResetEvent(false));
-            m_row = ((DataSet)typeof(ScannerGridMainForm).GetField("ds", Private).GetValue(m_form)).Tables[0].NewRow();
+            // As the grid's Load does before its refresh thread starts.
+            SetField(m_form, "m_eventRefresh", new ManualResetEvent(false));
+            SetField(m_form, "m_listDevices", new List<SocketStatus>());
+            m_row = Field<DataSet>(m_form, "ds").Tables[0].NewRow();
             // As the add-scanner dialog fills a new row.
             m_row["ScannerNameColumn"] = "TYPED-NAME";
             m_row["IPAddressColumn"] = "127.0.0.1";
@@ -70,6 +72,101 @@ namespace Velneto.LorsaTix.Tests
             SocketStatus found = ((List<SocketStatus>)typeof(DeviceInfo).GetField("m_listDevicesSearch", Private).GetValue(search)).Single();
             Assert.Equal("SCAN-01", found.ScannerName);
             Assert.Equal("127.0.0.1", found.IpAddress);
+        }
+
+        [Fact]
+        public void AddedStationTakesItsRowFromTheStation()
+        {
+            Add();
+            Assert.Equal("SCAN-01", m_row["ScannerNameColumn"]);
+            Assert.Equal(false, m_row["IsSS500Column"]);
+            // The station's configuration uses DHCP, the typed row did not.
+            Assert.Equal(true, m_row["DhcpColumn"]);
+            Assert.Equal(Text("MSG_STATUS_IDLE"), m_row["StatusColumn"]);
+        }
+
+        [Fact]
+        public void UploadedConfigurationBecomesTheStationsConfiguration()
+        {
+            Add();
+            string config = Path.Combine(m_folder, "Uploaded.xml");
+            new SysConfig(config) { ConfigName = "UPLOADED" }.WriteXML(false);
+            // As UploadConfiguration does after its window.
+            Assert.True((bool)Call("UploadConfigFile", "SCAN-01", "127.0.0.1", m_row["PasswordColumn"], m_row["MacAddressColumn"], config, false, false));
+
+            WaitForSuccess("MENUITEM_UPLOAD_CONFIGURATION");
+            // Pulled back as the grid pulls a station's configuration.
+            string pulled = Path.Combine(m_folder, "kss.xml");
+            object[] args = { "SCAN-01", "127.0.0.1", m_row["PasswordColumn"], false, pulled, "ssxml", "kss.xml", false, false, null };
+            Assert.True((bool)typeof(ScannerGridMainForm).Assembly.GetType("Velneto.LorsaTix.SetupScannerWizard.WizardUtils").GetMethod("GetFileFromDevice").Invoke(null, args));
+            Assert.Equal(File.ReadAllBytes(config), File.ReadAllBytes(pulled));
+        }
+
+        [Fact]
+        public void FirmwareReachesTheStationWhichRestartsWithIt()
+        {
+            Add();
+            string firmware = Path.Combine(m_folder, "Firmware.exe");
+            File.WriteAllText(firmware, "firmware");
+            // Mono's file window: its file name box, then its Open button.
+            using (Answer<Form>(dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().Single(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = firmware;
+                ((Button)dialog.AcceptButton).PerformClick();
+            }))
+                Call("ScannerConfigUploadFirmwareMenuItem_Click", null, null);
+
+            // The station reports success only when it holds KSSupdate.exe.
+            WaitForSuccess("MENUITEM_UPLOAD_FIRMWARE");
+        }
+
+        [Fact]
+        public void DateAndTimeCarriesTheSntpOptionsToTheStation()
+        {
+            Add();
+            using (Answer<SNTPServerOptions>(dialog =>
+            {
+                dialog.SntpServerName = "127.0.0.9";
+                Field<NumericUpDown>(dialog, "SNTPPortNumericUpDown").Value = 1123;
+                dialog.DialogResult = DialogResult.OK;
+            }))
+                Call("updateDateTimeMenuItem_Click", null, null);
+
+            WaitForSuccess("MENUITEM_UPDATE_TIME_DATE");
+            Assert.Contains("127.0.0.9:1123", Download("DeviceDetails.html"));
+        }
+
+        [Fact]
+        public void PowerOffAfterSendingTheJobsLeavesTheStationInStandby()
+        {
+            Add();
+            WriteQueue("<Id>7</Id><Name>Scan to share</Name><Type>Email</Type><State>Waiting</State><Time>10:00</Time>");
+            using (Answer<ShutdownOptionsDialog>(dialog =>
+            {
+                Field<RadioButton>(dialog, "SentJobsRadioButton").Checked = true;
+                dialog.DialogResult = DialogResult.OK;
+            }))
+                Call("ScannerPowerOptionsPowerOffMenuItem_Click", null, null);
+
+            WaitFor(() => UpdateStatus() == FileGetResult.Success && Text("TEXT_STANDBY").Equals(m_row["StatusColumn"]));
+            Assert.Contains("Scan to share: sent", Download("analog.log"));
+        }
+
+        [Fact]
+        public void SavedLogHoldsTheStationsLog()
+        {
+            Add();
+            string saved = Path.Combine(m_folder, "saved.log");
+            // As the log window's Save button does after its file window.
+            using (Answer<TextDisplayDialog>(dialog =>
+            {
+                Field<RichTextBox>(dialog, "richTextBoxControl").SaveFile(saved, RichTextBoxStreamType.PlainText);
+                dialog.Close();
+            }))
+                Call("ScannerDeviceSaveLogsMenuItem_Click", null, null);
+
+            Assert.NotEmpty(File.ReadAllLines(saved));
+            Assert.Equal(File.ReadAllLines(Path.Combine(m_folder, "sslog", "analog.log")), File.ReadAllLines(saved));
         }
 
         [Fact]
@@ -114,19 +211,19 @@ namespace Velneto.LorsaTix.Tests
             Add();
             Assert.True(UploadCommand(ScannerGridMainForm.EnableWindowsUpdateCmdFile, ":3:30"));
 
-            WaitFor(() => m_row["LastCommandDateColumn"].ToString().StartsWith(m_strings.LoadStr("MENUITEM_WINDOWS_UPDATE_ON")));
-            object[] args = { m_row, "sslog", "DeviceDetails.html", WakeOnLan.DontAttempt, null };
-            Assert.Equal(FileGetResult.Success, (FileGetResult)Call("GetFileFromDevice", args));
-            Assert.Contains("On :3:30", new StreamReader((MemoryStream)args[4]).ReadToEnd());
+            WaitForSuccess("MENUITEM_WINDOWS_UPDATE_ON");
+            Assert.Contains("On :3:30", Download("DeviceDetails.html"));
         }
 
         [Fact]
         public void BackgroundProcessingQueueListsTheStationsJobs()
         {
             Add();
+            WriteQueue("<Id>7</Id><Name>Scan to share</Name><Type>Email</Type><State>Waiting</State><Time>10:00</Time>" +
+                "<Id>8</Id><Name>Fax to 5550100</Name><Type>Fax</Type><State>Failed</State><Time>10:05</Time>");
             object[] args = { m_row, null };
             Assert.Equal(0, Convert.ToInt32(Call("GetBackgroundProcessingQueue", args)));
-            Assert.Equal(new[] { "Email to accounts", "Fax to 5550100" }, ((List<ProcessingData>)args[1]).Select(job => job.Name));
+            Assert.Equal(new[] { "7 Scan to share 10:00", "8 Fax to 5550100 10:05" }, ((List<ProcessingData>)args[1]).Select(job => job.Id + " " + job.Name + " " + job.Time));
         }
 
         [Fact]
@@ -135,17 +232,76 @@ namespace Velneto.LorsaTix.Tests
             Add();
             string configDir = Path.Combine(m_folder, "configurations");
             Directory.CreateDirectory(configDir);
-            typeof(ScannerGridMainForm).GetField("m_strConfigDir", Private).SetValue(m_form, configDir);
-            ((DataGridView)typeof(ScannerGridMainForm).GetField("ScannersDataGridView", Private).GetValue(m_form)).Rows[0].Selected = true;
+            SetField(m_form, "m_strConfigDir", configDir);
 
             Call("ScannersDataGridView_CellDoubleClick", null, null);
-            IEnumerable<ConfigData> configurations = (IEnumerable<ConfigData>)typeof(ScannerGridMainForm).GetField("m_listconfigdata", Private).GetValue(m_form);
-            Assert.Contains(configurations, configuration => configuration.ConfigName == "SCAN-01");
+            Assert.Contains(Field<IEnumerable<ConfigData>>(m_form, "m_listconfigdata"), configuration => configuration.ConfigName == "SCAN-01");
         }
 
+        /// <summary>
+        /// Adds the station and selects its row, as the menu handlers expect.
+        /// </summary>
         private void Add()
         {
             Assert.True(m_form.AddScanner(m_row, new ProgressControl(), true));
+            Field<DataGridView>(m_form, "ScannersDataGridView").Rows[0].Selected = true;
+        }
+
+        /// <summary>
+        /// The station serves its background queue from sslog/BackgroundProcessing.xml.
+        /// </summary>
+        private void WriteQueue(string jobs)
+        {
+            File.WriteAllText(Path.Combine(m_folder, "sslog", "BackgroundProcessing.xml"), "<Processing>" + jobs + "</Processing>");
+        }
+
+        private string Download(string file)
+        {
+            object[] args = { m_row, "sslog", file, WakeOnLan.DontAttempt, null };
+            Assert.Equal(FileGetResult.Success, (FileGetResult)Call("GetFileFromDevice", args));
+            return new StreamReader((MemoryStream)args[4]).ReadToEnd();
+        }
+
+        /// <summary>
+        /// Polls as the refresh thread does for a station whose socket dropped, until the row shows
+        /// that the station carried out the command.
+        /// </summary>
+        private void WaitForSuccess(string commandKey)
+        {
+            SocketStatus device = Field<List<SocketStatus>>(m_form, "m_listSocketStatus").First();
+            WaitFor(() => (bool)Call("UpdateRowInfo", m_row, device) && m_row["LastCommandDateColumn"].ToString().StartsWith(m_strings.LoadStr(commandKey))
+                && m_row["LastCommandDateColumn"].ToString().EndsWith(m_strings.LoadStr("MSG_SUCCESS")));
+        }
+
+        /// <summary>
+        /// Answers the first modal window of type T from inside its own message loop, as the user
+        /// would, and closes any other modal window (a message box), so a fault fails the test
+        /// instead of hanging it.
+        /// </summary>
+        private static IDisposable Answer<T>(Action<T> answer) where T : Form
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    Action<T> once = form is T ? answer : null;
+                    answer = once == null ? answer : null;
+                    try
+                    {
+                        if (once != null)
+                            once((T)form);
+                        else
+                            form.Close();
+                    }
+                    catch (Exception)
+                    {
+                        form.Close();
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
         }
 
         private bool UploadCommand(string commandFile, string parameters)
@@ -166,6 +322,11 @@ namespace Velneto.LorsaTix.Tests
         private object Call(string method, params object[] args)
         {
             return typeof(ScannerGridMainForm).GetMethods(Private).Single(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(m_form, args);
+        }
+
+        private static T Field<T>(object target, string field)
+        {
+            return (T)target.GetType().GetField(field, Private).GetValue(target);
         }
 
         private static void SetField(object target, string field, object value)
