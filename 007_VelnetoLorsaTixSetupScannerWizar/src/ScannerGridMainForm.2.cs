@@ -116,7 +116,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 if (!File.Exists(UcoCmd))
                 {
                     AnaLog.Log(LogLevel.ERROR, "ScannerGrid::UploadConfigFile", "An error occurred while uploading command file to the device - Command file is not found");
-                    System.Windows.MessageBox.Show(_astrs.LoadStr("MSG_MISSING_COMMANDS_FILES"));
+                    MessageBox.Show(_astrs.LoadStr("MSG_MISSING_COMMANDS_FILES"));
                     return false;
                 }
                 rc = WizardUtils.SendFileToDevice(scannerName, ipAddress, password, UcoCmd, folder, cmdxml, ref unauth, ref forbid, ref isHttps, macAddress);
