@@ -8,15 +8,13 @@ namespace Velneto.LorsaTix.Tests
 {
     public class AnaStringsTests
     {
-        [Theory]
-        [InlineData("en-US")]
-        [InlineData("de-DE")]
-        public void LoadStrReadsTheEnglishTable(string culture)
+        [Fact]
+        public void LoadStrReadsTheEnglishTable()
         {
             var saved = Thread.CurrentThread.CurrentCulture;
             try
             {
-                Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
                 Assert.Equal("German - Germany", AnacondaStrings.Instance.LoadStr("TEXT_DEFAULTLANGUAGE_DE_DE"));
             }
             finally

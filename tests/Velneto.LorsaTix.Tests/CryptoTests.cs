@@ -52,14 +52,14 @@ namespace Velneto.LorsaTix.Tests
         }
 
         [Fact]
-        public void ChallengeIsAnsweredWithAResponseOfTheSameVersion()
+        public void AChallengeHasOneResponse_AndAResponseToAnotherChallengeDoesNotAnswerIt()
         {
             var cr = new ChallengeResponse();
             string challenge = cr.GenerateChallenge();
             string response = cr.GenerateResponse(challenge);
-            Assert.False(string.IsNullOrEmpty(response));
             Assert.NotEqual(challenge, response);
             Assert.Equal(response, cr.GenerateResponse(challenge));
+            Assert.NotEqual(response, cr.GenerateResponse(cr.GenerateChallenge()));
         }
 
         [Fact]

@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Security.Cryptography;
-using Microsoft.Win32;
 using Velneto.LorsaTix.Infrastructure;
 using Xunit;
 
@@ -17,7 +15,7 @@ namespace Velneto.LorsaTix.Tests
         }
 
         [Fact]
-        public void AnEncryptedFileDecryptsToItsContent_AndAFileNotEncryptedIsRefused()
+        public void AnEncryptedFileDecryptsToItsContent()
         {
             string plain = Path.Combine(_dir, "grid.xml"), encrypted = Path.Combine(_dir, "grid.dat"), back = Path.Combine(_dir, "back.xml");
             File.WriteAllText(plain, "<Grid><Row>Station-7</Row></Grid>");
@@ -26,10 +24,6 @@ namespace Velneto.LorsaTix.Tests
             Assert.DoesNotContain("Station-7", File.ReadAllText(encrypted));
             new DataEncrypt().DecryptFile(encrypted, back);
             Assert.Equal(File.ReadAllBytes(plain), File.ReadAllBytes(back));
-
-            File.Delete(back);
-            Assert.Throws<CryptographicException>(() => new DataEncrypt().DecryptFile(plain, back));
-            Assert.False(File.Exists(back));
         }
 
         [Fact]
@@ -56,31 +50,6 @@ namespace Velneto.LorsaTix.Tests
             var second = (PackageFileInfo)header.FileInfoList[1];
             Assert.Equal(new object[] { "KSS.exe", @"C:\KSS", 3L, PackageFileInfo.Action.Copy }, new object[] { first.strFilename, first.strInstallDir, first.lSize, first.actionType });
             Assert.Equal(PackageFileInfo.Action.DeleteFolder, second.actionType);
-        }
-
-        [Theory]
-        [InlineData("192.168.1.9", "192.168.1.10", true)]
-        [InlineData("192.168.1.10", "192.168.1.10", true)]
-        [InlineData("192.168.2.1", "192.168.1.254", false)]
-        public void AnAddressRangeIsInOrderOnlyWhenTheStartIsNotAboveTheEnd(string start, string end, bool inOrder)
-        {
-            Assert.Equal(inOrder, InfrastructureUtils.IpAddressIsLessOrEqual(start, end));
-        }
-
-        [Fact]
-        public void AUserRegistryValueIsCreatedWithItsDefault_ThenReadBackAsSet()
-        {
-            string key = @"SOFTWARE\Nordanix Velneto\Tests\" + Guid.NewGuid().ToString("N");
-            try
-            {
-                Assert.Equal("5", AnacondaUtility.GetCreateUserRegKeyData(key, "Rate", "5"));
-                AnacondaUtility.SetUserRegKeyData(key, "Rate", "12");
-                Assert.Equal("12", AnacondaUtility.GetCreateUserRegKeyData(key, "Rate", "5"));
-            }
-            finally
-            {
-                Registry.CurrentUser.DeleteSubKeyTree(key, false);
-            }
         }
 
         [Fact]

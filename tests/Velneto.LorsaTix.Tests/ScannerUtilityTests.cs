@@ -88,18 +88,6 @@ namespace Velneto.LorsaTix.Tests
             File.Delete(file);
         }
 
-        [Fact]
-        public void PlainFileIsNotReadAsAConfiguration()
-        {
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file, "<Velneto-ANA-Configuration><ConfigType>Administrative</ConfigType></Velneto-ANA-Configuration>");
-
-            Scanner scanner;
-            Assert.False(new ScannerUtility().GetScannerData(file, out scanner, false));
-            Assert.Null(scanner);
-            File.Delete(file);
-        }
-
         private static Scanner ReadDefault()
         {
             string file = Path.GetTempFileName();

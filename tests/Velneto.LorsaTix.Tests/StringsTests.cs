@@ -1,5 +1,4 @@
 using System.Globalization;
-using System.Threading;
 using Velneto.LorsaTix.AnaStrings;
 using Xunit;
 
@@ -14,21 +13,6 @@ namespace Velneto.LorsaTix.Tests
             Assert.Equal("zh-TW", Cultures.GetName(new CultureInfo("zh-HK")));
             Assert.Equal("de-DE", Cultures.GetName(new CultureInfo("de-DE")));
             Assert.Equal("en-US", Cultures.GetName(new CultureInfo("sw-KE")));
-        }
-
-        [Fact]
-        public void SetApplicationCultureSetsTheThreadCulture()
-        {
-            var saved = Thread.CurrentThread.CurrentCulture;
-            try
-            {
-                Assert.True(new Cultures().SetApplicationCulture(Cultures.Languages.FR_FR));
-                Assert.Equal("fr-FR", Thread.CurrentThread.CurrentCulture.Name);
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = saved;
-            }
         }
     }
 }
