@@ -563,6 +563,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			m_sharepointdata.SharePointPassword = PasswordBoxSharePointPassword.Password;
 			m_sharepointdata.SharePointDocumentsPath = TextBoxSharePointDocumentsPath.Text;
 			m_sharepointdata.SharePointProxyAddress = TextBoxSharePointProxyAddress.Text;
+			m_sharepointdata.SharePointProxyUsername = TextBoxSharePointProxyUsername.Text;
 			m_sharepointdata.SharePointProxyPassword = PasswordBoxSharePointProxyPassword.Password;
 			// An empty proxy port box falls back to port 80.
 			m_sharepointdata.SharePointProxyPort = IntegerUpDownSharePointProxyPort.Value == null ? 80 : (int)IntegerUpDownSharePointProxyPort.Value;
