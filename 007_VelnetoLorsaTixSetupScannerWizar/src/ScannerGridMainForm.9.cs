@@ -205,8 +205,8 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 if (!flag)
                 {
                   blReachable = true;
-                  // The timestamp uses the format yyyyMMdd_hhmmss, where hh is the 12-hour hour.
-                  path = string.Format("{0}\\{1}\\{2}", (object) folderBrowserDialog.SelectedPath, (object) row[nameof (ScannerNameColumn)].ToString(), (object) DateTime.Now.ToString("yyyyMMdd_hhmmss"));
+                  // The timestamp uses the format yyyyMMdd_HHmmss, where HH is the 24-hour hour.
+                  path = string.Format("{0}\\{1}\\{2}", (object) folderBrowserDialog.SelectedPath, (object) row[nameof (ScannerNameColumn)].ToString(), (object) DateTime.Now.ToString("yyyyMMdd_HHmmss"));
                   if (!Directory.Exists(path))
                     Directory.CreateDirectory(path);
                   // Seeds the HTTPS flag for this row. The ref calls below may update it, and
