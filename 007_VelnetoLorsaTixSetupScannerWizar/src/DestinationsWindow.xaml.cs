@@ -90,9 +90,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			{
 				m_iCurrentIndex = 0;
 			}
-			// The page shown is the list entry minus one, while Previous uses the entry plus one.
-			// For an entry of 5, Next shows page 4 and Previous shows page 6, so moving back and
-			// forth to the same list slot lands on different pages.
+			// The Wizard steps one page on from the index set here: Next sets the entry minus one and
+			// steps forward, Previous sets the entry plus one and steps back, so both show the page
+			// of the list entry (for an entry of 5, page 5).
 			m_Wizard.ActivePageIndex = m_listWizardIndex[m_iCurrentIndex] - 1;
 		}
 
