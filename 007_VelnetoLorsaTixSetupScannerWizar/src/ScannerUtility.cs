@@ -226,36 +226,36 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 ToDevSettings(a_scanner.DeviceSettings, config.DevSettings);
 
             ScannerDestinations d = a_scanner.Destinations ?? new ScannerDestinations();
-            AddLists(config, "Velneto-ANA-EAB", d.Email, l => l.ID, l => l.Name, l => l.Item, i =>
+            AddLists(config, PublicDefs.XML_SECTION_EAB, d.Email, l => l.ID, l => l.Name, l => l.Item, i =>
                 new AddressBookEntry(i.Description, i.Address) { CEGuid = i.ID, Selected = i.Selected });
-            AddLists(config, "Velneto-ANA-NFS", d.Network, l => l.ID, l => l.Name, l => l.Item, i =>
+            AddLists(config, PublicDefs.XML_SECTION_NFS, d.Network, l => l.ID, l => l.Name, l => l.Item, i =>
                 new NetworkFolderEntry { CEGuid = i.ID, Selected = i.Selected, FriendlyName = i.Description, ServerPath = i.Folder });
-            AddLists(config, "Velneto-ANA-PRN", d.Printer, l => l.ID, l => l.Name, l => l.Item, i =>
+            AddLists(config, PublicDefs.XML_SECTION_PRN, d.Printer, l => l.ID, l => l.Name, l => l.Item, i =>
                 new PrinterListEntry { CEGuid = i.ID, Selected = i.Selected, FriendlyName = i.Description, ServerPath = i.Address,
                     PrinterUsername = i.Username, PrinterPassword = i.Password, PrinterDomain = i.Domain,
                     DriverInfLocation = i.DriverInfLocation, PrinterDriverName = i.DriverName, PrinterPortName = i.DriverPort });
-            AddLists(config, "Velneto-ANA-FTP", d.Ftp, l => l.ID, l => l.Name, l => l.Item, ToFtpEntry);
-            AddLists(config, "Velneto-ANA-FAX", d.Fax, l => l.ID, l => l.Name, l => l.Item, i =>
+            AddLists(config, PublicDefs.XML_SECTION_FTP, d.Ftp, l => l.ID, l => l.Name, l => l.Item, ToFtpEntry);
+            AddLists(config, PublicDefs.XML_SECTION_FAX, d.Fax, l => l.ID, l => l.Name, l => l.Item, i =>
                 new FaxEntry(i.Description, i.Number) { CEGuid = i.ID, Selected = i.Selected });
-            AddLists(config, "Velneto-ANA-FAXSERVER", d.FaxServer, l => l.ID, l => l.Name, l => l.Item, i =>
+            AddLists(config, PublicDefs.XML_SECTION_FAXSERVER, d.FaxServer, l => l.ID, l => l.Name, l => l.Item, i =>
                 new FaxServerEntry(i.Description, i.Number) { CEGuid = i.ID, Selected = i.Selected });
-            AddLists(config, "Velneto-ANA-SPT", d.SharePoint, l => l.ID, l => l.Name, l => l.Item, ToSharePointEntry);
-            AddLists(config, "Velneto-ANA-EVERNOTE", d.Evernote, l => l.ID, l => l.Name, l => l.Item, i =>
+            AddLists(config, PublicDefs.XML_SECTION_SPT, d.SharePoint, l => l.ID, l => l.Name, l => l.Item, ToSharePointEntry);
+            AddLists(config, PublicDefs.XML_SECTION_EVERNOTE, d.Evernote, l => l.ID, l => l.Name, l => l.Item, i =>
                 new EvernoteEntry { CEGuid = i.ID, Selected = i.Selected, FriendlyName = i.Description, Username = i.Username,
                     Notebook = i.Notebook, Tags = new List<string>(i.Tags ?? new string[0]), CreateOneNote = i.CreateOneNote,
                     UseFilename = i.UseFilename, Title = i.Title, Content = i.Content, ProxyAddress = i.ProxyAddress,
                     ProxyUsername = i.ProxyUsername, ProxyPassword = i.ProxyPassword, ProxyPort = (int)i.ProxyPort });
-            AddLists(config, "Velneto-ANA-GOOGLEDOCS", d.GoogleDocs, l => l.ID, l => l.Name, l => l.Item, i =>
+            AddLists(config, PublicDefs.XML_SECTION_GOOGLEDOCS, d.GoogleDocs, l => l.ID, l => l.Name, l => l.Item, i =>
                 new GoogleDocsEntry { CEGuid = i.ID, Selected = i.Selected, FriendlyName = i.Description, Username = i.Username,
                     Password = i.Password, Collection = i.Collection, ProxyAddress = i.ProxyAddress,
                     ProxyUsername = i.ProxyUsername, ProxyPassword = i.ProxyPassword, ProxyPort = (int)i.ProxyPort });
-            AddLists(config, "Velneto-ANA-KFOS", d.KFOS, l => l.ID, l => l.Name, l => l.Item, ToKfosEntry);
+            AddLists(config, PublicDefs.XML_SECTION_KFOS, d.KFOS, l => l.ID, l => l.Name, l => l.Item, ToKfosEntry);
 
             // Groups, jobs and index templates are each one list without a name.
-            AddLists(config, "Velneto-ANA-Group", new[] { a_scanner.Group }, l => null, l => null, l => l, g =>
+            AddLists(config, PublicDefs.XML_SECTION_GROUP, new[] { a_scanner.Group }, l => null, l => null, l => l, g =>
                 new GroupEntry { CEGuid = g.ID, GroupName = g.Name, IsLoginGroup = g.IsLoginGroup,
                     GroupNameList = new ArrayList(g.LdapGroups ?? new string[0]), UserNameList = new ArrayList(g.LdapUsers ?? new string[0]) });
-            AddLists(config, "Velneto-ANA-TASKS", new[] { a_scanner.Job }, l => null, l => null, l => l, j =>
+            AddLists(config, PublicDefs.XML_SECTION_TASKS, new[] { a_scanner.Job }, l => null, l => null, l => l, j =>
             {
                 // A job carries a copy of its profile, the one the station scans with.
                 ScannerScannerSettings profile = (a_scanner.ScannerSettings ?? new ScannerScannerSettings[0]).FirstOrDefault(p => p.ID == j.ScannerSettings);
@@ -266,7 +266,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     ItemGuidList = new ArrayList(j.Destinations ?? new string[0]), GroupGuidList = new ArrayList(j.Groups ?? new string[0]),
                     JobScannerSettings = profile == null ? new ScannerSettings() : ToProfile(profile) };
             });
-            AddLists(config, "Velneto-ANA-Indexing", new[] { a_scanner.IndexTemplates }, l => null, l => null, l => l, t =>
+            AddLists(config, PublicDefs.XML_SECTION_INDEXING, new[] { a_scanner.IndexTemplates }, l => null, l => null, l => l, t =>
                 new IndexTemplateEntry { CEGuid = t.ID, TemplateName = t.Name, TemplateXml = ToTemplateXml(t) });
             return config;
         }
@@ -279,43 +279,43 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             scanner.DeviceSettings = FromDevSettings(a_config.DevSettings);
             scanner.Destinations = new ScannerDestinations
             {
-                Email = FromLists<AddressBookEntry, ScannerDestinationsEmail>(a_config, "Velneto-ANA-EAB", (l, e) => new ScannerDestinationsEmail { ID = l.GUID, Name = l.Name,
+                Email = FromLists<AddressBookEntry, ScannerDestinationsEmail>(a_config, PublicDefs.XML_SECTION_EAB, (l, e) => new ScannerDestinationsEmail { ID = l.GUID, Name = l.Name,
                     Item = e.Select(i => new ScannerDestinationsEmailItem { ID = i.CEGuid, Selected = i.Selected, Description = i.RecipientName, Address = i.RecipientAddress }).ToArray() }),
-                Network = FromLists<NetworkFolderEntry, ScannerDestinationsNetwork>(a_config, "Velneto-ANA-NFS", (l, e) => new ScannerDestinationsNetwork { ID = l.GUID, Name = l.Name,
+                Network = FromLists<NetworkFolderEntry, ScannerDestinationsNetwork>(a_config, PublicDefs.XML_SECTION_NFS, (l, e) => new ScannerDestinationsNetwork { ID = l.GUID, Name = l.Name,
                     Item = e.Select(i => new ScannerDestinationsNetworkItem { ID = i.CEGuid, Selected = i.Selected, Description = i.FriendlyName, Folder = i.ServerPath }).ToArray() }),
-                Printer = FromLists<PrinterListEntry, ScannerDestinationsPrinter>(a_config, "Velneto-ANA-PRN", (l, e) => new ScannerDestinationsPrinter { ID = l.GUID, Name = l.Name,
+                Printer = FromLists<PrinterListEntry, ScannerDestinationsPrinter>(a_config, PublicDefs.XML_SECTION_PRN, (l, e) => new ScannerDestinationsPrinter { ID = l.GUID, Name = l.Name,
                     Item = e.Select(i => new ScannerDestinationsPrinterItem { ID = i.CEGuid, Selected = i.Selected, Description = i.FriendlyName, Address = i.ServerPath,
                         Username = i.PrinterUsername, Password = i.PrinterPassword, Domain = i.PrinterDomain, DriverInfLocation = i.DriverInfLocation,
                         DriverName = i.PrinterDriverName, DriverPort = i.PrinterPortName }).ToArray() }),
-                Ftp = FromLists<FtpFolderEntry, ScannerDestinationsFtp>(a_config, "Velneto-ANA-FTP", (l, e) => new ScannerDestinationsFtp { ID = l.GUID, Name = l.Name,
+                Ftp = FromLists<FtpFolderEntry, ScannerDestinationsFtp>(a_config, PublicDefs.XML_SECTION_FTP, (l, e) => new ScannerDestinationsFtp { ID = l.GUID, Name = l.Name,
                     Item = e.Select(FromFtpEntry).ToArray() }),
-                Fax = FromLists<FaxEntry, ScannerDestinationsFax>(a_config, "Velneto-ANA-FAX", (l, e) => new ScannerDestinationsFax { ID = l.GUID, Name = l.Name,
+                Fax = FromLists<FaxEntry, ScannerDestinationsFax>(a_config, PublicDefs.XML_SECTION_FAX, (l, e) => new ScannerDestinationsFax { ID = l.GUID, Name = l.Name,
                     Item = e.Select(i => new ScannerDestinationsFaxItem { ID = i.CEGuid, Selected = i.Selected, Description = i.FaxName, Number = i.FaxNumber }).ToArray() }),
-                FaxServer = FromLists<FaxServerEntry, ScannerDestinationsFaxServer>(a_config, "Velneto-ANA-FAXSERVER", (l, e) => new ScannerDestinationsFaxServer { ID = l.GUID, Name = l.Name,
+                FaxServer = FromLists<FaxServerEntry, ScannerDestinationsFaxServer>(a_config, PublicDefs.XML_SECTION_FAXSERVER, (l, e) => new ScannerDestinationsFaxServer { ID = l.GUID, Name = l.Name,
                     Item = e.Select(i => new ScannerDestinationsFaxServerItem { ID = i.CEGuid, Selected = i.Selected, Description = i.FaxName, Number = i.FaxNumber }).ToArray() }),
-                SharePoint = FromLists<SharePointEntry, ScannerDestinationsSharePoint>(a_config, "Velneto-ANA-SPT", (l, e) => new ScannerDestinationsSharePoint { ID = l.GUID, Name = l.Name,
+                SharePoint = FromLists<SharePointEntry, ScannerDestinationsSharePoint>(a_config, PublicDefs.XML_SECTION_SPT, (l, e) => new ScannerDestinationsSharePoint { ID = l.GUID, Name = l.Name,
                     Item = e.Select(FromSharePointEntry).ToArray() }),
-                Evernote = FromLists<EvernoteEntry, ScannerDestinationsEvernote>(a_config, "Velneto-ANA-EVERNOTE", (l, e) => new ScannerDestinationsEvernote { ID = l.GUID, Name = l.Name,
+                Evernote = FromLists<EvernoteEntry, ScannerDestinationsEvernote>(a_config, PublicDefs.XML_SECTION_EVERNOTE, (l, e) => new ScannerDestinationsEvernote { ID = l.GUID, Name = l.Name,
                     Item = e.Select(i => new ScannerDestinationsEvernoteItem { ID = i.CEGuid, Selected = i.Selected, Description = i.FriendlyName, Username = i.Username,
                         Notebook = i.Notebook, Tags = i.Tags.ToArray(), CreateOneNote = i.CreateOneNote, UseFilename = i.UseFilename, Title = i.Title,
                         Content = i.Content, ProxyAddress = i.ProxyAddress, ProxyUsername = i.ProxyUsername, ProxyPassword = i.ProxyPassword,
                         ProxyPort = (uint)i.ProxyPort }).ToArray() }),
-                GoogleDocs = FromLists<GoogleDocsEntry, ScannerDestinationsGoogleDocs>(a_config, "Velneto-ANA-GOOGLEDOCS", (l, e) => new ScannerDestinationsGoogleDocs { ID = l.GUID, Name = l.Name,
+                GoogleDocs = FromLists<GoogleDocsEntry, ScannerDestinationsGoogleDocs>(a_config, PublicDefs.XML_SECTION_GOOGLEDOCS, (l, e) => new ScannerDestinationsGoogleDocs { ID = l.GUID, Name = l.Name,
                     Item = e.Select(i => new ScannerDestinationsGoogleDocsItem { ID = i.CEGuid, Selected = i.Selected, Description = i.FriendlyName, Username = i.Username,
                         Password = i.Password, Collection = i.Collection, ProxyAddress = i.ProxyAddress, ProxyUsername = i.ProxyUsername,
                         ProxyPassword = i.ProxyPassword, ProxyPort = (uint)i.ProxyPort }).ToArray() }),
-                KFOS = FromLists<KFOSEntry, ScannerDestinationsKFOS>(a_config, "Velneto-ANA-KFOS", (l, e) => new ScannerDestinationsKFOS { ID = l.GUID, Name = l.Name,
+                KFOS = FromLists<KFOSEntry, ScannerDestinationsKFOS>(a_config, PublicDefs.XML_SECTION_KFOS, (l, e) => new ScannerDestinationsKFOS { ID = l.GUID, Name = l.Name,
                     Item = e.Select(FromKfosEntry).ToArray() })
             };
-            scanner.Group = FromLists<GroupEntry, ScannerGroup[]>(a_config, "Velneto-ANA-Group", (l, e) => e.Select(g => new ScannerGroup { ID = g.CEGuid, Name = g.GroupName,
+            scanner.Group = FromLists<GroupEntry, ScannerGroup[]>(a_config, PublicDefs.XML_SECTION_GROUP, (l, e) => e.Select(g => new ScannerGroup { ID = g.CEGuid, Name = g.GroupName,
                 IsLoginGroup = g.IsLoginGroup, LdapGroups = g.GroupNameList.Cast<string>().ToArray(), LdapUsers = g.UserNameList.Cast<string>().ToArray() }).ToArray()).SelectMany(g => g).ToArray();
-            scanner.Job = FromLists<JobEntry, ScannerJob[]>(a_config, "Velneto-ANA-TASKS", (l, e) => e.Select(j => new ScannerJob { ID = j.CEGuid, Name = j.JobName,
+            scanner.Job = FromLists<JobEntry, ScannerJob[]>(a_config, PublicDefs.XML_SECTION_TASKS, (l, e) => e.Select(j => new ScannerJob { ID = j.CEGuid, Name = j.JobName,
                 ImageFilename = j.ImageFilename, ImageData = j.ImageData, DisplayJobName = j.DisplayJobName, Show = j.Show,
                 ShowPreviewAlways = j.ShowPreviewAlways, AllowKfosInput = j.AllowKfosInput, IndexTemplate = j.IndexTemplateGuid,
                 EnableUserHomeDirectory = j.EnableUserHomeDirectory, EnableUserEmailAddress = j.EnableUserEmailAddress,
                 ScannerSettings = j.JobScannerSettings.ProfileGuid, Destinations = j.ItemGuidList.Cast<string>().ToArray(),
                 Groups = j.GroupGuidList.Cast<string>().ToArray() }).ToArray()).SelectMany(j => j).ToArray();
-            scanner.IndexTemplates = FromLists<IndexTemplateEntry, IndexTemplate[]>(a_config, "Velneto-ANA-Indexing", (l, e) => e.Select(FromTemplateEntry).ToArray()).SelectMany(t => t).ToArray();
+            scanner.IndexTemplates = FromLists<IndexTemplateEntry, IndexTemplate[]>(a_config, PublicDefs.XML_SECTION_INDEXING, (l, e) => e.Select(FromTemplateEntry).ToArray()).SelectMany(t => t).ToArray();
             return scanner;
         }
 
