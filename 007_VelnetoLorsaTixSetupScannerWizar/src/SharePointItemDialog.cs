@@ -9,7 +9,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 	/// <summary>
 	/// Shows the index fields (columns) of a SharePoint document library, one row each, with the
 	/// value a scan stores in it and whether documents are checked in as major versions. A field
-	/// with options offers them in a list. Only OK writes the edited values into the items.
+	/// with options offers them in a list. Only OK writes the rows back as a new item list.
 	/// </summary>
 	public class SharePointItemDialog : Form
 	{
@@ -39,6 +39,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			set { this.CheckBoxMajorCheckIn.Checked = value; }
 		}
 
+		/// <summary>
+		/// One row per column of SharePointListColumn (set first), FileLeafRef left out as
+		/// ValidateSharePoint leaves it out. A row takes its value from the item of the same name,
+		/// else the column's default.
+		/// </summary>
 		public List<SharePointItem> SharePointItemList
 		{
 			get { return this.m_listSharePointItem; }
@@ -46,22 +51,25 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			{
 				this.m_listSharePointItem = value;
 				this.GridItems.Rows.Clear();
-				if (value == null)
+				foreach (ListColumn lc in this.SharePointListColumn)
 				{
-					return;
-				}
-				foreach (SharePointItem item in value)
-				{
-					int iRow = this.GridItems.Rows.Add(item.ItemRequired ? item.ItemDisplayName + " *" : item.ItemDisplayName, item.ItemValue);
-					if (item.ItemOptions != null && item.ItemOptions.Count > 0)
+					if (lc.Name == "FileLeafRef")
+					{
+						continue;
+					}
+					SharePointItem item = value?.Find(i => i.ItemName == lc.Name);
+					string strValue = item != null ? item.ItemValue : lc.DefaultValue;
+					int iRow = this.GridItems.Rows.Add(lc.Required ? lc.DisplayName + " *" : lc.DisplayName, strValue);
+					this.GridItems.Rows[iRow].Tag = lc;
+					if (lc.Options != null && lc.Options.Count > 0)
 					{
 						DataGridViewComboBoxCell cell = new DataGridViewComboBoxCell();
-						cell.Items.AddRange(item.ItemOptions.ToArray());
-						if (!string.IsNullOrEmpty(item.ItemValue) && !item.ItemOptions.Contains(item.ItemValue))
+						cell.Items.AddRange(lc.Options.ToArray());
+						if (!string.IsNullOrEmpty(strValue) && !lc.Options.Contains(strValue))
 						{
-							cell.Items.Add(item.ItemValue);
+							cell.Items.Add(strValue);
 						}
-						cell.Value = item.ItemValue;
+						cell.Value = strValue;
 						this.GridItems.Rows[iRow].Cells[1] = cell;
 					}
 				}
@@ -83,9 +91,12 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 		private void ButtonOk_Click(object sender, System.EventArgs e)
 		{
 			this.GridItems.EndEdit();
-			for (int i = 0; i < this.m_listSharePointItem.Count; i++)
+			this.m_listSharePointItem = new List<SharePointItem>();
+			foreach (DataGridViewRow row in this.GridItems.Rows)
 			{
-				this.m_listSharePointItem[i].ItemValue = (this.GridItems.Rows[i].Cells[1].Value as string) ?? string.Empty;
+				ListColumn lc = (ListColumn)row.Tag;
+				this.m_listSharePointItem.Add(new SharePointItem(lc.Name, lc.DisplayName, (row.Cells[1].Value as string) ?? string.Empty, lc.Required,
+					lc.Options, SharePointItem.EditorType.ListBox));
 			}
 		}
 
