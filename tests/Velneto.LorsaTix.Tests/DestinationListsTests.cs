@@ -51,10 +51,10 @@ namespace Velneto.LorsaTix.Tests
         [Fact]
         public void GoogleDocs_FolderViewNestsEachFolderUnderItsParent()
         {
-            int port = FreePort();
+            int port = StandIn.FreePort();
             string config = Path.Combine(Path.GetTempPath(), "DestinationListsTests" + port + ".config");
             File.WriteAllText(config, "<configuration><appSettings><add key=\"GoogleDocsServiceUrl\" value=\"http://127.0.0.1:" + port + "\" /></appSettings></configuration>");
-            using (Server("GoogleDocsServer", "\"" + Find("stubs/GoogleDocsServer/accounts.sample.xml") + "\" " + port, port))
+            using (StandIn.Start("GoogleDocsServer", "\"" + StandIn.Find("stubs/GoogleDocsServer/accounts.sample.xml") + "\" " + port, port))
             {
                 AppDomain domain = AppDomain.CreateDomain("GoogleDocs", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
                 try
@@ -82,66 +82,11 @@ namespace Velneto.LorsaTix.Tests
             AppDomain.CurrentDomain.SetData("result", login + " " + error + " " + string.Join(",", tree.Nodes.Cast<TreeNode>().Select(n => n.Text + "(" + string.Join(",", n.Nodes.Cast<TreeNode>().Select(c => c.Text + "=" + c.Tag)) + ")")));
         }
 
-        private static IDisposable SharePointSite(out string a_site)
+        private static StandIn SharePointSite(out string a_site)
         {
-            int port = FreePort();
+            int port = StandIn.FreePort();
             a_site = "http://127.0.0.1:" + port + "/sites/scan";
-            return Server("SharePointServer", "\"" + a_site + "\" \"" + Find("stubs/SharePointServer/sample-site.xml") + "\"", port);
-        }
-
-        private static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
-        private static string Find(string a_relativePath)
-        {
-            for (DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); dir != null; dir = dir.Parent)
-                if (File.Exists(Path.Combine(dir.FullName, a_relativePath)))
-                    return Path.Combine(dir.FullName, a_relativePath);
-            throw new FileNotFoundException(a_relativePath);
-        }
-
-        /// <summary>
-        /// Starts stubs/NAME under the running runtime, waits until it takes connections on
-        /// a_port; disposing the returned object stops it.
-        /// </summary>
-        private static IDisposable Server(string a_name, string a_args, int a_port)
-        {
-            string exe = Find("stubs/" + a_name + "/bin/Debug/" + a_name + ".exe");
-            bool mono = Type.GetType("Mono.Runtime") != null;
-            Process server = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, mono ? "\"" + exe + "\" " + a_args : a_args) { UseShellExecute = false, RedirectStandardOutput = true });
-            Stopper stopper = new Stopper { Server = server };
-            for (int i = 0; i < 100; i++)
-            {
-                try
-                {
-                    using (new TcpClient("127.0.0.1", a_port))
-                        return stopper;
-                }
-                catch (SocketException)
-                {
-                    Thread.Sleep(100);
-                }
-            }
-            stopper.Dispose();
-            throw new InvalidOperationException(a_name + " did not start");
-        }
-
-        private class Stopper : IDisposable
-        {
-            public Process Server;
-
-            public void Dispose()
-            {
-                Server.Kill();
-                Server.WaitForExit();
-                Server.Dispose();
-            }
+            return StandIn.Start("SharePointServer", "\"" + a_site + "\" \"" + StandIn.Find("stubs/SharePointServer/sample-site.xml") + "\"", port);
         }
     }
 }

@@ -87,15 +87,12 @@ namespace Velneto.LorsaTix.Tests
         /// </summary>
         private static string RunConnector(string a_folder, CrossAppDomainDelegate a_action)
         {
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            int port = StandIn.FreePort();
             string url = "http://127.0.0.1:" + port;
             string config = Path.Combine(a_folder, "test.config");
             File.WriteAllText(config, "<configuration><appSettings><add key=\"EvernoteServiceUrl\" value=\"" + url + "\" /></appSettings></configuration>");
 
-            using (Process server = StartService(port, Path.Combine(a_folder, "data")))
+            using (StandIn server = StandIn.Start("EvernoteService", string.Format("{0} \"{1}\"", port, Path.Combine(a_folder, "data")), port))
             {
                 AppDomainSetup setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config };
                 AppDomain domain = AppDomain.CreateDomain("EvernoteTests", null, setup);
@@ -103,46 +100,15 @@ namespace Velneto.LorsaTix.Tests
                 {
                     domain.SetData("folder", a_folder);
                     domain.SetData("url", url);
-                    domain.SetData("server", server.Id);
+                    domain.SetData("server", server.Process.Id);
                     domain.DoCallBack(a_action);
                     return (string)domain.GetData("result");
                 }
                 finally
                 {
                     AppDomain.Unload(domain);
-                    if (!server.HasExited)
-                        server.Kill();
-                    server.WaitForExit();
                 }
             }
-        }
-
-        private static Process StartService(int a_port, string a_dataFolder)
-        {
-            string exe = null;
-            for (DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); exe == null || !File.Exists(exe); dir = dir.Parent)
-                exe = Path.Combine(dir.FullName, "stubs", "EvernoteService", "bin", "Debug", "EvernoteService.exe");
-            string args = string.Format("{0} \"{1}\"", a_port, a_dataFolder);
-            bool mono = Type.GetType("Mono.Runtime") != null;
-            ProcessStartInfo info = new ProcessStartInfo(mono ? "mono" : exe, mono ? "\"" + exe + "\" " + args : args);
-            info.UseShellExecute = false;
-            info.RedirectStandardOutput = true;
-            Process server = Process.Start(info);
-
-            for (int i = 0; i < 100; i++)
-            {
-                try
-                {
-                    using (new TcpClient("127.0.0.1", a_port))
-                        return server;
-                }
-                catch (SocketException)
-                {
-                    Thread.Sleep(100);
-                }
-            }
-            server.Kill();
-            throw new InvalidOperationException("the Evernote stand-in did not start");
         }
     }
 }

@@ -24,28 +24,23 @@ namespace Velneto.LorsaTix.Tests
             string folder = NewFolder();
             string image = Path.Combine(folder, "page.tif");
             File.WriteAllBytes(image, new byte[] { 1, 2, 3 });
-            int port = FreePort();
+            int port = StandIn.FreePort();
             StringBuilder calls = new StringBuilder();
 
-            using (Process server = StartKfosServer(port, calls))
+            using (StandIn server = StandIn.Start("KFOSServer", string.Format("\"http://127.0.0.1:{0}/kfos\"", port), port))
             {
-                try
-                {
-                    KFOSData kfosdata = new KFOSData();
-                    kfosdata.KfsServiceUrl = string.Format("http://127.0.0.1:{0}/kfos", port);
-                    kfosdata.ClientId = "client1";
-                    kfosdata.Username = "scan";
-                    kfosdata.Password = "scan";
-                    kfosdata.KFOSShortcutType = KFOSData.ShortcutType.Personal;
-                    kfosdata.ShortcutName = "Invoices";
+                // each line the stand-in prints ("path operation") goes into calls
+                server.Process.OutputDataReceived += (sender, e) => { lock (calls) calls.AppendLine(e.Data); };
+                server.Process.BeginOutputReadLine();
+                KFOSData kfosdata = new KFOSData();
+                kfosdata.KfsServiceUrl = string.Format("http://127.0.0.1:{0}/kfos", port);
+                kfosdata.ClientId = "client1";
+                kfosdata.Username = "scan";
+                kfosdata.Password = "scan";
+                kfosdata.KFOSShortcutType = KFOSData.ShortcutType.Personal;
+                kfosdata.ShortcutName = "Invoices";
 
-                    Assert.Equal(KFOSConnector.ERROR_INVALIDLICENSE, KFOSConnector.UploadFiles(kfosdata, new ArrayList { image }));
-                }
-                finally
-                {
-                    server.Kill();
-                    server.WaitForExit();
-                }
+                Assert.Equal(KFOSConnector.ERROR_INVALIDLICENSE, KFOSConnector.UploadFiles(kfosdata, new ArrayList { image }));
             }
 
             string log = calls.ToString();
@@ -58,7 +53,7 @@ namespace Velneto.LorsaTix.Tests
         public void UploadFiles_ServerUnreachable_ReportedAsInvalidLicence()
         {
             KFOSData kfosdata = new KFOSData();
-            kfosdata.KfsServiceUrl = string.Format("http://127.0.0.1:{0}/kfos", FreePort());
+            kfosdata.KfsServiceUrl = string.Format("http://127.0.0.1:{0}/kfos", StandIn.FreePort());
             kfosdata.ClientId = "client1";
 
             Assert.Equal(KFOSConnector.ERROR_INVALIDLICENSE, KFOSConnector.UploadFiles(kfosdata, new ArrayList()));
@@ -106,58 +101,6 @@ namespace Velneto.LorsaTix.Tests
             string folder = Path.Combine(Path.GetTempPath(), "KfosTests", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             return folder;
-        }
-
-        private static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
-        /// <summary>
-        /// Starts the stand-in under the running runtime and waits until it takes connections;
-        /// each line it prints ("path operation") goes into a_calls.
-        /// </summary>
-        private static Process StartKfosServer(int a_port, StringBuilder a_calls)
-        {
-            string exe = FindInParents(Path.Combine("stubs", "KFOSServer", "bin", "Debug", "KFOSServer.exe"));
-            string args = string.Format("\"http://127.0.0.1:{0}/kfos\"", a_port);
-            bool mono = Type.GetType("Mono.Runtime") != null;
-            ProcessStartInfo info = new ProcessStartInfo(mono ? "mono" : exe, mono ? "\"" + exe + "\" " + args : args);
-            info.UseShellExecute = false;
-            info.RedirectStandardOutput = true;
-            Process server = Process.Start(info);
-            server.OutputDataReceived += (sender, e) => { lock (a_calls) a_calls.AppendLine(e.Data); };
-            server.BeginOutputReadLine();
-
-            for (int i = 0; i < 100; i++)
-            {
-                try
-                {
-                    using (new TcpClient("127.0.0.1", a_port))
-                        return server;
-                }
-                catch (SocketException)
-                {
-                    Thread.Sleep(100);
-                }
-            }
-            server.Kill();
-            throw new InvalidOperationException("the KFOS stand-in did not start");
-        }
-
-        private static string FindInParents(string a_relativePath)
-        {
-            for (DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); dir != null; dir = dir.Parent)
-            {
-                string path = Path.Combine(dir.FullName, a_relativePath);
-                if (File.Exists(path))
-                    return path;
-            }
-            throw new FileNotFoundException(a_relativePath);
         }
 
         /// <summary>
