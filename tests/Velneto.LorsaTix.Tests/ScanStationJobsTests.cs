@@ -108,7 +108,10 @@ namespace Velneto.LorsaTix.Tests
             Add();
             string firmware = Path.Combine(m_folder, "Firmware.exe");
             File.WriteAllText(firmware, "firmware");
-            // Mono's file window: its file name box, then its Open button.
+            // Mono's file window opens in the folder it last used, else the desktop, and refuses
+            // any name while that folder is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
+            // Its file name box, then its Open button.
             using (Answer<Form>(dialog =>
             {
                 dialog.Controls.OfType<ComboBox>().Single(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = firmware;
