@@ -34,17 +34,19 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
         private readonly object m_commandLock = new object();
         private readonly string m_defaultName;
         private readonly string m_defaultModel;
+        private readonly int m_defaultPages;
         private HttpServer m_http;
         private HttpServer m_https;
         private StatusServer m_status;
         private X509Certificate2 m_certificate;
 
-        public ScanStation(string folder, IPAddress address, string name, string model)
+        public ScanStation(string folder, IPAddress address, string name, string model, int pages = 0)
         {
             Folder = Path.GetFullPath(folder);
             Address = address;
             m_defaultName = name;
             m_defaultModel = model;
+            m_defaultPages = pages;
             BusyMilliseconds = 2000;
         }
 
@@ -121,7 +123,7 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
                 {
                     m_defaultName,
                     Address.ToString(),
-                    string.Format("02-00-{0:X2}-{1:X2}-{2:X2}-{3:X2}", ip[0], ip[1], ip[2], ip[3]),
+                    string.Format("0200{0:X2}{1:X2}{2:X2}{3:X2}", ip[0], ip[1], ip[2], ip[3]),
                     "True",
                     "False",
                     "KSS" + new Random().Next(10000000, 99999999),
@@ -130,6 +132,8 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
             }
             if (!File.Exists(State("password.txt")))
                 File.WriteAllText(State("password.txt"), PublicDefs.COMMAND_WEBUSER_PASSWORD);
+            if (!File.Exists(State("pages.txt")))
+                File.WriteAllText(State("pages.txt"), m_defaultPages.ToString());
             if (!File.Exists(State("settings.txt")))
                 WriteSettings(new Dictionary<string, string> { { "WindowsUpdate", "Off" } });
             if (!File.Exists(Sslog("KSSstatus.txt")))
@@ -805,7 +809,7 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
         }
 
         /// <summary>
-        /// DeviceDetails.html shows the station's current state.
+        /// DeviceDetails.html shows the station's current state, a row a line (the grid's report reads the Page Count line).
         /// </summary>
         private void WriteDetails()
         {
@@ -815,14 +819,14 @@ namespace Velneto.LorsaTix.Stubs.ScanStation
             {
                 new[] { "Name", info[LineName] }, new[] { "IP address", info[LineIp] }, new[] { "MAC address", info[LineMac] },
                 new[] { "DHCP", info[LineDhcp] }, new[] { "HTTPS", info[LineHttps] }, new[] { "Serial number", info[LineSerial] },
-                new[] { "Model", info[LineModel] }, new[] { "Status", ReadStatus() },
+                new[] { "Model", info[LineModel] }, new[] { "Page Count", File.ReadAllText(State("pages.txt")) }, new[] { "Status", ReadStatus() },
                 new[] { "Windows Update", settings["WindowsUpdate"] + (settings.ContainsKey("WindowsUpdateSchedule") ? " " + settings["WindowsUpdateSchedule"] : string.Empty) },
                 new[] { "Time server", settings.ContainsKey("TimeServer") ? settings["TimeServer"] + ":" + settings["TimePort"] + " (" + settings["TimeUpdated"] + ")" : string.Empty }
             };
             StringBuilder html = new StringBuilder("<html><head><title>Scan Station</title></head><body><h1>");
-            html.Append(WebUtility.HtmlEncode(info[LineName])).Append("</h1><table>");
+            html.Append(WebUtility.HtmlEncode(info[LineName])).Append("</h1><table>\r\n");
             foreach (string[] row in rows)
-                html.AppendFormat("<tr><th align=\"left\">{0}</th><td>{1}</td></tr>", row[0], WebUtility.HtmlEncode(row[1] ?? string.Empty));
+                html.AppendFormat("<tr><th align=\"left\">{0}</th><td>{1}</td></tr>\r\n", row[0], WebUtility.HtmlEncode(row[1] ?? string.Empty));
             html.Append("</table></body></html>");
             lock (m_fileLock)
             {
