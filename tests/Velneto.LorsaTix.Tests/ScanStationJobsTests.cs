@@ -8,6 +8,7 @@ using System.Net;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using SetupScannerWizard;
 using Velneto.LorsaTix.AnaStrings;
 using Velneto.LorsaTix.Infrastructure;
 using Velneto.LorsaTix.SetupScannerWizard;
@@ -17,8 +18,9 @@ using Xunit;
 namespace Velneto.LorsaTix.Tests
 {
     /// <summary>
-    /// The grid's scanner jobs that run without a dialog, through the grid's own code, against the
-    /// stand-in station on 127.0.0.1 (the fixed ports 3434, 3435 and 3436).
+    /// The grid's scanner jobs that run without a dialog, through the grid's own code, and the
+    /// command-line report over the grid file that the grid saves, against the stand-in station on
+    /// 127.0.0.1 (the fixed ports 3434, 3435 and 3436).
     /// </summary>
     [Collection("Scan station")]
     public class ScanStationJobsTests : IDisposable
@@ -32,7 +34,7 @@ namespace Velneto.LorsaTix.Tests
 
         public ScanStationJobsTests()
         {
-            m_station = new ScanStation(m_folder, IPAddress.Loopback, "SCAN-01", "730EX Plus") { BusyMilliseconds = 200 };
+            m_station = new ScanStation(m_folder, IPAddress.Loopback, "SCAN-01", "730EX Plus", 1234) { BusyMilliseconds = 200 };
             m_station.Start();
             m_form = new ScannerGridMainForm();
             // SetCell writes through Invoke, which needs the window handle.
@@ -239,6 +241,47 @@ namespace Velneto.LorsaTix.Tests
 
             Call("ScannersDataGridView_CellDoubleClick", null, null);
             Assert.Contains(Field<IEnumerable<ConfigData>>(m_form, "m_listconfigdata"), configuration => configuration.ConfigName == "SCAN-01");
+        }
+
+        [Fact]
+        public void ReportHasARowForEachJobOfTheGridsStations()
+        {
+            // The station's configuration holds a job that sends to a network folder.
+            NetworkFolderEntry share = new NetworkFolderEntry { ServerPath = @"\\files\scans", FriendlyName = "Scans" };
+            JobEntry job = new JobEntry { JobName = "Scan to share" };
+            job.ItemGuidList.Add(share.CEGuid);
+            SysConfig config = new SysConfig(Path.Combine(m_folder, "ssxml", "kss.xml")) { ConfigType = PublicDefs.ConfigType.Administrative, ConfigName = "Front desk" };
+            config.ConfigLists.Add(new ConfigList(PublicDefs.XML_SECTION_NFS) { share });
+            config.ConfigLists.Add(new ConfigList(PublicDefs.XML_SECTION_TASKS) { job });
+            config.WriteXML(false);
+
+            // The grid file where the grid keeps it; a grid file already there is put back at the end.
+            string configDir = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\kss\700";
+            string gridFile = configDir + @"\ScannerGrid.xml";
+            string csv = Path.Combine(m_folder, "report.csv");
+            byte[] userGrid = File.Exists(gridFile) ? File.ReadAllBytes(gridFile) : null;
+            string modelNumber = ModelNumber.MyModelNumber;
+            try
+            {
+                // The station added to the grid and the grid saved, as the add-scanner dialog does.
+                Directory.CreateDirectory(configDir);
+                SetField(m_form, "m_strScannerGridFile", gridFile);
+                Add();
+                Call("SaveDataGrid");
+
+                // As the start does when it is given arguments.
+                new ScannerReport(new[] { "/report", csv }).CreateReport();
+
+                Assert.Equal(DateTime.Today.ToString("MM/dd/yyyy") + @",SCAN-01,127.0.0.1,02-00-7F-00-00-01,Online,1234,Front desk,Scan to share,\\files\scans" + "\r\n", File.ReadAllText(csv));
+            }
+            finally
+            {
+                ModelNumber.MyModelNumber = modelNumber;
+                if (userGrid != null)
+                    File.WriteAllBytes(gridFile, userGrid);
+                else
+                    File.Delete(gridFile);
+            }
         }
 
         /// <summary>
