@@ -19,6 +19,9 @@ namespace Velneto.LorsaTix.AnaStrings
         // culture instance
         private CultureInfo _ci = null;
 
+        // guards the culture and resource manager pair across threads
+        private readonly object _sync = new object();
+
 
         ///<summary>
         /// singleton class instance
@@ -55,8 +58,11 @@ namespace Velneto.LorsaTix.AnaStrings
         {
             // Runs on every call so a change to the thread culture swaps the table before the
             // lookup.
-            VerifyCulture();
-            return _locRM.GetString(tableStr, _ci);
+            lock (_sync)
+            {
+                VerifyCulture();
+                return _locRM.GetString(tableStr, _ci);
+            }
         }
 
         ///<summary>
@@ -81,6 +87,7 @@ namespace Velneto.LorsaTix.AnaStrings
         {
             //perform language lookup
             //on initialization and if culture changes
+            lock (_sync)
             if (_ci == null || 
                 (!_ci.Equals(Thread.CurrentThread.CurrentCulture)))
             {
