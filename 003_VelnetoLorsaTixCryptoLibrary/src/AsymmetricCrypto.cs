@@ -131,6 +131,7 @@ namespace Velneto.LorsaTix.CryptoLibrary
       catch ( Exception e )
       {
         _logger.Error( CryptoUtils.BuildExceptionMessage( e ) );
+        throw;
       }
     }
 
