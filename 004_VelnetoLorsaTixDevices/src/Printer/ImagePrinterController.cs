@@ -38,6 +38,8 @@ namespace Velneto.LorsaTix.Devices.Printer
 			
 
 			DrawImage(eventArgs.Graphics, image, destinationSize.Width, destinationSize.Height);
+			image.Dispose();
+			DocumentStreamEnumerator.Current.Dispose();
 
 			// There might be more image pages in this job.
 			eventArgs.HasMorePages = DocumentStreamEnumerator.MoveNext();
@@ -45,14 +47,11 @@ namespace Velneto.LorsaTix.Devices.Printer
 
 		protected virtual Image GetImageFromStream()
 		{
-			// The stream is disposed once the image has been decoded. GDI+ images generally need
-			// their source stream to stay open, so drawing may depend on how the stream was
-			// loaded.
-			using (Stream stream = DocumentStreamEnumerator.Current)
-			{
-				Image image = Image.FromStream(stream);
-				return image;
-			}
+			// GDI+ images need their source stream to stay open, so the stream is left open here
+			// and disposed by OnPrintPage after the image has been drawn.
+			Stream stream = DocumentStreamEnumerator.Current;
+			Image image = Image.FromStream(stream);
+			return image;
 		}
 
 		/// <summary>
