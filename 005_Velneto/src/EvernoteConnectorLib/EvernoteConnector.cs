@@ -164,7 +164,7 @@ namespace EvernoteConnectorLib
 		{
 			try
 			{
-				using (System.IO.FileStream rFile = new System.IO.FileStream(fileName, System.IO.FileMode.Open))
+				using (System.IO.FileStream rFile = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
 				{
 					byte[] buff = new byte[rFile.Length];
 					// A single Read is trusted to fill the buffer; the length cast to int limits
