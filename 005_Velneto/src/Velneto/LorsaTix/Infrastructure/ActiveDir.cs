@@ -363,6 +363,8 @@ namespace Velneto.LorsaTix.Infrastructure
          // be unique in this case).
          NameValueCollection nvc = new NameValueCollection();
          DirectoryEntry entry = null;
+         DirectorySearcher searcher = null;
+         SearchResultCollection results = null;
 
          AnaLog.Log(LogLevel.Info, "OriginalSearch", "OriginalSearch() called");
 
@@ -374,7 +376,7 @@ namespace Velneto.LorsaTix.Infrastructure
             if (entry != null)
             {
                // Search for Active Directory members
-               DirectorySearcher searcher = new DirectorySearcher(entry);
+               searcher = new DirectorySearcher(entry);
                searcher.ReferralChasing = ReferralChasingOption.All;
                // The term is escaped and then wrapped in wildcards, so "mit" searches "(sn=*mit*)"
                // when searchTag is "sn", and a '*' typed by the user matches only a literal '*'.
@@ -384,7 +386,7 @@ namespace Velneto.LorsaTix.Infrastructure
                searcher.PropertiesToLoad.Add(displayNameTag);
                searcher.PropertiesToLoad.Add(fieldToGetTag);
 
-               SearchResultCollection results = searcher.FindAll();
+               results = searcher.FindAll();
 
                int y;
                for (y = 0; y < results.Count; y++)
@@ -425,6 +427,12 @@ namespace Velneto.LorsaTix.Infrastructure
             // Unlike Search, this path rethrows, so callers see the failure instead of an empty
             // collection.
             throw ex;
+         }
+         finally
+         {
+            if (results != null) results.Dispose();
+            if (searcher != null) searcher.Dispose();
+            if (entry != null) entry.Dispose();
          }
 
          StopTLS();
@@ -476,19 +484,20 @@ namespace Velneto.LorsaTix.Infrastructure
                   if (email != null)
                   {
                      DirectoryAttribute displayName = entry.Attributes[displayNameTag];
+                     string displayNameValue = displayName != null ? displayName[0].ToString() : string.Empty;
                      if (isEmail)
                      {
                         // For an e-mail search only the first address per display name is kept.
                         // Other searches keep every match.
-                        if (string.IsNullOrEmpty(nvc.Get(displayName[0].ToString())))
+                        if (string.IsNullOrEmpty(nvc.Get(displayNameValue)))
                         {
-                           nvc.Add(displayName[0].ToString(), email[0].ToString());
+                           nvc.Add(displayNameValue, email[0].ToString());
 
                         }
                      }
                      else
                      {
-                        nvc.Add(displayName[0].ToString(), email[0].ToString());
+                        nvc.Add(displayNameValue, email[0].ToString());
 
                      }
                   }
