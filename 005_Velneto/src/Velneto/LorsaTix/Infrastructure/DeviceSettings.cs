@@ -3935,7 +3935,7 @@ namespace Velneto.LorsaTix.Infrastructure
                     case "UseQwerty":
                         {
                             a_xmltextreader.Read();
-                            a_deviceSettings.UseQwerty = true;
+                            a_deviceSettings.UseQwerty = bool.Parse(a_xmltextreader.Value);
                             ReadXMLTag(ref a_xmltextreader, a_xmltextreader.NodeType);
                             break;
                         }
