@@ -615,6 +615,8 @@ namespace Velneto.LorsaTix.Infrastructure
             same &= FtpsEncryption == folderEntry.FtpsEncryption;
             same &= FtpsRejectSelfSignedCertificates == folderEntry.FtpsRejectSelfSignedCertificates;
             same &= FtpUseSsl == folderEntry.FtpUseSsl;
+            same &= SftpProxyHttpAuthenticationType == folderEntry.SftpProxyHttpAuthenticationType;
+            same &= SftpProxySocksVersion == folderEntry.SftpProxySocksVersion;
 
             if (FtpsCertificate != null && folderEntry.FtpsCertificate != null)
                 same &= FtpsCertificate.Equals(folderEntry.FtpsCertificate);
