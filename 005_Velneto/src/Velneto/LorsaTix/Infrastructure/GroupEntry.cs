@@ -102,6 +102,8 @@ namespace Velneto.LorsaTix.Infrastructure {
                 bIsEqual &= (TechnicalEntry.Equals(groupEntryCopy.TechnicalEntry));
             }
 
+            bIsEqual &= (IsLoginGroup == groupEntryCopy.IsLoginGroup);
+
             // Member lists must match in count and in order: the same names in a different order
             // are not equal.
             if (groupEntryCopy.GroupNameList.Count != GroupNameList.Count) {
