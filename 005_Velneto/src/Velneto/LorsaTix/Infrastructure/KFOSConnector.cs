@@ -156,6 +156,9 @@ namespace Velneto.LorsaTix.Infrastructure
 				{
 					foreach (WscDestination wscdestination in awscdestination)
 					{
+						if (wscdestination == null)
+							continue;
+
 						// Group mode lists ordinals 1 and 2 together. Any other type lists only
 						// destinations whose ordinal equals the enum's integer value, so the
 						// ShortcutType values must match the server's ordinals.
