@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml;
 using Velneto.LorsaTix.AnaStrings;
 
@@ -262,14 +263,14 @@ namespace Velneto.LorsaTix.Infrastructure
             return retVal;
         }
         /// <summary>
-        /// Parsing uses the current culture's number format. Failure yields NaN, so "absent" stays
+        /// Parsing uses the invariant culture's number format. Failure yields NaN, so "absent" stays
         /// distinct from 0.
         /// </summary>
         private static double GetAttributeDouble(XmlNode n, string attributeName)
         {
             double retVal;
             string attributeValue = GetAttributeString(n, attributeName);
-            if (!double.TryParse(attributeValue, out retVal))
+            if (!double.TryParse(attributeValue, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out retVal))
                 retVal = double.NaN;
             return retVal;
         }
