@@ -224,7 +224,11 @@ namespace Velneto.LorsaTix.Infrastructure
         {
             Validate(_Message);
 
-            _MailClient.SendEmail(_Message);
+            if (!_MailClient.SendEmail(_Message))
+            {
+                AnaLog.Log(LogLevel.Error, "PostOffice:SendEmail()", _MailClient.LastErrorText);
+                throw new AnaExceptions(AnaExceptions.AnaErrCodes.ERR_MAIL_FAILSENDINGMAIL);
+            }
 
             AnacondaUtility.DeleteAudioFile();
         }
