@@ -848,8 +848,7 @@ namespace Velneto.LorsaTix.Infrastructure
 						ConfigEntry.ReadXMLTag(ref a_xmltextreader, a_xmltextreader.NodeType);
 						break;
 						// An unknown document type matches no case, so the value already held is
-						// kept. TextWithPhoto can never be read back by name here, even though it
-						// lies inside the allowed range.
+						// kept.
 						case "DocumentType":
 						a_xmltextreader.Read();
 						switch (a_xmltextreader.Value)
@@ -862,6 +861,9 @@ namespace Velneto.LorsaTix.Infrastructure
 								break;
 							case "TextWithGraphics":
 								a_scannerSettings.DocumentType = DocumentTypes.TextWithGraphics;
+								break;
+							case "TextWithPhoto":
+								a_scannerSettings.DocumentType = DocumentTypes.TextWithPhoto;
 								break;
 						}
 						ConfigEntry.ReadXMLTag(ref a_xmltextreader, a_xmltextreader.NodeType);
