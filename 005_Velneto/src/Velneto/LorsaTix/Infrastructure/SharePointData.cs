@@ -770,14 +770,25 @@ namespace Velneto.LorsaTix.Infrastructure
                         ConfigEntry.ReadXMLTag(ref a_xmltextreader, a_xmltextreader.NodeType);
                         break;
 
-                    // The certificate array must already exist, so SharePointCertificateFile has
-                    // to come before any data element. Each data element takes the size from the
+                    // SharePointCertificateFile sizes the array; when it is missing or too small,
+                    // the array is grown to hold the block. Each data element takes the size from the
                     // latest SharePointCertificateDataSize element. For example, the file value
                     // "a.pfx;b.pfx" sizes the array to 2, and two size/data pairs of 1200 and 900
                     // bytes fill slots 0 and 1.
                     case "SharePointCertificateData":
                         if (iSize > 0)
                         {
+                            if (sharepointentry.SharePointData.SharePointCertificateData == null
+                                || iCount >= sharepointentry.SharePointData.SharePointCertificateData.Length)
+                            {
+                                byte[][] abCertificateData = new byte[iCount + 1][];
+                                if (sharepointentry.SharePointData.SharePointCertificateData != null)
+                                {
+                                    sharepointentry.SharePointData.SharePointCertificateData.CopyTo(abCertificateData, 0);
+                                }
+                                sharepointentry.SharePointData.SharePointCertificateData = abCertificateData;
+                            }
+
                             sharepointentry.SharePointData.SharePointCertificateData[iCount] = new byte[iSize];
                             a_xmltextreader.ReadBase64(sharepointentry.SharePointData.SharePointCertificateData[iCount], 0, iSize);
                         }
