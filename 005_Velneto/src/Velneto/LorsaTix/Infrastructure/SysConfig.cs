@@ -361,6 +361,8 @@ namespace Velneto.LorsaTix.Infrastructure
             string localFile = _xmlFile;
 
             _xmlFile = Path.GetTempFileName();
+            try
+            {
             StartXML();
             if (!string.IsNullOrEmpty(m_strConfigName))
             {
@@ -479,7 +481,11 @@ namespace Velneto.LorsaTix.Infrastructure
             {
                 AnacondaUtility.DeleteFile(_xmlFile);
             }            
-            _xmlFile = localFile;
+            }
+            finally
+            {
+                _xmlFile = localFile;
+            }
         }
 
         /// <summary>
