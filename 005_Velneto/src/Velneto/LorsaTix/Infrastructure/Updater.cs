@@ -168,8 +168,9 @@ namespace Velneto.LorsaTix.Infrastructure
 
 			foreach(PackageFileInfo pfiTemp in alTemp)
 			{
-				blSuccess = InstallFile(pfiTemp);
-				AnaLog.Log(LogLevel.Info, "Updater::InstallPackage", (blSuccess?"Success: ":"Failure: ") + pfiTemp.ToString());
+				Boolean blFileSuccess = InstallFile(pfiTemp);
+				blSuccess = blSuccess && blFileSuccess;
+				AnaLog.Log(LogLevel.Info, "Updater::InstallPackage", (blFileSuccess?"Success: ":"Failure: ") + pfiTemp.ToString());
 			}
 
 			// check for post install executable
@@ -206,6 +207,7 @@ namespace Velneto.LorsaTix.Infrastructure
 			{
 				AnaLog.Log(LogLevel.Error, "", "Can't Finish. InstallPackage was not called.");
 				CleanUp(true);
+				return;
 			}
 
 			try
