@@ -216,7 +216,7 @@ namespace Velneto.LorsaTix.Infrastructure
                                     }
                                     else
                                     {
-                                        return;
+                                        break;
                                     }
                                 }
                             }
