@@ -179,7 +179,7 @@ namespace Velneto.LorsaTix.OSTools
 
             // With no user name, nothing is impersonated and the thread keeps its current
             // identity.
-            if (UserName.Length > 0)
+            if (!String.IsNullOrEmpty(UserName))
             {
                 try
                 {
