@@ -65,7 +65,25 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             }
 
 
-            // All three checks have passed by here, so a rejected Done leaves the field exactly as
+            //make sure the numeric boxes hold whole numbers
+            int iConfidence, iMinLength, iMinPartialLength;
+            if (!int.TryParse(txtConfidence.Text, out iConfidence))
+            {
+                txtConfidence.Focus();
+                return;
+            }
+            if (!int.TryParse(txtMinLength.Text, out iMinLength))
+            {
+                txtMinLength.Focus();
+                return;
+            }
+            if (!int.TryParse(txtMinPartialLength.Text, out iMinPartialLength))
+            {
+                txtMinPartialLength.Focus();
+                return;
+            }
+
+            // All checks have passed by here, so a rejected Done leaves the field exactly as
             // it was.
             _mBarcodeField.Name = this.txtZoneName.Text;
             _mBarcodeField.DefaultValue = txtDefaultValue.Text;
@@ -80,9 +98,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 _mBarcodeField.VerifyChecksum = false;
 
             // Each box has MaxLength 3, so these values are at most 999.
-            _mBarcodeField.Confidence = Convert.ToInt32(txtConfidence.Text);
-            _mBarcodeField.MinimumLength = Convert.ToInt32(txtMinLength.Text);
-            _mBarcodeField.MinimumPartialLength = Convert.ToInt32(txtMinPartialLength.Text);
+            _mBarcodeField.Confidence = iConfidence;
+            _mBarcodeField.MinimumLength = iMinLength;
+            _mBarcodeField.MinimumPartialLength = iMinPartialLength;
             _mBarcodeField.Quality = this.trkQuality.Value;
             // The cast treats the list position as the enum value. Orientation and filtering items
             // are valued 0, 1, 2 and 0..3 in list order, so keep the item order in
