@@ -181,6 +181,13 @@ namespace Velneto.LorsaTix.SetupScannerWizard
       {
         DisposeGraphics();
 
+        if(m_controlKeyParent != null)
+        {
+          m_controlKeyParent.KeyDown -= OnKeyDown;
+          m_controlKeyParent.KeyUp -= OnKeyUp;
+          m_controlKeyParent = null;
+        }
+
         if(m_tooltip != null)
         {
           m_tooltip.Dispose();
@@ -223,6 +230,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         }
         m_bitmapUpOriginal.Dispose();
         m_bitmapUpOriginal = null;
+        m_bitmapUpShow = null;
       }
       if(m_bitmapDownOriginal != null)
       {
@@ -233,6 +241,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         }
         m_bitmapDownOriginal.Dispose();
         m_bitmapDownOriginal = null;
+        m_bitmapDownShow = null;
       }
       if(m_bitmapHlUpOriginal != null)
       {
@@ -243,6 +252,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         }
         m_bitmapHlUpOriginal.Dispose();
         m_bitmapHlUpOriginal = null;
+        m_bitmapHlUpShow = null;
       }
       if(m_bitmapHlDownOriginal != null)
       {
@@ -253,6 +263,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         }
         m_bitmapHlDownOriginal.Dispose();
         m_bitmapHlDownOriginal = null;
+        m_bitmapHlDownShow = null;
       }
     }
     /// <summary>
@@ -326,8 +337,8 @@ namespace Velneto.LorsaTix.SetupScannerWizard
       m_bitmapHlUpShow = m_bitmapHlUpOriginal;
       m_bitmapHlDownShow = m_bitmapHlDownOriginal;
 
-      // Only the first call creates the picture box. Later calls replace the bitmaps but leave its
-      // location, size and shown image as they were.
+      // Only the first call creates the picture box. Later calls replace the bitmaps and shown
+      // image but leave its location and size as they were.
       if(m_pictureboxButton == null)
       {
         //Create
@@ -345,6 +356,10 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         // A quick second click arrives as a double click. Routing it to the click handler keeps
         // fast repeated taps from being lost.
         m_pictureboxButton.MouseDoubleClick += OnMouseClick;
+      }
+      else
+      {
+        m_pictureboxButton.Image = (m_blHighlighted && m_bitmapHlUpShow != null) ? m_bitmapHlUpShow : m_bitmapUpShow;
       }
     }
 
@@ -1210,7 +1225,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
       Color colorTransparent;
 
       // An empty name or no assembly returns null without a lookup.
-      if(a_strGraphic == "" || m_assembly == null)
+      if(string.IsNullOrEmpty(a_strGraphic) || m_assembly == null)
       {
         return(null);
       }
