@@ -345,6 +345,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                                 blResult = CanUseSpecifiedName<ScannerDestinationsEmail, ScannerDestinationsEmailItem>(m_scanner.Destinations.Email, TextBoxEmailDescription);
                         }
 
+                        if (m_listDataItemEmail == null)
+                            m_listDataItemEmail = new List<DataItem>();
+
                         // nothing more to add if addresses are already listed and the fields are empty
                         if (!blResult || (m_listDataItemEmail.Count >= 1 && (String.IsNullOrEmpty(TextBoxEmailAddress.Text) || String.IsNullOrEmpty(TextBoxEmailDescription.Text))))
                         {
