@@ -1089,9 +1089,8 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 // The password is stored as UTF-16 bytes; Window_Loaded decodes it with
                 // Encoding.Unicode, so the two must stay in step.
                 FtpDestinationParameters.FTPDestinationList.SelectedDestination.EncryptedPassword = Encoding.Unicode.GetBytes(PasswordFtpPassword.SecurePassword.ConvertToUnsecureString());
-                // Value.Value throws when the port box is empty, because the nullable has no
-                // value.
-                FtpDestinationParameters.FTPDestinationList.SelectedDestination.Port = IntegerUpDownFtpPort.Value.Value;
+                // An empty port box keeps the stored port, because the nullable has no value.
+                FtpDestinationParameters.FTPDestinationList.SelectedDestination.Port = IntegerUpDownFtpPort.Value ?? FtpDestinationParameters.FTPDestinationList.SelectedDestination.Port;
 
                 if (true == RadioButtonFtp.IsChecked)
                     FtpDestinationParameters.FTPDestinationList.SelectedDestination.CommunicationProtocol = FtpDestinationParameters.CommunicationProtocols.FTP;
@@ -1264,11 +1263,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             }
 
             int i = 0;
-            foreach (ListBoxItem listBoxItem in RadioListBoxEmailSearch.Items)
+            foreach (object listBoxItem in RadioListBoxEmailSearch.Items)
             {
                 // The comparison ignores case, so an address already in the list is reselected
                 // instead of searched again.
-                if (0 == string.Compare(listBoxItem.Content as string, email, true))
+                if (0 == string.Compare((listBoxItem is ListBoxItem) ? ((ListBoxItem)listBoxItem).Content as string : listBoxItem as string, email, true))
                 {
                     RadioListBoxEmailSearch.SelectedIndexes.Add(i);
                     RadioListBoxEmailSearch.SelectedIndex = i;
@@ -1323,6 +1322,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             }
             catch
             {
+                throw;
             }
         }
 
@@ -2050,29 +2050,31 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 KfosDestinationParameters.KfosDestinationList.Add(kfosDestinationParameters);
             }
 
-            m_KfosDestinationParameters.Name = TextBoxDestinationName.Text;
-            KfosDestinationParameters.KfosDestinationList.SelectedDestination.Description = TextBoxKfosDescription.Text;
-            KfosDestinationParameters.KfosDestinationList.SelectedDestination.IPAddress = TextBoxKfosIPAddress.Text;
-            KfosDestinationParameters.KfosDestinationList.SelectedDestination.Port = IntegerUpDownKfosPort.Value.Value;
-            KfosDestinationParameters.KfosDestinationList.SelectedDestination.ServicesURL = TextBoxKfosServicesURL.Text;
-            KfosDestinationParameters.KfosDestinationList.SelectedDestination.Username = TextBoxKfosUsername.Text;
-            KfosDestinationParameters.KfosDestinationList.SelectedDestination.Password = PasswordBoxKfosPassword.SecurePassword.ConvertToUnsecureString();
+            Dispatcher.Invoke((Action)(() =>
+            {
+                m_KfosDestinationParameters.Name = TextBoxDestinationName.Text;
+                KfosDestinationParameters.KfosDestinationList.SelectedDestination.Description = TextBoxKfosDescription.Text;
+                KfosDestinationParameters.KfosDestinationList.SelectedDestination.IPAddress = TextBoxKfosIPAddress.Text;
+                KfosDestinationParameters.KfosDestinationList.SelectedDestination.Port = IntegerUpDownKfosPort.Value.Value;
+                KfosDestinationParameters.KfosDestinationList.SelectedDestination.ServicesURL = TextBoxKfosServicesURL.Text;
+                KfosDestinationParameters.KfosDestinationList.SelectedDestination.Username = TextBoxKfosUsername.Text;
+                KfosDestinationParameters.KfosDestinationList.SelectedDestination.Password = PasswordBoxKfosPassword.SecurePassword.ConvertToUnsecureString();
+            }));
 
             destinationsWindow = (DestinationsWindow)MainPage.pageReferences["DestinationsPage"];
             Destinations.FindKfosDestinations(m_KfosDestinationParameters, destinationsWindow);
-            TextBoxKfosDescription.Text = m_KfosDestinationParameters.Description;
-            TextBoxKfosIPAddress.Text = m_KfosDestinationParameters.IPAddress;
-            IntegerUpDownKfosPort.Value = m_KfosDestinationParameters.Port;
-            TextBoxKfosServicesURL.Text = m_KfosDestinationParameters.ServicesURL;
-            if (string.IsNullOrEmpty(m_KfosDestinationParameters.Username))
-            {                    
-                TextBoxKfosUsername.Text = m_KfosDestinationParameters.Username;
-            }
-            else
+            Dispatcher.Invoke((Action)(() =>
             {
-                TextBoxKfosUsername.Text = KfosDestinationParameters.KfosDestinationList.SelectedDestination.IPAddress;
-                new UserImpersonation().m_destinationsWindow.PasswordBoxKfosPassword.Password = KfosDestinationParameters.KfosDestinationList.SelectedDestination.IPAddress;
-            }
+                TextBoxKfosDescription.Text = m_KfosDestinationParameters.Description;
+                TextBoxKfosIPAddress.Text = m_KfosDestinationParameters.IPAddress;
+                IntegerUpDownKfosPort.Value = m_KfosDestinationParameters.Port;
+                TextBoxKfosServicesURL.Text = m_KfosDestinationParameters.ServicesURL;
+                if (!string.IsNullOrEmpty(m_KfosDestinationParameters.Username))
+                {
+                    TextBoxKfosUsername.Text = m_KfosDestinationParameters.Username;
+                    new UserImpersonation().m_destinationsWindow.PasswordBoxKfosPassword.Password = m_KfosDestinationParameters.Password;
+                }
+            }));
             doWorkEventArgs.Result = KfosDestinationParameters.KfosDestinationList;
 
             // Update password if it changed (default destinations)
