@@ -836,7 +836,12 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			MessageBoxResult result = System.Windows.MessageBox.Show("Are you sure you want to remove the selected user?", "Remove User", MessageBoxButton.YesNo, MessageBoxImage.Question);
 			if (result == MessageBoxResult.Yes)
 			{
-				ListBoxEvernoteUsers.Items.RemoveAt(this.ListBoxEvernoteUsers.SelectedIndex);
+				int iIndex = this.ListBoxEvernoteUsers.SelectedIndex;
+				ListBoxEvernoteUsers.Items.RemoveAt(iIndex);
+				if (null != m_scanner && null != m_scanner.EvernoteUsers && iIndex < m_scanner.EvernoteUsers.Length)
+				{
+					m_scanner.EvernoteUsers = m_scanner.EvernoteUsers.Where((u, i) => i != iIndex).ToArray();
+				}
 			}
 		}
 
@@ -1328,8 +1333,8 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			// The hour is read only after the clock was forced to 24 hours on the line above, so
 			// the stored RemoteConfigTimeHour is always 0..23. For example, 3 with PM shown
 			// becomes 15.
-			deviceDefault.RemoteConfigTimeHour = (uint)IntegerUpDownDeviceDefaultRemoteTimeHour.Value.Value;
-			deviceDefault.RemoteConfigTimeMinute = (uint)IntegerUpDownDeviceDefaultRemoteTimeMinute.Value.Value;
+			deviceDefault.RemoteConfigTimeHour = (uint)(IntegerUpDownDeviceDefaultRemoteTimeHour.Value ?? 7);
+			deviceDefault.RemoteConfigTimeMinute = (uint)(IntegerUpDownDeviceDefaultRemoteTimeMinute.Value ?? 0);
 			deviceDefault.SoundVolume = (uint)(IntegerUpDownDeviceDefaultVolume.Value ?? 15);
 			deviceDefault.EnergyStar = (uint)(IntegerUpDownDeviceDefaultEnergyStar.Value ?? 15);
 
