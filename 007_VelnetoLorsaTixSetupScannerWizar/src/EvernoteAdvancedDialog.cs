@@ -59,9 +59,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 				{
 					foreach (string evernoteTag in this.m_evernotedata.EvernoteTags)
 					{
-						// FindString matches the first item that starts with the tag, ignoring
+						// FindStringExact matches the first item equal to the tag, ignoring
 						// case.
-						int num = this.CheckedListBoxTags.FindString(evernoteTag);
+						int num = this.CheckedListBoxTags.FindStringExact(evernoteTag);
 						if (num != -1)
 						{
 							this.CheckedListBoxTags.SetItemChecked(num, true);
