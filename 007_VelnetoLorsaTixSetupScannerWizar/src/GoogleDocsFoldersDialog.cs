@@ -24,7 +24,12 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			{
 				// The path is joined with the tree's PathSeparator, the same form SetSelectedNode
 				// looks up.
-				return this.documentsView.SelectedNode.FullPath;
+				TreeNode selectedNode = this.documentsView.SelectedNode;
+				if (selectedNode == null)
+				{
+					return string.Empty;
+				}
+				return selectedNode.FullPath;
 			}
 		}
 
