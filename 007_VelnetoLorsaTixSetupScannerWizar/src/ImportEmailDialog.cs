@@ -328,6 +328,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 }
                 catch (AnacondaExc.AnaExceptions excep)
                 {
+                    DialogResult = System.Windows.Forms.DialogResult.None;
                     if (excep.ErrNo == AnacondaExc.AnaExceptions.AnaErrCodes.ANA_FILE_NOTFOUND)
                     {
                         MessageBox.Show(string.Format(_astrs.LoadStr("MSG_FILENOTFOUND"), this.FileName), _astrs.LoadStr("TEXT_CONTENTORGANIZERTITLE"),
@@ -364,7 +365,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 {
                     valid = true;
                 }
-                else if (_parsedLine2 != null &&
+                else if (_parsedLine2 != null && EmailAddressColumn < _parsedLine2.Length &&
                     Infrastructure.PostOffice.IsValidEmailAddr(_parsedLine2[EmailAddressColumn]))
                 {
                     valid = true;
