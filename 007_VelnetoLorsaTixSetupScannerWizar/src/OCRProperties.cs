@@ -157,6 +157,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             catch (Exception ex)
             {
                 AnaLog.Log(LogLevel.ERROR, "OCRProperties::InitializeDefaults() Exception", ex.Message);
+                btnDone.Enabled = false;
             }
         }
 
