@@ -258,7 +258,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             }
 
             //Upload command file to device.            
-            r = WizardUtils.SendFileToDevice(a_strName, a_strIpAddress, a_strPassword, sourcefile, subDir, destName, ref ssl, ref blForbidden, ref bHttps);
+            r = WizardUtils.SendFileToDevice(a_strName, a_strIpAddress, a_strPassword, sourcefile, subDir, destName, ref a_blUnauthorized, ref blForbidden, ref bHttps);
             while (r) //Disable SSL processing
             {
                 if (a_strCmdFile != DisableSSLCmdFile)
