@@ -366,13 +366,13 @@ namespace Velneto.LorsaTix.SetupScannerWizard {
             bool blAccessForbidden = false;
                         
             m_blStopRefresh = true;
+            ProgressControl progressWindow = null;
             try
             {
                 DataGridViewSelectedRowCollection rows = ScannersDataGridView.SelectedRows;
                 if (rows != null && rows.Count > 0)
                 {
 
-                    ProgressControl progressWindow = null;
                     // Repeats the download while the user keeps entering a new password after a
                     // rejection. Every other outcome leaves the loop through break.
                     while (true) {
@@ -393,6 +393,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard {
                              ref unauthorized, filename, "sslog", "analog.log", ref blAccessForbidden, ref blHttps, (string)datarow["MacAddressColumn"]);
 
                         StopProgressWindow(progressWindow);
+                        progressWindow = null;
 
                         // A true result alone is not trusted; the local file must also exist
                         // before it is shown.
@@ -434,12 +435,15 @@ namespace Velneto.LorsaTix.SetupScannerWizard {
                         break;
                     }
                 }
-                // This is not reached when an exception is thrown, so the catch leaves the grid
-                // refresh stopped.
+                // This is not reached when an exception is thrown, so the catch also clears the
+                // grid refresh flag.
                 m_blStopRefresh = false;
             }
             catch (Exception)
             {
+                if (progressWindow != null)
+                    StopProgressWindow(progressWindow);
+                m_blStopRefresh = false;
                 MessageBox.Show(_astrs.LoadStr("ERR_UNEXPECTEDERROR"), _astrs.LoadStr("TEXT_RETRIEVING_LOGS"));
             }
         }
@@ -453,12 +457,13 @@ namespace Velneto.LorsaTix.SetupScannerWizard {
             bool blAccessForbidden = false;
 
             m_blStopRefresh = true;
-
+            ProgressControl progressWindow = null;
+            try
+            {
                         DataGridViewSelectedRowCollection rows = ScannersDataGridView.SelectedRows;
                                         
                 if (rows != null && rows.Count > 0)
                 {
-                    ProgressControl progressWindow = null;
                     while (true)
                     {
                         progressWindow = new ProgressControl();
@@ -476,6 +481,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard {
                             ref unauthorized, filename, "sslog", "TransactionLog.xml", ref blAccessForbidden, ref blHttps, (string)datarow["MacAddressColumn"]);
 
                         StopProgressWindow(progressWindow);
+                        progressWindow = null;
 
                         if (status)
                             status = File.Exists(filename);
@@ -527,7 +533,13 @@ namespace Velneto.LorsaTix.SetupScannerWizard {
                         break;
                     }
                 }
+            }
+            finally
+            {
+                if (progressWindow != null)
+                    StopProgressWindow(progressWindow);
                 m_blStopRefresh = false;
+            }
         }
 
         /// <summary>Pull the DeviceCapabilities.xml, copy to a temp location and format for easy consumption.
