@@ -29,6 +29,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             var sFailedList = string.Empty;
             // m_blStopRefresh is set for the whole operation and cleared on every exit path below.
             m_blStopRefresh = true;
+            ProgressControl progressWindow = null;
             try
             {
                 var selectedRowCollection = ScannersDataGridView.SelectedRows;
@@ -43,7 +44,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 // loop.
                 while (true)
                 {
-                    var progressWindow = new ProgressControl();
+                    progressWindow = new ProgressControl();
                     progressWindow.ProgressControlLabel = _astrs.LoadStr("RETRIEVING_DETAILS_TITLE");
                     progressWindow.StartProgress(_astrs.LoadStr("TEXT_PLEASE_WAIT"));
 
@@ -92,6 +93,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     // The progress window is stopped before any dialog opens, so it does not sit
                     // on top of the browser window or a message box.
                     StopProgressWindow(progressWindow);
+                    progressWindow = null;
 
                     if (blError)
                     {
@@ -148,6 +150,10 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             {
                 // Any exception ends the retry loop. The refresh flag is still cleared below
                 // because the catch does not rethrow.
+                if (progressWindow != null)
+                {
+                    StopProgressWindow(progressWindow);
+                }
                 AnaLog.Log(LogLevel.Warning, "ScannerGrid::ScannerDeviceStatusMenuItem_Click", string.Format("Exception occurred while retrieving status from the device: {0}", ex.Message));
                 MessageBox.Show(string.Format(_astrs.LoadStr("ERR_DISPLAYING_DETAILS"), sFailedList), _astrs.LoadStr("ERR_RETRIEVING_DETAILS_TITLE"),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
