@@ -240,6 +240,13 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
                                     DataGridViewSelectedRowCollection selectedRows = ScannersDataGridView.SelectedRows;
 
+                                    if (selectedRows == null || selectedRows.Count <= 0)
+                                    {
+                                        AnacondaUtility.DeleteFile(strCommandFile);
+                                        StopProgressWindow(progress);
+                                        blCommandSent = true;
+                                    }
+
                                     if (selectedRows != null)
                                     {
                                         if (selectedRows.Count > 0)
@@ -598,6 +605,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                             }
                             else
                             {
+                                blRetry = false;
                                 blOperationFailed = true;
                                 strErrorMsg += string.Format(@"{0}" + "\n", dr["ScannerNameColumn"].ToString());
                             }
