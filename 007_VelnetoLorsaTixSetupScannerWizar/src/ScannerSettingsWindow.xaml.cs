@@ -1108,11 +1108,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			LabelColorBalanceMode.Visibility = value == 2 ? Visibility.Visible : Visibility.Collapsed;
 			ComboBoxColorBalanceMode.Visibility = value == 2 ? Visibility.Visible : Visibility.Collapsed;
 			// Color dropout is offered only for grayscale and black and white. For color scans the
-			// color balance selection is reset to its first entry.
+			// color dropout selection is reset to its first entry.
 			ComboBoxColorDropout.IsEnabled = value != 2;
 			if (!ComboBoxColorDropout.IsEnabled)
 			{
-				ComboBoxColorBalanceMode.SelectedIndex = 0;
+				ComboBoxColorDropout.SelectedIndex = 0;
 			}
 
 			bool blBitonalSettings = value == 0 || iColorDetection != 0;
