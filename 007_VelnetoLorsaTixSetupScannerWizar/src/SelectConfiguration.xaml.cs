@@ -74,14 +74,15 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             {
                 // OK stays disabled until something is selected, so the null branch covers only an
                 // unexpected empty selection.
-                _selectedConfig = ListBoxConfigurations.SelectedItem != null ? (ConfigData)ListBoxConfigurations.SelectedItem : null;
+                ConfigData selected = ListBoxConfigurations.SelectedItem != null ? (ConfigData)ListBoxConfigurations.SelectedItem : null;
 
-                // Answering No leaves the dialog open with the selection already stored and
+                // Answering No leaves the dialog open with nothing stored and
                 // DialogResult unchanged.
                 if (Microsoft.Windows.Controls.MessageBox.Show(_astrs.LoadStr("TEXT_UPLOADQUESTION"), _astrs.LoadStr("TEXT_UPLOADTITLE"),
                         MessageBoxButton.YesNo,
                         MessageBoxImage.Question) == MessageBoxResult.Yes)
                 {
+                    _selectedConfig = selected;
                     this.DialogResult = true;
                     this.Close();
                 }
