@@ -180,7 +180,7 @@ namespace SetupScannerWizard
                                     break;
                             }
                         }
-                        if (sId.Name.Length > 0 && sId.IPAddress.Length > 0 && sId.MacAddress.Length > 0 && sId.Password.Length > 0)
+                        if (!string.IsNullOrEmpty(sId.Name) && !string.IsNullOrEmpty(sId.IPAddress) && !string.IsNullOrEmpty(sId.MacAddress) && !string.IsNullOrEmpty(sId.Password))
                         {
                             GridScannerList.Add(sId);
                         }
