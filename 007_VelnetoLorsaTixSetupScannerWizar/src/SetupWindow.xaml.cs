@@ -342,9 +342,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     this.UpdateBarcodeOcrSettings(barcodeOcrSettingsWindow.ModifyBarcodeOcrId);
                     break;
             }
-            // The page's Finish state follows the dialog result of this action only. Cancelling a
-            // dialog turns Finish off again, even after an earlier change had turned it on.
-            this.m_Wizard.ActivePage.CanFinish = blResult;
+            // Finish is turned on once any action reports a change. Cancelling a dialog leaves it
+            // as it was.
+            this.m_Wizard.ActivePage.CanFinish = this.m_Wizard.ActivePage.CanFinish || blResult;
         }
 
         /// <summary>
@@ -427,7 +427,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     this.UpdateBarcodeOcrSettings(barcodeOcrSettingsWindow.ModifyBarcodeOcrId);
                     break;
             }
-            this.m_Wizard.ActivePage.CanFinish = blResult;
+            this.m_Wizard.ActivePage.CanFinish = this.m_Wizard.ActivePage.CanFinish || blResult;
         }
 
         /// <summary>
@@ -670,7 +670,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     }
                     break;
             }
-            this.m_Wizard.ActivePage.CanFinish = blResult;
+            this.m_Wizard.ActivePage.CanFinish = this.m_Wizard.ActivePage.CanFinish || blResult;
         }
 
         /// <summary>
@@ -1148,6 +1148,13 @@ namespace Velneto.LorsaTix.SetupScannerWizard
            
             // The rebuild ends by giving the tree focus, which SelectDestination relies on when it
             // is called right after.
+            if (!a_blSetSelect)
+            {
+                foreach (TreeViewNode destinationItem in this.m_listDestinations)
+                {
+                    destinationItem.PropertyChanged += TreeViewDestinations_PropertyChanged;
+                }
+            }
             this.TreeViewDestinations.ItemsSource = this.m_listDestinations;
             this.TreeViewDestinations.Items.Refresh();
             this.TreeViewDestinations.Focus();
