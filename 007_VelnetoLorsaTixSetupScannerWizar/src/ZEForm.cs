@@ -153,7 +153,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             {
                using (FileStream lStream = new FileStream(filename, FileMode.Open, FileAccess.Read))
                {
-                  _mEditorImage = Image.FromStream(lStream);
+                  _mEditorImage = Image.FromStream(new MemoryStream(new BinaryReader(lStream).ReadBytes((int)lStream.Length)));
                }
 
                LoadImage();
@@ -184,6 +184,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                   lSelectedZone.ResetMouseEvents();
                   lSelectedZone.ResetKeyEvents();
                   lSelectedZone.Changed -= new ZoneRectEventHandler(ZoneRect_Changed);
+                  _mZoneList.Remove(lSelectedZone);
 
                   IndexField field = _mIndexTemplate.IndexFields.Find(f => f.ID == lSelectedZone.ID);
                   if (field != null)
@@ -914,10 +915,10 @@ namespace Velneto.LorsaTix.SetupScannerWizard
          OCRField newOCRField = null;
 
          // translate zone coordinates to full size image
-         int lFullScaleZoneX = _mZoneX * 100 / _mZoomPercent;
-         int lFullScaleZoneY = _mZoneY * 100 / _mZoomPercent;
-         int lFullScaleZoneWidth = _mZoneWidth * 100 / _mZoomPercent;
-         int lFullScaleZoneHeight = _mZoneHeight * 100 / _mZoomPercent;
+         int lFullScaleZoneX = Math.Min(_mZoneX, _mZoneX + _mZoneWidth) * 100 / _mZoomPercent;
+         int lFullScaleZoneY = Math.Min(_mZoneY, _mZoneY + _mZoneHeight) * 100 / _mZoomPercent;
+         int lFullScaleZoneWidth = Math.Abs(_mZoneWidth) * 100 / _mZoomPercent;
+         int lFullScaleZoneHeight = Math.Abs(_mZoneHeight) * 100 / _mZoomPercent;
 
          int lZonesFound = 0;  // Number of zone entries that contains the mouse coordinates
 
