@@ -30,9 +30,11 @@ namespace Velneto.LorsaTix.Tests
             var config = new SysConfig(file) { ConfigType = PublicDefs.ConfigType.Administrative, ConfigName = "Front desk" };
             config.DevSettings.DeviceName = "Station-7";
             config.DevSettings.SMTPServer = "127.0.0.1";
+            config.DevSettings.UseQwerty = false;
             var profile = (ScannerSettings)config.ScannerSysProfiles[0];
             profile.ProfileGuid = "1";
             profile.ProfileName = "Invoices";
+            profile.DocumentType = ScannerSettings.DocumentTypes.TextWithPhoto;
 
             var fax = new FaxEntry("Billing", "5551234");
             var ftp = new FtpFolderEntry { ServerPath = "ftp://127.0.0.1/in", FriendlyName = "Inbox", FtpProtocol = InfrastructureUtils.FtpProtocol.SFTP };
@@ -46,6 +48,9 @@ namespace Velneto.LorsaTix.Tests
             group.GroupNameList.Add("CN=Accounts");
             var kfos = new KFOSEntry { ServerPath = "http://127.0.0.1:8080", FriendlyName = "Archive" };
             kfos.KFOSData.ClientId = "client-1";
+            kfos.KFOSData.CertificateData = new byte[] { 1, 2, 3 };
+            var sharePoint = new SharePointEntry { ServerPath = "http://127.0.0.1/sites/docs", FriendlyName = "Docs" };
+            sharePoint.SharePointData.SharePointCertificateData = new[] { new byte[] { 4, 5, 6 } };
 
             config.ConfigLists.Add(List(PublicDefs.XML_SECTION_EAB, new AddressBookEntry("Ann", "ann@example.com")));
             config.ConfigLists.Add(List(PublicDefs.XML_SECTION_PRN, new PrinterListEntry { ServerPath = @"\\print\hall", FriendlyName = "Hall" }));
@@ -55,7 +60,7 @@ namespace Velneto.LorsaTix.Tests
             config.ConfigLists.Add(List(PublicDefs.XML_SECTION_FAX, fax));
             config.ConfigLists.Add(List(PublicDefs.XML_SECTION_FAXSERVER, new FaxServerEntry("Sales", "5559876")));
             config.ConfigLists.Add(List(PublicDefs.XML_SECTION_TASKS, job));
-            config.ConfigLists.Add(List(PublicDefs.XML_SECTION_SPT, new SharePointEntry { ServerPath = "http://127.0.0.1/sites/docs", FriendlyName = "Docs" }));
+            config.ConfigLists.Add(List(PublicDefs.XML_SECTION_SPT, sharePoint));
             config.ConfigLists.Add(List(PublicDefs.XML_SECTION_EVERNOTE, evernote));
             config.ConfigLists.Add(List(PublicDefs.XML_SECTION_GOOGLEDOCS, new GoogleDocsEntry { Username = "bob", FriendlyName = "Drive", Collection = "Scans" }));
             config.ConfigLists.Add(List(PublicDefs.XML_SECTION_KFOS, kfos));
