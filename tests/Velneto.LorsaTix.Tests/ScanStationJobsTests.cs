@@ -201,6 +201,11 @@ namespace Velneto.LorsaTix.Tests
         public void HttpsOnMovesTheGridToHttpsAndOffMovesItBack()
         {
             Add();
+            // A wrong password is refused and reported to the caller.
+            object[] refused = { m_row, "SCAN-01", "127.0.0.1", "wrong", ScannerGridMainForm.EnableSSLCmdFile, false };
+            Assert.False((bool)Call("UploadSSLCommandFile", refused));
+            Assert.True((bool)refused[5]);
+
             Assert.True(UploadSslCommand(ScannerGridMainForm.EnableSSLCmdFile));
             // Plain HTTP is now refused, so the grid retries on HTTPS and keeps to it.
             WaitFor(() => UpdateStatus() == FileGetResult.Success && (bool)m_row["HttpsColumn"]);
