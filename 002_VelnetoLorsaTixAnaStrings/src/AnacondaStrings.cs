@@ -118,15 +118,15 @@ namespace Velneto.LorsaTix.AnaStrings
 
                             
                     // Now we need to try and localize the displayname of installed languages.
-                    foreach (LocalizationInfo x in Cultures.LocaleData)
+                    foreach (LocalizationInfo locale in Cultures.LocaleData)
                     {
                         // Enum name for the language index; a null or empty result skips that
                         // entry and leaves its DisplayName untouched.
-                        string localizedTheName = Enum.GetName(typeof(Cultures.Languages), x.LanguageIndex);
+                        string languageName = Enum.GetName(typeof(Cultures.Languages), locale.LanguageIndex);
 
-                        if (!string.IsNullOrEmpty(localizedTheName))
+                        if (!string.IsNullOrEmpty(languageName))
                         {
-                            string LocalizeItemName = string.Format("TEXT_DEFAULTLANGUAGE_{0}", localizedTheName);
+                            string LocalizeItemName = string.Format("TEXT_DEFAULTLANGUAGE_{0}", languageName);
 
                             string localName = _locRM.GetString(LocalizeItemName, _ci);
 
@@ -134,11 +134,11 @@ namespace Velneto.LorsaTix.AnaStrings
                             // followed by the current culture's, e.g. "DEU -> ENU".
                             if (string.IsNullOrEmpty(localName))
                             {
-                                CultureInfo thecultureinfo = new CultureInfo(x.LangRegion);
+                                CultureInfo thecultureinfo = new CultureInfo(locale.LangRegion);
                                 localName = string.Format("{0} -> {1}", thecultureinfo.ThreeLetterWindowsLanguageName, _ci.ThreeLetterWindowsLanguageName);
                             }
                             
-                            x.DisplayName = localName;
+                            locale.DisplayName = localName;
                         }
                     }
 
