@@ -187,7 +187,7 @@ namespace Velneto.LorsaTix.CryptoLibrary
         throw new ArgumentNullException();
       }
 
-      bool save = false;
+      bool verified = false;
 
       try
       {
@@ -195,16 +195,16 @@ namespace Velneto.LorsaTix.CryptoLibrary
         {
           byte[] hashedData = sha1.ComputeHash( inputStream);
 
-          save = m_rsa.VerifyHash( hashedData, CryptoConfig.MapNameToOID( "SHA1" ), signature );
+          verified = m_rsa.VerifyHash( hashedData, CryptoConfig.MapNameToOID( "SHA1" ), signature );
         }
       }
       catch ( Exception e )
       {
         _logger.Error( CryptoUtils.BuildExceptionMessage( e ) );
-        save = false;
+        verified = false;
       }
 
-      return save;
+      return verified;
     }
 
     public byte[] EncryptData( byte[] a_inputData )
