@@ -269,16 +269,16 @@ namespace Velneto.LorsaTix.CryptoLibrary
                 inFs.Read(aesKey, 0, aesKeyLength);
                 inFs.Read(aesIV, 0, aesIVLength);
 
-                byte[] decryptedAesIdentity = null;
+                byte[] decryptedAesKey = null;
                 using (AsymmetricCrypto crypto = new AsymmetricCrypto(receiverKeyContainer, KeyNumber.Exchange))
                 {
-                    decryptedAesIdentity = crypto.DecryptData(aesKey);
+                    decryptedAesKey = crypto.DecryptData(aesKey);
                 }
 
                 ICryptoTransform rdDecryptor = null;
                 using (AesManaged cipher = new AesManaged())
                 {
-                    rdDecryptor = cipher.CreateDecryptor(decryptedAesIdentity, aesIV);
+                    rdDecryptor = cipher.CreateDecryptor(decryptedAesKey, aesIV);
                 }
 
                 tempFile = Path.GetTempFileName();
