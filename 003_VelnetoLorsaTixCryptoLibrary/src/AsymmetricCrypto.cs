@@ -119,8 +119,6 @@ namespace Velneto.LorsaTix.CryptoLibrary
 
     private void ExportKey( string filePath, bool includePrivateKey )
     {
-      CspKeyContainerInfo info = m_rsa.CspKeyContainerInfo;
-
       try
       {
         using ( StreamWriter fileWriter = new StreamWriter( filePath, false ) )
