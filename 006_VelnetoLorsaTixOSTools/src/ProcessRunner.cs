@@ -84,10 +84,10 @@ namespace Velneto.LorsaTix.OSTools
 
       try
       {
-        ThreadStart earlyScanTheadStart = () => StartProcessAsync(command, arguments, outputDataReceived, workingDirectory, processCompleted);
+        ThreadStart processThreadStart = () => StartProcessAsync(command, arguments, outputDataReceived, workingDirectory, processCompleted);
         // A foreground thread, so a running process keeps the application alive until it exits.
-        var backgroundThread = new Thread(earlyScanTheadStart);
-        backgroundThread.Start();
+        var workerThread = new Thread(processThreadStart);
+        workerThread.Start();
       }
       catch (Exception ex)
       {
@@ -98,13 +98,13 @@ namespace Velneto.LorsaTix.OSTools
 
     private void StartProcessAsync(string command, string arguments, Action<string> outputDataReceived, string workingDirectory, Action<bool> processCompleted = null)
     {
-      var aOK = false;
+      var succeeded = false;
 
       try
       {
         Run(command, arguments, outputDataReceived, workingDirectory);
 
-        aOK = true;
+        succeeded = true;
       }
       catch (Exception ex)
       {
@@ -114,7 +114,7 @@ namespace Velneto.LorsaTix.OSTools
       finally
       {
         // Always invoked, on the worker thread, whether or not Run succeeded.
-        if (processCompleted != null) processCompleted(aOK);
+        if (processCompleted != null) processCompleted(succeeded);
       }
     }
     /// <summary>
