@@ -171,7 +171,7 @@ namespace Velneto.LorsaTix.OSTools
         {
             // initialize tokens
             bool returnValue;
-            IntPtr admin_token = IntPtr.Zero;
+            IntPtr logonToken = IntPtr.Zero;
             IntPtr impersonatedUserToken = IntPtr.Zero;
 
             // dummy call used to prevent compiler warning
@@ -193,21 +193,21 @@ namespace Velneto.LorsaTix.OSTools
                                     UserPassword,
                                     (int)LOGON32_LOGON.LOGON32_LOGON_NEW_CREDENTIALS,
                                     (int)LOGON_PROVIDER.LOGON32_PROVIDER_WINNT50,
-                                    ref admin_token);
+                                    ref logonToken);
 
                     if (returnValue == false)
                     {
                         // Read the error code straight after the failing call, before logging or
                         // any other call can overwrite it. The import sets SetLastError for this.
-                        int ret = Marshal.GetLastWin32Error();
-                        _logger.Error("LogonUser Failed. Code: {0}, User: {1}, Domain: {2}", ret, UserName, NetDomain);
-                        throw new Win32Exception(ret);
+                        int errorCode = Marshal.GetLastWin32Error();
+                        _logger.Error("LogonUser Failed. Code: {0}, User: {1}, Domain: {2}", errorCode, UserName, NetDomain);
+                        throw new Win32Exception(errorCode);
                     }
 
                     // Duplicates the logon token at SecurityImpersonation level to get the token
                     // that WindowsIdentity.Impersonate is given.
                     returnValue = DuplicateToken(
-                                admin_token,
+                                logonToken,
                                 (int)SECURITY_IMPERSONATION_LEVEL.SecurityImpersonation,
                                 ref impersonatedUserToken);
 
@@ -221,19 +221,19 @@ namespace Velneto.LorsaTix.OSTools
                     }
                     else
                     {
-                        int ret = Marshal.GetLastWin32Error();
-                        _logger.Error("DuplicateToken Failed. Code: {0}", ret);
-                        throw new Win32Exception(ret);
+                        int errorCode = Marshal.GetLastWin32Error();
+                        _logger.Error("DuplicateToken Failed. Code: {0}", errorCode);
+                        throw new Win32Exception(errorCode);
                     }
                 }
                 finally
                 {
                     // Runs on success and on every throw, so neither handle is left open. A handle
                     // still at zero means its call never filled it.
-                    if (admin_token != IntPtr.Zero)
+                    if (logonToken != IntPtr.Zero)
                     {
-                        CloseHandle(admin_token);
-                        admin_token = IntPtr.Zero;
+                        CloseHandle(logonToken);
+                        logonToken = IntPtr.Zero;
                     }
 
                     if (impersonatedUserToken != IntPtr.Zero)
