@@ -209,7 +209,7 @@ namespace Chilkat
         }
 
         /// <summary>
-        /// Big-endian bytes without sign byte, left-padded with zeros to a_iLength when given.
+        /// Big-endian bytes without sign byte, left-padded with zeros to length when given.
         /// </summary>
         private static byte[] Unsigned(BigInteger value, int length)
         {
