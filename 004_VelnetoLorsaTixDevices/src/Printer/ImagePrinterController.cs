@@ -26,7 +26,7 @@ namespace Velneto.LorsaTix.Devices.Printer
 			// Dimensions of image
 			SizeF imageSize = GetImageSizeInInches(image);
 
-			// Calculate the size of a printable EARegion of the Page 
+			// Calculate the size of a printable area of the Page 
 			SizeF printAreaSize = GetPrintableAreaSizeInInches(eventArgs.PageSettings);
 
 			SizeF destinationSize = imageSize;
@@ -83,11 +83,11 @@ namespace Velneto.LorsaTix.Devices.Printer
 
 		protected virtual void DrawImage(Graphics graphics, Image image, float widthInInches, float heightInInches)
 		{
-			// Convert the destination EARegion destRegion for drawing
+			// Convert the destination area for drawing
 			var destWidth = widthInInches * 100;
 			var destHeight = heightInInches * 100;
 
-			// Draw the image to image print EARegion
+			// Draw the image to image print area
 			graphics.DrawImage(image, 0, 0, destWidth, destHeight);
 		}
 	}
