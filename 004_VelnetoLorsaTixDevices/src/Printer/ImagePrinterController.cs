@@ -50,8 +50,7 @@ namespace Velneto.LorsaTix.Devices.Printer
 			// GDI+ images need their source stream to stay open, so the stream is left open here
 			// and disposed by OnPrintPage after the image has been drawn.
 			Stream stream = DocumentStreamEnumerator.Current;
-			Image image = Image.FromStream(stream);
-			return image;
+			return Image.FromStream(stream);
 		}
 
 		/// <summary>

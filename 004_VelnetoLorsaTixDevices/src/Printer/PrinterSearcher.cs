@@ -182,15 +182,13 @@ namespace Velneto.LorsaTix.Devices.Printer
 		public static IList<Printer> FindPrinters(string printerPath, ExtendedSearchParams extendedSearchParams)
 		{
 			var wmiPrinterFactory = new PrinterFactory();
-			var installedPrinters = FindPrinters(printerPath, extendedSearchParams, wmiPrinterFactory);
-			return installedPrinters;
+			return FindPrinters(printerPath, extendedSearchParams, wmiPrinterFactory);
 		}
 
 		internal static IList<Printer> FindPrinters(string printerPath, ExtendedSearchParams extendedSearchParams, IPrinterFactory wmiPrinterFactory)
 		{
 			var printerSearcher = new PrinterSearcher(wmiPrinterFactory);
-			var installedPrinters = printerSearcher.FindInstalledPrinters(printerPath, extendedSearchParams);
-			return installedPrinters;
+			return printerSearcher.FindInstalledPrinters(printerPath, extendedSearchParams);
 		}
 
 		/// <summary>
