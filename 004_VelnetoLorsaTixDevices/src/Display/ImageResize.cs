@@ -21,8 +21,6 @@ namespace Velneto.LorsaTix.Devices.Display
 		/// </summary>
 		public static Bitmap ResizeAndCropImageToFitContainerWithFixedAspectRatio(Bitmap image, int width, int height)
 		{
-            var resizer = new ImageResize(image);
-
 			Rectangle destRegion = CalculateDestinationRegion(image.Width, image.Height, width, height);
 			if (Rectangle.Empty == destRegion)
 			{
