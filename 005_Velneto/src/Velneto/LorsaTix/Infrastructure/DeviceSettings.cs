@@ -4275,7 +4275,7 @@ namespace Velneto.LorsaTix.Infrastructure
                     case "SoundVolume":
                         {
                             a_xmltextreader.Read();
-                            a_deviceSettings.SoundVolume= (int)int.Parse(a_xmltextreader.Value);
+                            a_deviceSettings.SoundVolume= int.Parse(a_xmltextreader.Value);
                             ReadXMLTag(ref a_xmltextreader, a_xmltextreader.NodeType);
                             break;
                         }

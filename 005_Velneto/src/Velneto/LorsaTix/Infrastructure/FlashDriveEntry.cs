@@ -144,19 +144,19 @@ namespace Velneto.LorsaTix.Infrastructure
 
 						case "CEGuid":
 							a_xmltextreader.Read();
-							flashEntry.CEGuid = (String)a_xmltextreader.Value;
+							flashEntry.CEGuid = a_xmltextreader.Value;
 							ConfigEntry.ReadXMLTag(ref a_xmltextreader, a_xmltextreader.NodeType);
 							break;
 
 						case "Folder":
 							a_xmltextreader.Read();
-							flashEntry.FolderPath = (String)a_xmltextreader.Value;
+							flashEntry.FolderPath = a_xmltextreader.Value;
 							ConfigEntry.ReadXMLTag(ref a_xmltextreader, a_xmltextreader.NodeType);
 							break;
 
 						case "FriendlyName":
 							a_xmltextreader.Read();
-							flashEntry.FriendlyName = (String)a_xmltextreader.Value;
+							flashEntry.FriendlyName = a_xmltextreader.Value;
 							ConfigEntry.ReadXMLTag(ref a_xmltextreader, a_xmltextreader.NodeType);
 							break;
 

@@ -510,7 +510,7 @@ namespace Velneto.LorsaTix.Infrastructure
 						byte[] buf = new byte[pfi.lSize];
 
 						// Read whole file and what's in it
-						fsPkg.Read(buf, 0, (int)buf.Length);
+						fsPkg.Read(buf, 0, buf.Length);
 
 						// Determine true file "path" - should begin with ".\"
 						String strDir = "";
