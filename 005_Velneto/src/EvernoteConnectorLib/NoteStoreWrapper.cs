@@ -81,8 +81,7 @@ namespace EvernoteConnectorLib
 		{
 			try
 			{
-				List<Notebook> notebooks = noteStore.listNotebooks(userToken);
-				return notebooks;
+				return noteStore.listNotebooks(userToken);
 			}
 			catch (TTransportException)
 			{

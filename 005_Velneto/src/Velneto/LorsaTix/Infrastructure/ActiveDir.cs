@@ -665,12 +665,11 @@ namespace Velneto.LorsaTix.Infrastructure
           string displayName;
           ArrayList groups;
           GetUserInfo(a_credentials, out displayName, out groups);
-          var userInfo = new ActiveDirectoryUserInfo
+          return new ActiveDirectoryUserInfo
           {
               UserName = displayName,
               UserGroups = groups.Cast<string>().ToList()
           };
-          return userInfo;
 
       }
 

@@ -452,9 +452,7 @@ namespace Velneto.LorsaTix.Infrastructure
 
         public override string ToString()
         {
-            string stringResult = null;
-            stringResult = this.ServerPath + @": " + this.FriendlyName;
-            return stringResult;
+            return this.ServerPath + @": " + this.FriendlyName;
         }
 
         #region Properties

@@ -95,8 +95,7 @@ namespace Velneto.LorsaTix.Infrastructure
         public override string ToString()
         {
             // An entry with path "\\srv\scans" and name "Scans" gives "\\srv\scans: Scans".
-            string output = ServerPath + ": " + FriendlyName;
-            return output;
+            return ServerPath + ": " + FriendlyName;
         }//ToString()
 
         #region XML methods

@@ -136,7 +136,7 @@ namespace Velneto.LorsaTix.Infrastructure
                 _Message = new Chilkat.Email();
                 //test all addresses & ';' -> ','
                 a_toAddresses = a_toAddresses.Replace(';', ',');
-                bool addr = _Message.AddMultipleTo(a_toAddresses);   //will throw exception if unsuccessful
+                _Message.AddMultipleTo(a_toAddresses);   //will throw exception if unsuccessful
                 _Message.From = a_fromAddress;
                 _Message.Body = a_body;
                 _Message.Subject = a_subject;
