@@ -43,11 +43,11 @@ namespace Velneto.LorsaTix.Infrastructure
       LdapConnection ldc;
       private string ldapServer = string.Empty;
       private string baseDn = string.Empty;
-      private int ldapPort = 389;
+      private int ldapPort = PublicDefs.LDAP_DEFAULT_PORT;
       /// <summary>
       /// This is both the page size for paged searches and the SizeLimit for OriginalSearch.
       /// </summary>
-      private int maxResults = 50;
+      private int maxResults = PublicDefs.LDAP_DEFAULT_SEARCH_RESULTS;
       private string fieldToGetTag = LDAP_MAIL_ATTRIBUTE;
       private string commonNameAttr = LDAP_COMMON_NAME_ATTRIBUTE;
       private string homeDirectoryAttr = LDAP_HOME_DIRECTORY_NAME_ATTRIBUTE;

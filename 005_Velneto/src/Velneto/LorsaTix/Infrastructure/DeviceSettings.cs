@@ -160,7 +160,7 @@ namespace Velneto.LorsaTix.Infrastructure
         /// <summary>
         /// the max size of an email document attachment in Megabytes
         /// </summary>
-        private short _EmailAttachmentSize = 25;
+        private short _EmailAttachmentSize = PublicDefs.EMAIL_MAX_ATTACHMENT;
 
 
         /// <!--DeviceSettings::_UpdatePath-->
@@ -349,7 +349,7 @@ namespace Velneto.LorsaTix.Infrastructure
         /// <summary>
         /// SMTP server port number
         /// </summary>
-        private int _smtpPort = 25;
+        private int _smtpPort = PublicDefs.SMTP_DEFAULT_PORT;
 
 
         /// <!--DeviceSettings::_smtpSSL-->
@@ -399,7 +399,7 @@ namespace Velneto.LorsaTix.Infrastructure
         /// <summary>
         /// LDAP server port
         /// </summary>
-        private int _ldapPort = 389;
+        private int _ldapPort = PublicDefs.LDAP_DEFAULT_PORT;
 
 
         /// <!--DeviceSettings::_ldapBaseDn-->
@@ -448,7 +448,7 @@ namespace Velneto.LorsaTix.Infrastructure
         /// <summary>
         /// LDAP Search Results
         /// </summary>
-        private int _ldapSearchResults = 50;
+        private int _ldapSearchResults = PublicDefs.LDAP_DEFAULT_SEARCH_RESULTS;
 
         /// <!--DevciveSettings::_ldapsecurity
         /// <summary>
@@ -575,21 +575,21 @@ namespace Velneto.LorsaTix.Infrastructure
         /// <summary>
         /// the number of fax retries when sending
         /// </summary>
-        int m_iFaxRetries = 3;
+        int m_iFaxRetries = PublicDefs.FAX_RETRY;
 
 
         /// <!--DeviceSettings::_faxWaitForRing-->
         /// <summary>
         /// the number of rings to wait for an incoming fax
         /// </summary>
-        int m_iFaxWaitForRing = 2;
+        int m_iFaxWaitForRing = PublicDefs.FAX_WAIT_FOR_RING;
 
 
         /// <!--DeviceSettings::_faxRetryDelay-->
         /// <summary>
         /// the time between fax retries
         /// </summary>
-        int m_iFaxRetryDelay = 3;
+        int m_iFaxRetryDelay = PublicDefs.FAX_RETRY_DELAY;
 
 
         /// <!--DeviceSettings::m_strFaxServerDomain-->
