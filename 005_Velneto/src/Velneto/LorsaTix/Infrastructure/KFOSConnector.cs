@@ -164,8 +164,8 @@ namespace Velneto.LorsaTix.Infrastructure
 						// ShortcutType values must match the server's ordinals.
 						if (a_kfosdata.KFOSShortcutType == KFOSData.ShortcutType.Group)
 						{
-							if (wscdestination.shortcutTypeOrdinal == 2 ||
-								wscdestination.shortcutTypeOrdinal == 1)
+							if (wscdestination.shortcutTypeOrdinal == (int)KFOSData.ShortcutType.Group ||
+								wscdestination.shortcutTypeOrdinal == (int)KFOSData.ShortcutType.Global)
 							{
 								a_listShortcut.Add(wscdestination.shortcutName);
 							}
@@ -342,25 +342,25 @@ namespace Velneto.LorsaTix.Infrastructure
             // nothing. Codes 4 and 6 have no named constant.
             switch (a_ErrorCode)
             {
-                case 0:
+                case SUCCESS:
                     //Success;
                     break;
-                case 2:
+                case ERROR_SERVER:
                     MessageBox.Show(LocStrings.LoadStr("ERR_KFOS_UNKNOWNERROR"), LocStrings.LoadStr("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
-                case 3:
+                case ERROR_INVALIDREQUEST:
                     MessageBox.Show(LocStrings.LoadStr("ERR_KFOS_INVALIDREQUEST"), LocStrings.LoadStr("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
                 case 4:
                     MessageBox.Show(LocStrings.LoadStr("ERR_KFOS_UNKNOWNERROR"), LocStrings.LoadStr("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
-                case 5:
+                case ERROR_INVALIDLICENSE:
                     MessageBox.Show(LocStrings.LoadStr("ERR_KFOS_INVALIDLICENSE"), LocStrings.LoadStr("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
                 case 6:
                     MessageBox.Show(LocStrings.LoadStr("ERR_KFOS_UNKNOWNERROR"), LocStrings.LoadStr("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
-                case 7:
+                case ERROR_AUTHENTICATION:
                     MessageBox.Show(LocStrings.LoadStr("ERR_KFOS_INVAIDAUTHENTICATION"), LocStrings.LoadStr("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
                 default:

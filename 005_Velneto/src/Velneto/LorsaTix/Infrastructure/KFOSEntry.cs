@@ -216,7 +216,7 @@ namespace Velneto.LorsaTix.Infrastructure
                     string certTempDirectory;
                     int iRes = SiteQuery.GetCertificateData(this.KFOSData.CertificateFile, this.KFOSData.CertificatePassword,
                         out certData, out certTempDirectory);
-                    if (iRes == 0 && certData != null)
+                    if (iRes == (int)SiteQuery.MethodReturnCode.Success && certData != null)
                     {
                         for (int i = 0; i < certData.Length; i++)
                         {

@@ -539,7 +539,7 @@ namespace Velneto.LorsaTix.Infrastructure
                 byte[][] baCertificate;
                 string strName;
 
-                if (0 == SiteQuery.GetCertificateData(m_sharepointdata.SharePointCertificateFile, m_sharepointdata.SharePointCertificatePassword, out baCertificate, out strName)
+                if ((int)SiteQuery.MethodReturnCode.Success == SiteQuery.GetCertificateData(m_sharepointdata.SharePointCertificateFile, m_sharepointdata.SharePointCertificatePassword, out baCertificate, out strName)
                     && baCertificate != null)
                 {
                     for (int i = 0; i < baCertificate.Length; i++)
