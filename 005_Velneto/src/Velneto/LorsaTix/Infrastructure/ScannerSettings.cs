@@ -82,7 +82,7 @@ namespace Velneto.LorsaTix.Infrastructure
 		/// The guid is a plain string rather than a System.Guid. "1", "2" and "3" are reserved for
 		/// default profiles, and canned profiles use enum names.
 		/// </summary>
-		private string _Guid = "2";
+		private string _Guid = PublicDefs.USER_DEFAULT_GUID;
 		private Resolutions  _resolution = DEF_RESOLUTION;
 		private FileTypes    _fileType = DEF_FILETYPE;
 		private CompressionTypes  _compressionTypeTiffMP = DEF_COMPRESSIONTYPE;
@@ -103,7 +103,7 @@ namespace Velneto.LorsaTix.Infrastructure
 		private bool 	   _pdfSinglePages = false;	// are the mp pdfs to be singel page pdfs
 		private bool 	   _pdfNoOcrSinglePages = false;	// are the mp pdfs to be singel page pdfs
 		private bool m_blPdfA = true;
-		private int m_iPdfCompatibility = 8;
+		private int m_iPdfCompatibility = DEF_PDFCOMPATIBILITY;
 		// target file settings
 		private string _folderName = string.Empty;
 		private string _filePrefix = DEF_FILENAME;
@@ -1050,11 +1050,11 @@ namespace Velneto.LorsaTix.Infrastructure
 						a_scannerSettings.PDFA = bool.Parse(a_xmltextreader.Value);
 						if (a_scannerSettings.PDFA)
 						{
-							a_scannerSettings.PdfCompatibility = 8;
+							a_scannerSettings.PdfCompatibility = (int)PublicDefs.ImfPdfcompatibility.ImfPdfa;
 						}
 						else
 						{
-							a_scannerSettings.PdfCompatibility = 9;
+							a_scannerSettings.PdfCompatibility = (int)PublicDefs.ImfPdfcompatibility.ImfPdf16;
 						}
 						ConfigEntry.ReadXMLTag(ref a_xmltextreader, a_xmltextreader.NodeType);
 						break;
@@ -1348,7 +1348,7 @@ namespace Velneto.LorsaTix.Infrastructure
 			bool blPdfSecurityNonCMPReset = false;
 
 			// make sure old profiles that erroneously use passwords dont 
-			if (scannerSettings.PdfCompatibility == 8)
+			if (scannerSettings.PdfCompatibility == (int)PublicDefs.ImfPdfcompatibility.ImfPdfa)
 			{
 				// The return value reports whether any security flag was actually on before being
 				// cleared, so a caller can tell whether the loaded profile changed. For example,
@@ -1374,7 +1374,7 @@ namespace Velneto.LorsaTix.Infrastructure
 					// The user list keeps only profiles that are not canned and whose guid is not
 					// "1" or "3". Guid "1" is the admin default that SetDefaultName assigns. Guid
 					// "2", the user default, is kept.
-					if (!profile.CannedProfile && !profile.ProfileGuid.Equals("1") && !profile.ProfileGuid.Equals("3"))
+					if (!profile.CannedProfile && !profile.ProfileGuid.Equals(PublicDefs.DEVICE_DEFAULT_GUID) && !profile.ProfileGuid.Equals(PublicDefs.TASK_DEFAULT_GUID))
 						arrayList.Add(profile);
 				}
 
@@ -1399,7 +1399,7 @@ namespace Velneto.LorsaTix.Infrastructure
 				{
 					// The admin list drops guids "2" and "3". Canned profiles are kept here,
 					// unlike in the user branch.
-					if (!profile.ProfileGuid.Equals("2") && !profile.ProfileGuid.Equals("3"))
+					if (!profile.ProfileGuid.Equals(PublicDefs.USER_DEFAULT_GUID) && !profile.ProfileGuid.Equals(PublicDefs.TASK_DEFAULT_GUID))
 						arrayList.Add(profile);
 				}
 
@@ -1514,12 +1514,12 @@ namespace Velneto.LorsaTix.Infrastructure
 			if (a_admin)
 			{
 				a_profile.ProfileName = "TEXT_PROFILE_SCANNER_DEFAULTS";
-				a_profile.ProfileGuid = "1";
+				a_profile.ProfileGuid = PublicDefs.DEVICE_DEFAULT_GUID;
 			}
 			else
 			{
 				a_profile.ProfileName = "TEXT_USERDEFAULTS";
-				a_profile.ProfileGuid = "2";
+				a_profile.ProfileGuid = PublicDefs.USER_DEFAULT_GUID;
 			}
 		}
 
@@ -1535,8 +1535,8 @@ namespace Velneto.LorsaTix.Infrastructure
 			// name, such as "TEXT_USERDEFAULTS". That key is looked up here. If the lookup returns
 			// null, the key itself is shown. Names of other profiles are returned exactly as
 			// entered.
-			if(CannedProfile || ProfileGuid.Equals("2") || ProfileGuid.Equals("1")
-				|| ProfileGuid.Equals("3"))
+			if(CannedProfile || ProfileGuid.Equals(PublicDefs.USER_DEFAULT_GUID) || ProfileGuid.Equals(PublicDefs.DEVICE_DEFAULT_GUID)
+				|| ProfileGuid.Equals(PublicDefs.TASK_DEFAULT_GUID))
 			{
 				realName = anastrings.LoadStr(_ProfileName);
 				if(realName == null)

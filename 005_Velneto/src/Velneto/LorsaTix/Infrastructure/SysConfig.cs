@@ -753,7 +753,7 @@ namespace Velneto.LorsaTix.Infrastructure
             {
                 // A profile whose ProfileGuid is "3" is written with the same start variant that
                 // WriteJobs uses for job scanner settings.
-                if (Profile.ProfileGuid.Equals("3"))
+                if (Profile.ProfileGuid.Equals(PublicDefs.TASK_DEFAULT_GUID))
                     ScannerSettings.WriteXMLStart(ref _anXWriter, true);
                 else
                     ScannerSettings.WriteXMLStart(ref _anXWriter);
