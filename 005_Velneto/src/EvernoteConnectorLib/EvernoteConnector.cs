@@ -120,13 +120,13 @@ namespace EvernoteConnectorLib
 			if (string.IsNullOrEmpty(notebook))
 				notebook = noteStore.GetDefaultNoteBook();
 
-			string noteGuid = noteStore.GetNotebookGuid(notebook);
+			string notebookGuid = noteStore.GetNotebookGuid(notebook);
 			// Reached both for an unknown name and when no default notebook exists, since both
 			// give a null guid.
-			if (noteGuid == null)
+			if (notebookGuid == null)
 				throw new ECException(ECErrorCode.NST_NOTEBOOKNAME);
 
-			noteStore.CreateNote(noteTitle, noteGuid,
+			noteStore.CreateNote(noteTitle, notebookGuid,
 				FileUploadHelper.GetData(fileName),
 				FileUploadHelper.GetMimeType(fileName));
 		}

@@ -628,19 +628,19 @@ namespace Velneto.LorsaTix.Infrastructure
                      // line.
                      a_strDisplayName = result.Properties[displayNameTag][0].ToString();
 
-                     foreach (string strGroups in result.Properties["memberOf"])
+                     foreach (string strMemberOf in result.Properties["memberOf"])
                      {
                         // memberOf holds distinguished names. Only the first RDN is kept, with
                         // "CN=" removed, so "CN=Sales,OU=Groups,DC=corp,DC=local" becomes "Sales".
-                        iPos = strGroups.IndexOf(",");
+                        iPos = strMemberOf.IndexOf(",");
 
                         if (iPos != -1)
                         {
-                           strGroup = strGroups.Substring(0, iPos);
+                           strGroup = strMemberOf.Substring(0, iPos);
                         }
                         else
                         {
-                           strGroup = strGroups;
+                           strGroup = strMemberOf;
                         }
 
                         strGroup = strGroup.Replace("CN=", "");

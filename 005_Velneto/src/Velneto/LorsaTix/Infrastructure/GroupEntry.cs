@@ -90,29 +90,29 @@ namespace Velneto.LorsaTix.Infrastructure {
         /// the cast null and the first member access throws.
         /// </summary>
         public override bool IsEqual(ConfigEntry a_configEntry) {
-            GroupEntry groupEntryCopy = a_configEntry as GroupEntry;
+            GroupEntry groupEntryToCompare = a_configEntry as GroupEntry;
 
             bool bIsEqual = true;
 
             // compare technical and friendly entries fields
-            if ((FriendlyEntry != null) && (groupEntryCopy.FriendlyEntry != null)) {
-                bIsEqual = (FriendlyEntry.Equals(groupEntryCopy.FriendlyEntry));
+            if ((FriendlyEntry != null) && (groupEntryToCompare.FriendlyEntry != null)) {
+                bIsEqual = (FriendlyEntry.Equals(groupEntryToCompare.FriendlyEntry));
             }
-            if ((TechnicalEntry != null) && (groupEntryCopy.TechnicalEntry != null)) {
-                bIsEqual &= (TechnicalEntry.Equals(groupEntryCopy.TechnicalEntry));
+            if ((TechnicalEntry != null) && (groupEntryToCompare.TechnicalEntry != null)) {
+                bIsEqual &= (TechnicalEntry.Equals(groupEntryToCompare.TechnicalEntry));
             }
 
-            bIsEqual &= (IsLoginGroup == groupEntryCopy.IsLoginGroup);
+            bIsEqual &= (IsLoginGroup == groupEntryToCompare.IsLoginGroup);
 
             // Member lists must match in count and in order: the same names in a different order
             // are not equal.
-            if (groupEntryCopy.GroupNameList.Count != GroupNameList.Count) {
+            if (groupEntryToCompare.GroupNameList.Count != GroupNameList.Count) {
                 bIsEqual = false;
             }
             else {
                 int index = 0;
                 foreach (string groupname in GroupNameList) {
-                    if (!groupname.Equals(groupEntryCopy.GroupNameList[index])) {
+                    if (!groupname.Equals(groupEntryToCompare.GroupNameList[index])) {
                         bIsEqual = false;
                         break;
                     }
@@ -121,13 +121,13 @@ namespace Velneto.LorsaTix.Infrastructure {
                 }
             }
 
-            if (groupEntryCopy.UserNameList.Count != UserNameList.Count) {
+            if (groupEntryToCompare.UserNameList.Count != UserNameList.Count) {
                 bIsEqual = false;
             }
             else {
                 int index = 0;
                 foreach (string username in UserNameList) {
-                    if (!username.Equals(groupEntryCopy.UserNameList[index])) {
+                    if (!username.Equals(groupEntryToCompare.UserNameList[index])) {
                         bIsEqual = false;
                         break;
                     }

@@ -213,9 +213,9 @@ namespace Velneto.LorsaTix.Infrastructure
                     // written only when the file cannot be found. A nonzero result or a null array
                     // from GetCertificateData writes no data at all.
                     byte[][] certData;
-                    string certTempDirectory;
+                    string certSubjectNames;
                     int iRes = SiteQuery.GetCertificateData(this.KFOSData.CertificateFile, this.KFOSData.CertificatePassword,
-                        out certData, out certTempDirectory);
+                        out certData, out certSubjectNames);
                     if (iRes == (int)SiteQuery.MethodReturnCode.Success && certData != null)
                     {
                         for (int i = 0; i < certData.Length; i++)

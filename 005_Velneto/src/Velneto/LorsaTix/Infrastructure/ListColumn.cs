@@ -194,10 +194,10 @@ namespace Velneto.LorsaTix.Infrastructure
             // Options are read for every type, and the list stays empty when there are no CHOICES.
             FillInChoice = GetAttributeBool(f, "FillInChoice");
             Options = new List<string>();
-            XmlNodeList checkNodes = f.SelectNodes("./sp:CHOICES/sp:CHOICE/text()", oManager);
-            foreach (XmlNode checkNode in checkNodes)
+            XmlNodeList choiceNodes = f.SelectNodes("./sp:CHOICES/sp:CHOICE/text()", oManager);
+            foreach (XmlNode choiceNode in choiceNodes)
             {
-                Options.Add(checkNode.Value);
+                Options.Add(choiceNode.Value);
             }
 
             // Boolean columns get localized yes/no options. Only a default of "1" becomes yes;

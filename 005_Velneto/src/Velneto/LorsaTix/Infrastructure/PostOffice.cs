@@ -252,7 +252,7 @@ namespace Velneto.LorsaTix.Infrastructure
                 _MailClient.StartTLS = _useStartTls;
 
                 if (_AuthScheme != PublicDefs.EmailSmtpAuthScheme.Strongest)
-                    _MailClient.SmtpAuthMethod = SetAuthScheme(_AuthScheme);
+                    _MailClient.SmtpAuthMethod = GetAuthMethod(_AuthScheme);
 
                 if (_SMTPCredentials != null && !string.IsNullOrEmpty(_SMTPCredentials.UserName))
                 {
@@ -306,7 +306,7 @@ namespace Velneto.LorsaTix.Infrastructure
             smtp.StartTLS = a_startTls;
 
             if (a_scheme != PublicDefs.EmailSmtpAuthScheme.Strongest)
-                smtp.SmtpAuthMethod = SetAuthScheme(a_scheme);
+                smtp.SmtpAuthMethod = GetAuthMethod(a_scheme);
 
             bool success = false;
 
@@ -361,8 +361,8 @@ namespace Velneto.LorsaTix.Infrastructure
             }
             else
             {
-                string patternAcronym = @"[a-zA-Z0-9_\-\.]+@[a-zA-Z0-9_\-\.]+\.[a-zA-Z]{2,5}";
-                Regex re = new Regex(patternAcronym);
+                string patternEmail = @"[a-zA-Z0-9_\-\.]+@[a-zA-Z0-9_\-\.]+\.[a-zA-Z]{2,5}";
+                Regex re = new Regex(patternEmail);
                 emailFormat = re.IsMatch(a_saddr);
             }
 
@@ -482,7 +482,7 @@ namespace Velneto.LorsaTix.Infrastructure
         /// </summary>
         /// <param name="a_scheme">authentication scheme</param>
         /// <returns>SMTP authentication string</returns>
-        private string SetAuthScheme(PublicDefs.EmailSmtpAuthScheme a_scheme)
+        private string GetAuthMethod(PublicDefs.EmailSmtpAuthScheme a_scheme)
         {
             string authscheme = String.Empty;
 

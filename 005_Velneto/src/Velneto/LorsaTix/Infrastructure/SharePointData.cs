@@ -103,12 +103,12 @@ namespace Velneto.LorsaTix.Infrastructure
 
             if (!string.IsNullOrEmpty(m_strProxyAddress))
             {
-                string portDelimiter = string.Format(":{0}", m_iProxyPort);
+                string portSuffix = string.Format(":{0}", m_iProxyPort);
 
                 string proxyAddress = m_strProxyAddress.ToLower();
-                if (!m_strProxyAddress.Contains(portDelimiter))
+                if (!m_strProxyAddress.Contains(portSuffix))
                 {
-                    proxyAddress = m_strProxyAddress + portDelimiter;
+                    proxyAddress = m_strProxyAddress + portSuffix;
                 }
 
                 if (!proxyAddress.Contains("http://") && !proxyAddress.Contains("https://"))
@@ -408,12 +408,12 @@ namespace Velneto.LorsaTix.Infrastructure
                 // Every item of this entry needs an item with the same name and value in the other
                 // entry. Extra items in the other entry are not checked, so the comparison is
                 // one-sided. The certificate bytes and the site address are not compared.
-                foreach (SharePointItem engControl in this.SharePointData.SharePointItemList)
+                foreach (SharePointItem thisItem in this.SharePointData.SharePointItemList)
                 {
                     bool blMatched = false;
-                    foreach (SharePointItem webControl in sptentry.SharePointData.SharePointItemList)
+                    foreach (SharePointItem otherItem in sptentry.SharePointData.SharePointItemList)
                     {
-                        if (engControl.ItemName == webControl.ItemName && engControl.ItemValue == webControl.ItemValue)
+                        if (thisItem.ItemName == otherItem.ItemName && thisItem.ItemValue == otherItem.ItemValue)
                         {
                             blMatched = true;
                             break;

@@ -592,9 +592,9 @@ namespace Velneto.LorsaTix.Infrastructure
 						" - Running file: " + a_pfi.strFilename);
 
 					// Run this file as a process.
-					String strFormat = System.IO.Path.Combine(AnacondaUtility.GetExecutingDirectory(true), strTEMPDIR, a_pfi.strFilename);
+					String strRunFile = System.IO.Path.Combine(AnacondaUtility.GetExecutingDirectory(true), strTEMPDIR, a_pfi.strFilename);
 					ProcessRunner procTemp = new ProcessRunner();
-					procTemp.RunProcess(strFormat, 
+					procTemp.RunProcess(strRunFile, 
 						String.Empty,
 						String.Empty);
 					break;

@@ -22,7 +22,7 @@ namespace Velneto.LorsaTix.Infrastructure.Evernote
         /// its own per-user element.
         /// </summary>
         private static readonly string _startElement = "Velneto-ANA-EvernoteUsers";
-        private static readonly string _startTaskElement = "Velneto-ANA-User";
+        private static readonly string _startUserElement = "Velneto-ANA-User";
         private static readonly string _sampleText = "";
         #endregion //Variables
 
@@ -78,7 +78,7 @@ namespace Velneto.LorsaTix.Infrastructure.Evernote
         public static void WriteXMLStart(ref System.Xml.XmlTextWriter a_anXWriter, bool isNewUser)
         {
             if(isNewUser)
-                ConfigEntry.WriteXMLStart(ref a_anXWriter, _startTaskElement);
+                ConfigEntry.WriteXMLStart(ref a_anXWriter, _startUserElement);
             else
                 ConfigEntry.WriteXMLStart(ref a_anXWriter, _startElement);
         }
@@ -193,19 +193,19 @@ namespace Velneto.LorsaTix.Infrastructure.Evernote
         /// </summary>
         public override bool IsEqual(ConfigEntry a_configEntry)
         {
-            EvernoteUserEntry EvernoteUserEntry = a_configEntry as EvernoteUserEntry;
-            bool a_ret = true;
-            if(Name!=null && EvernoteUserEntry.Name != null)
-               a_ret = Name.Equals(EvernoteUserEntry.Name);
-            if (Token != null && EvernoteUserEntry.Token != null)
-                a_ret = a_ret && Token.Equals(EvernoteUserEntry.Token);
-            if (UserId != null && EvernoteUserEntry.UserId != null)
-                a_ret = a_ret && UserId.Equals(EvernoteUserEntry.UserId);
-            if (NoteStoreUrl != null && EvernoteUserEntry.NoteStoreUrl != null)
-                a_ret = a_ret && NoteStoreUrl.Equals(EvernoteUserEntry.NoteStoreUrl);
-            a_ret = a_ret && Expires.Equals(EvernoteUserEntry.Expires);
+            EvernoteUserEntry compareEntry = a_configEntry as EvernoteUserEntry;
+            bool isEqual = true;
+            if(Name!=null && compareEntry.Name != null)
+               isEqual = Name.Equals(compareEntry.Name);
+            if (Token != null && compareEntry.Token != null)
+                isEqual = isEqual && Token.Equals(compareEntry.Token);
+            if (UserId != null && compareEntry.UserId != null)
+                isEqual = isEqual && UserId.Equals(compareEntry.UserId);
+            if (NoteStoreUrl != null && compareEntry.NoteStoreUrl != null)
+                isEqual = isEqual && NoteStoreUrl.Equals(compareEntry.NoteStoreUrl);
+            isEqual = isEqual && Expires.Equals(compareEntry.Expires);
 
-            return a_ret;
+            return isEqual;
         }
 
         /// <summary>
@@ -219,15 +219,15 @@ namespace Velneto.LorsaTix.Infrastructure.Evernote
             }
             else
             {
-                EvernoteUserEntry lvis_config = new EvernoteUserEntry();
+                EvernoteUserEntry copy = new EvernoteUserEntry();
 
-                lvis_config.Name = a_entry.Name;
-                lvis_config.NoteStoreUrl = a_entry.NoteStoreUrl;
-                lvis_config.Token = a_entry.Token;
-                lvis_config.UserId = a_entry.UserId;
-                lvis_config.Expires = a_entry.Expires;
+                copy.Name = a_entry.Name;
+                copy.NoteStoreUrl = a_entry.NoteStoreUrl;
+                copy.Token = a_entry.Token;
+                copy.UserId = a_entry.UserId;
+                copy.Expires = a_entry.Expires;
 
-                return lvis_config;
+                return copy;
             }
         }
 
