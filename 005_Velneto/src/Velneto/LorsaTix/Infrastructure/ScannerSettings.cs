@@ -124,7 +124,6 @@ namespace Velneto.LorsaTix.Infrastructure
 		/// </summary>
 		public bool _reversePageOrder = false;
 
-		//new item as part of 1369/1370
 		private JpegQuality _tifJpegMPQuality = JpegQuality.Good;
 		private JpegQuality _tifJpegSPQuality = JpegQuality.Good;
 
