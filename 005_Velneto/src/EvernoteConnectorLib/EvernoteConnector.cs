@@ -29,8 +29,8 @@ namespace EvernoteConnectorLib
 			// as not connected.
 			Connected = false;
 
-			WebRequestBasedAuth userStore = new WebRequestBasedAuth();
-			EvernoteAuthorize oauth = new EvernoteAuthorize(userStore, userStore);
+			WebRequestBasedAuth webRequestAuth = new WebRequestBasedAuth();
+			EvernoteAuthorize oauth = new EvernoteAuthorize(webRequestAuth, webRequestAuth);
 
 			// The access parameter is kept in a field so the single-argument Connect can reopen
 			// the store with it later.
