@@ -29,8 +29,8 @@ namespace EvernoteConnectorLib
 			// as not connected.
 			Connected = false;
 
-			WebRequestBasedAuth userStore = new WebRequestBasedAuth();
-			EvernoteAuthorize oauth = new EvernoteAuthorize(userStore, userStore);
+			WebRequestBasedAuth webRequestAuth = new WebRequestBasedAuth();
+			EvernoteAuthorize oauth = new EvernoteAuthorize(webRequestAuth, webRequestAuth);
 
 			// The access parameter is kept in a field so the single-argument Connect can reopen
 			// the store with it later.
@@ -120,13 +120,13 @@ namespace EvernoteConnectorLib
 			if (string.IsNullOrEmpty(notebook))
 				notebook = noteStore.GetDefaultNoteBook();
 
-			string noteGuid = noteStore.GetNotebookGuid(notebook);
+			string notebookGuid = noteStore.GetNotebookGuid(notebook);
 			// Reached both for an unknown name and when no default notebook exists, since both
 			// give a null guid.
-			if (noteGuid == null)
+			if (notebookGuid == null)
 				throw new ECException(ECErrorCode.NST_NOTEBOOKNAME);
 
-			noteStore.CreateNote(noteTitle, noteGuid,
+			noteStore.CreateNote(noteTitle, notebookGuid,
 				FileUploadHelper.GetData(fileName),
 				FileUploadHelper.GetMimeType(fileName));
 		}

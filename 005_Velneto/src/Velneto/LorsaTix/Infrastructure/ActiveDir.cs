@@ -43,11 +43,11 @@ namespace Velneto.LorsaTix.Infrastructure
       LdapConnection ldc;
       private string ldapServer = string.Empty;
       private string baseDn = string.Empty;
-      private int ldapPort = 389;
+      private int ldapPort = PublicDefs.LDAP_DEFAULT_PORT;
       /// <summary>
       /// This is both the page size for paged searches and the SizeLimit for OriginalSearch.
       /// </summary>
-      private int maxResults = 50;
+      private int maxResults = PublicDefs.LDAP_DEFAULT_SEARCH_RESULTS;
       private string fieldToGetTag = LDAP_MAIL_ATTRIBUTE;
       private string commonNameAttr = LDAP_COMMON_NAME_ATTRIBUTE;
       private string homeDirectoryAttr = LDAP_HOME_DIRECTORY_NAME_ATTRIBUTE;
@@ -628,19 +628,19 @@ namespace Velneto.LorsaTix.Infrastructure
                      // line.
                      a_strDisplayName = result.Properties[displayNameTag][0].ToString();
 
-                     foreach (string strGroups in result.Properties["memberOf"])
+                     foreach (string strMemberOf in result.Properties["memberOf"])
                      {
                         // memberOf holds distinguished names. Only the first RDN is kept, with
                         // "CN=" removed, so "CN=Sales,OU=Groups,DC=corp,DC=local" becomes "Sales".
-                        iPos = strGroups.IndexOf(",");
+                        iPos = strMemberOf.IndexOf(",");
 
                         if (iPos != -1)
                         {
-                           strGroup = strGroups.Substring(0, iPos);
+                           strGroup = strMemberOf.Substring(0, iPos);
                         }
                         else
                         {
-                           strGroup = strGroups;
+                           strGroup = strMemberOf;
                         }
 
                         strGroup = strGroup.Replace("CN=", "");
@@ -665,12 +665,11 @@ namespace Velneto.LorsaTix.Infrastructure
           string displayName;
           ArrayList groups;
           GetUserInfo(a_credentials, out displayName, out groups);
-          var userInfo = new ActiveDirectoryUserInfo
+          return new ActiveDirectoryUserInfo
           {
               UserName = displayName,
               UserGroups = groups.Cast<string>().ToList()
           };
-          return userInfo;
 
       }
 

@@ -213,10 +213,10 @@ namespace Velneto.LorsaTix.Infrastructure
                     // written only when the file cannot be found. A nonzero result or a null array
                     // from GetCertificateData writes no data at all.
                     byte[][] certData;
-                    string certTempDirectory;
+                    string certSubjectNames;
                     int iRes = SiteQuery.GetCertificateData(this.KFOSData.CertificateFile, this.KFOSData.CertificatePassword,
-                        out certData, out certTempDirectory);
-                    if (iRes == 0 && certData != null)
+                        out certData, out certSubjectNames);
+                    if (iRes == (int)SiteQuery.MethodReturnCode.Success && certData != null)
                     {
                         for (int i = 0; i < certData.Length; i++)
                         {
@@ -452,9 +452,7 @@ namespace Velneto.LorsaTix.Infrastructure
 
         public override string ToString()
         {
-            string stringResult = null;
-            stringResult = this.ServerPath + @": " + this.FriendlyName;
-            return stringResult;
+            return this.ServerPath + @": " + this.FriendlyName;
         }
 
         #region Properties

@@ -510,7 +510,7 @@ namespace Velneto.LorsaTix.Infrastructure
 						byte[] buf = new byte[pfi.lSize];
 
 						// Read whole file and what's in it
-						fsPkg.Read(buf, 0, (int)buf.Length);
+						fsPkg.Read(buf, 0, buf.Length);
 
 						// Determine true file "path" - should begin with ".\"
 						String strDir = "";
@@ -592,9 +592,9 @@ namespace Velneto.LorsaTix.Infrastructure
 						" - Running file: " + a_pfi.strFilename);
 
 					// Run this file as a process.
-					String strFormat = System.IO.Path.Combine(AnacondaUtility.GetExecutingDirectory(true), strTEMPDIR, a_pfi.strFilename);
+					String strRunFile = System.IO.Path.Combine(AnacondaUtility.GetExecutingDirectory(true), strTEMPDIR, a_pfi.strFilename);
 					ProcessRunner procTemp = new ProcessRunner();
-					procTemp.RunProcess(strFormat, 
+					procTemp.RunProcess(strRunFile, 
 						String.Empty,
 						String.Empty);
 					break;
