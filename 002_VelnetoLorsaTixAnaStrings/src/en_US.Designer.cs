@@ -1,1072 +1,1052 @@
+#pragma warning disable 1591
+
 namespace Velneto.LorsaTix.AnaStrings {
-
+    using System.Resources;
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     internal partial class en_US {
+        /// <summary>
+        /// Created on first read of ResourceManager and then reused for every lookup, so the
+        /// embedded resource set is located only once.
+        /// </summary>
+        private static global::System.Resources.ResourceManager resourceMan;
 
-        internal static string ERR_TW_UNKNOWNERROR {
-            get {
-                return ResourceManager.GetString("ERR_TW_UNKNOWNERROR", resourceCulture);
-            }
-        }
-
-        internal static string ERR_TW_WARMUP {
-            get {
-                return ResourceManager.GetString("ERR_TW_WARMUP", resourceCulture);
-            }
-        }
-
-        internal static string ERR_UI_ATTACHMENTTOOLARGE {
-            get {
-                return ResourceManager.GetString("ERR_UI_ATTACHMENTTOOLARGE", resourceCulture);
-            }
-        }
-
-        internal static string ERR_UI_BUTTONNOTFOUND {
-            get {
-                return ResourceManager.GetString("ERR_UI_BUTTONNOTFOUND", resourceCulture);
-            }
-        }
-
-        internal static string ERR_UI_DESTNOTFOUND {
-            get {
-                return ResourceManager.GetString("ERR_UI_DESTNOTFOUND", resourceCulture);
-            }
-        }
-
-        internal static string ERR_UI_EMAILSERVER {
-            get {
-                return ResourceManager.GetString("ERR_UI_EMAILSERVER", resourceCulture);
-            }
-        }
-
-        internal static string ERR_UI_EMAILSERVERNOTFOUND {
-            get {
-                return ResourceManager.GetString("ERR_UI_EMAILSERVERNOTFOUND", resourceCulture);
-            }
-        }
-
-        internal static string ERR_UI_FAX {
-            get {
-                return ResourceManager.GetString("ERR_UI_FAX", resourceCulture);
-            }
-        }
-
-        internal static string ERR_UI_FILETOOLARGE {
-            get {
-                return ResourceManager.GetString("ERR_UI_FILETOOLARGE", resourceCulture);
-            }
-        }
-
-        internal static string ERR_UI_FLASHDRIVE {
-            get {
-                return ResourceManager.GetString("ERR_UI_FLASHDRIVE", resourceCulture);
-            }
-        }
+        /// <summary>
+        /// Stays null unless Culture is set, and GetString then falls back to the thread's current
+        /// UI culture for every lookup.
+        /// </summary>
+        private static global::System.Globalization.CultureInfo resourceCulture;
 
-        internal static string ERR_UI_FLASHDRIVENOTFOUND {
-            get {
-                return ResourceManager.GetString("ERR_UI_FLASHDRIVENOTFOUND", resourceCulture);
-            }
-        }
-
-        internal static string ERR_UI_FTPNOTFOUND {
-            get {
-                return ResourceManager.GetString("ERR_UI_FTPNOTFOUND", resourceCulture);
-            }
+        /// <summary>
+        /// Never called by the lookups below, which are all static; the constructor exists only so
+        /// the type can be instantiated by tooling that expects one.
+        /// </summary>
+        internal en_US() {
         }
-
-        internal static string ERR_UI_FTPSERVER {
+        
+        /// <summary>
+        /// Hidden from normal IntelliSense listings because callers are expected to use the named
+        /// properties rather than the manager directly.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Resources.ResourceManager ResourceManager {
             get {
-                return ResourceManager.GetString("ERR_UI_FTPSERVER", resourceCulture);
+                // The check and the assignment are not locked, so two threads can each build a
+                // manager on first use; the last one stored wins, and both read the same embedded
+                // resources, so lookups return the same texts either way.
+                if (ReferenceEquals(resourceMan, null)) {
+                    // The base name must match the manifest name of the embedded .resources file
+                    // in this assembly, including the "en-US" suffix with a hyphen, even though
+                    // the class name uses an underscore. If they differ, the first GetString call
+                    // throws MissingManifestResourceException rather than returning null.
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Velneto.LorsaTix.AnaStrings.en-US", typeof(en_US).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
             }
         }
 
-        internal static string ERR_UI_GENERALERR {
+        /// <summary>
+        /// Setting this changes the culture for every property of the class at once, for all
+        /// threads, because the field is static.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Globalization.CultureInfo Culture {
             get {
-                return ResourceManager.GetString("ERR_UI_GENERALERR", resourceCulture);
+                return resourceCulture;
             }
-        }
-
-        internal static string ERR_UI_INSUFFICIENTRIGHTS {
-            get {
-                return ResourceManager.GetString("ERR_UI_INSUFFICIENTRIGHTS", resourceCulture);
+            // Assigning null restores the default of using the current UI culture on each lookup.
+            set {
+                resourceCulture = value;
             }
         }
-
-        internal static string ERR_UI_INVALIDFRAMETYPE {
+        
+        /// <summary>
+        /// Each property below reads the entry whose key is the exact string passed to GetString,
+        /// which matches the property name. Renaming a property without renaming its resource key,
+        /// or the reverse, makes that property return null, because GetString returns null when no
+        /// culture in the fallback chain has the key.
+        /// </summary>
+        internal static string BOX_CLEAR_IMAGE_CACHE {
             get {
-                return ResourceManager.GetString("ERR_UI_INVALIDFRAMETYPE", resourceCulture);
+                return ResourceManager.GetString("BOX_CLEAR_IMAGE_CACHE", resourceCulture);
             }
         }
-
-        internal static string ERR_UI_INVALIDNUMICONS {
+        
+        internal static string BOX_RESET_CONFIGURATION {
             get {
-                return ResourceManager.GetString("ERR_UI_INVALIDNUMICONS", resourceCulture);
+                return ResourceManager.GetString("BOX_RESET_CONFIGURATION", resourceCulture);
             }
         }
-
-        internal static string ERR_UI_NETDRIVE {
+        
+        internal static string BUTTON_ADVANCED {
             get {
-                return ResourceManager.GetString("ERR_UI_NETDRIVE", resourceCulture);
+                return ResourceManager.GetString("BUTTON_ADVANCED", resourceCulture);
             }
         }
-
-        internal static string ERR_UI_NETDRIVENOTFOUND {
+        
+        internal static string BUTTON_APPLY {
             get {
-                return ResourceManager.GetString("ERR_UI_NETDRIVENOTFOUND", resourceCulture);
+                return ResourceManager.GetString("BUTTON_APPLY", resourceCulture);
             }
         }
-
-        internal static string ERR_UI_PRINTER {
+        
+        internal static string BUTTON_AUTHENTICATE {
             get {
-                return ResourceManager.GetString("ERR_UI_PRINTER", resourceCulture);
+                return ResourceManager.GetString("BUTTON_AUTHENTICATE", resourceCulture);
             }
         }
-
-        internal static string ERR_UI_PRINTERNOTFOUND {
+        
+        internal static string BUTTON_RUN {
             get {
-                return ResourceManager.GetString("ERR_UI_PRINTERNOTFOUND", resourceCulture);
+                return ResourceManager.GetString("BUTTON_RUN", resourceCulture);
             }
         }
-
-        internal static string ERR_UI_STARTAPPFAILED {
+        
+        internal static string CLEAR_IMAGE_CACHE_CONFIRM_MSG {
             get {
-                return ResourceManager.GetString("ERR_UI_STARTAPPFAILED", resourceCulture);
+                return ResourceManager.GetString("CLEAR_IMAGE_CACHE_CONFIRM_MSG", resourceCulture);
             }
         }
-
-        internal static string ERR_UI_TOOLBARNOTALLOCATED {
+        
+        internal static string DEVICE_NOTFOUND {
             get {
-                return ResourceManager.GetString("ERR_UI_TOOLBARNOTALLOCATED", resourceCulture);
+                return ResourceManager.GetString("DEVICE_NOTFOUND", resourceCulture);
             }
         }
-
-        internal static string ERR_UNEXPECTEDERROR {
+        
+        internal static string EAB_FRIENDLYLABEL {
             get {
-                return ResourceManager.GetString("ERR_UNEXPECTEDERROR", resourceCulture);
+                return ResourceManager.GetString("EAB_FRIENDLYLABEL", resourceCulture);
             }
         }
-
-        internal static string ERR_UPLOAD_CONFIGURATION {
+        
+        internal static string EAB_SAMPLETEXT {
             get {
-                return ResourceManager.GetString("ERR_UPLOAD_CONFIGURATION", resourceCulture);
+                return ResourceManager.GetString("EAB_SAMPLETEXT", resourceCulture);
             }
         }
-
-        internal static string ERR_XML_BADDATAENCRYPTION {
+        
+        internal static string EAB_TECHNICALLABEL {
             get {
-                return ResourceManager.GetString("ERR_XML_BADDATAENCRYPTION", resourceCulture);
+                return ResourceManager.GetString("EAB_TECHNICALLABEL", resourceCulture);
             }
         }
-
-        internal static string ERR_XML_BADTAG {
+        
+        internal static string ERR_AUDIO_DELETING {
             get {
-                return ResourceManager.GetString("ERR_XML_BADTAG", resourceCulture);
+                return ResourceManager.GetString("ERR_AUDIO_DELETING", resourceCulture);
             }
         }
-
-        internal static string ERR_XML_MISSINGCONFIGTYPE {
+        
+        internal static string ERR_AUDIO_FAILED {
             get {
-                return ResourceManager.GetString("ERR_XML_MISSINGCONFIGTYPE", resourceCulture);
+                return ResourceManager.GetString("ERR_AUDIO_FAILED", resourceCulture);
             }
         }
-
-        internal static string ERROR_NO_INFORMATION {
+        
+        internal static string ERR_AUDIO_RECORDING {
             get {
-                return ResourceManager.GetString("ERROR_NO_INFORMATION", resourceCulture);
+                return ResourceManager.GetString("ERR_AUDIO_RECORDING", resourceCulture);
             }
         }
-
-        internal static string ERROR_SETTING_DEVICE_NAME {
+        
+        internal static string ERR_AUDIO_REVIEWING {
             get {
-                return ResourceManager.GetString("ERROR_SETTING_DEVICE_NAME", resourceCulture);
+                return ResourceManager.GetString("ERR_AUDIO_REVIEWING", resourceCulture);
             }
         }
-
-        internal static string EVERNOTE_FRIENDLYLABEL {
+        
+        internal static string ERR_BACKGROUNDPROCESSING_QUEUE {
             get {
-                return ResourceManager.GetString("EVERNOTE_FRIENDLYLABEL", resourceCulture);
+                return ResourceManager.GetString("ERR_BACKGROUNDPROCESSING_QUEUE", resourceCulture);
             }
         }
-
-        internal static string EVERNOTE_SAMPLETEXT {
+        
+        internal static string ERR_CERTIFICATE_ERROR {
             get {
-                return ResourceManager.GetString("EVERNOTE_SAMPLETEXT", resourceCulture);
+                return ResourceManager.GetString("ERR_CERTIFICATE_ERROR", resourceCulture);
             }
         }
-
-        internal static string EVERNOTE_TECHNICALLABEL {
+        
+        internal static string ERR_CERTIFICATE_NOPASSWORD {
             get {
-                return ResourceManager.GetString("EVERNOTE_TECHNICALLABEL", resourceCulture);
+                return ResourceManager.GetString("ERR_CERTIFICATE_NOPASSWORD", resourceCulture);
             }
         }
-
-        internal static string FAX_FRIENDLYLABEL {
+        
+        internal static string ERR_CONFIG_NETWORK {
             get {
-                return ResourceManager.GetString("FAX_FRIENDLYLABEL", resourceCulture);
+                return ResourceManager.GetString("ERR_CONFIG_NETWORK", resourceCulture);
             }
         }
-
-        internal static string FAX_SAMPLETEXT {
+        
+        internal static string ERR_CONFIG_NETWORK_WIZARD {
             get {
-                return ResourceManager.GetString("FAX_SAMPLETEXT", resourceCulture);
+                return ResourceManager.GetString("ERR_CONFIG_NETWORK_WIZARD", resourceCulture);
             }
         }
-
-        internal static string FAX_TECHNICALLABEL {
+        
+        internal static string ERR_CONFIG_UPDATED {
             get {
-                return ResourceManager.GetString("FAX_TECHNICALLABEL", resourceCulture);
+                return ResourceManager.GetString("ERR_CONFIG_UPDATED", resourceCulture);
             }
         }
-
-        internal static string FDF_FRIENDLYLABEL {
+        
+        internal static string ERR_CONFIGFILEEXIST {
             get {
-                return ResourceManager.GetString("FDF_FRIENDLYLABEL", resourceCulture);
+                return ResourceManager.GetString("ERR_CONFIGFILEEXIST", resourceCulture);
             }
         }
-
-        internal static string FDF_SAMPLETEXT {
+        
+        internal static string ERR_CONFIGNAMEEMPTY {
             get {
-                return ResourceManager.GetString("FDF_SAMPLETEXT", resourceCulture);
+                return ResourceManager.GetString("ERR_CONFIGNAMEEMPTY", resourceCulture);
             }
         }
-
-        internal static string FTP_CERT_REJECT_SELF_SIGNED {
+        
+        internal static string ERR_DATAGRID_FILE_OPEN {
             get {
-                return ResourceManager.GetString("FTP_CERT_REJECT_SELF_SIGNED", resourceCulture);
+                return ResourceManager.GetString("ERR_DATAGRID_FILE_OPEN", resourceCulture);
             }
         }
-
-        internal static string FTP_FRIENDLYLABEL {
+        
+        internal static string ERR_DECRYPT_FILE_OPEN {
             get {
-                return ResourceManager.GetString("FTP_FRIENDLYLABEL", resourceCulture);
+                return ResourceManager.GetString("ERR_DECRYPT_FILE_OPEN", resourceCulture);
             }
         }
-
-        internal static string FTP_SAMPLETEXT {
+        
+        internal static string ERR_DELETEPERMISSIONS {
             get {
-                return ResourceManager.GetString("FTP_SAMPLETEXT", resourceCulture);
+                return ResourceManager.GetString("ERR_DELETEPERMISSIONS", resourceCulture);
             }
         }
-
-        internal static string FTPS_ENCRYPTION_EXPLICIT {
+        
+        internal static string ERR_DELETEUNEXPECTED {
             get {
-                return ResourceManager.GetString("FTPS_ENCRYPTION_EXPLICIT", resourceCulture);
+                return ResourceManager.GetString("ERR_DELETEUNEXPECTED", resourceCulture);
             }
         }
-
-        internal static string FTPS_ENCRYPTION_IMPLICIT {
+        
+        internal static string ERR_DISPLAYING_DETAILS {
             get {
-                return ResourceManager.GetString("FTPS_ENCRYPTION_IMPLICIT", resourceCulture);
+                return ResourceManager.GetString("ERR_DISPLAYING_DETAILS", resourceCulture);
             }
         }
-
-        internal static string GOOGLEDOCS_FRIENDLYLABEL {
+        
+        internal static string ERR_ENCRYPT_FILE_SAVE {
             get {
-                return ResourceManager.GetString("GOOGLEDOCS_FRIENDLYLABEL", resourceCulture);
+                return ResourceManager.GetString("ERR_ENCRYPT_FILE_SAVE", resourceCulture);
             }
         }
-
-        internal static string GOOGLEDOCS_SAMPLETEXT {
+        
+        internal static string ERR_EVERNOTE_AUTHENTICATION_EXPIRED {
             get {
-                return ResourceManager.GetString("GOOGLEDOCS_SAMPLETEXT", resourceCulture);
+                return ResourceManager.GetString("ERR_EVERNOTE_AUTHENTICATION_EXPIRED", resourceCulture);
             }
         }
-
-        internal static string GOOGLEDOCS_TECHNICALLABEL {
+        
+        internal static string ERR_EVERNOTE_FAILED_CONNECTION {
             get {
-                return ResourceManager.GetString("GOOGLEDOCS_TECHNICALLABEL", resourceCulture);
+                return ResourceManager.GetString("ERR_EVERNOTE_FAILED_CONNECTION", resourceCulture);
             }
         }
-
-        internal static string HTTPS_TO_HTTP_CONFIRMATION {
+        
+        internal static string ERR_EVERNOTE_INVALID_AUTHENTICATION {
             get {
-                return ResourceManager.GetString("HTTPS_TO_HTTP_CONFIRMATION", resourceCulture);
+                return ResourceManager.GetString("ERR_EVERNOTE_INVALID_AUTHENTICATION", resourceCulture);
             }
         }
-
-        internal static string KFOS_FRIENDLYLABEL {
+        
+        internal static string ERR_EVERNOTE_INVALIDNOTEBOOK {
             get {
-                return ResourceManager.GetString("KFOS_FRIENDLYLABEL", resourceCulture);
+                return ResourceManager.GetString("ERR_EVERNOTE_INVALIDNOTEBOOK", resourceCulture);
             }
         }
-
-        internal static string KFOS_SAMPLETEXT {
+        
+        internal static string ERR_EVERNOTE_NOTEBOOKEMPTY {
             get {
-                return ResourceManager.GetString("KFOS_SAMPLETEXT", resourceCulture);
+                return ResourceManager.GetString("ERR_EVERNOTE_NOTEBOOKEMPTY", resourceCulture);
             }
         }
-
-        internal static string KFOS_SERVERIPADDRESS {
+        
+        internal static string ERR_EVERNOTE_TITLEEMPTY {
             get {
-                return ResourceManager.GetString("KFOS_SERVERIPADDRESS", resourceCulture);
+                return ResourceManager.GetString("ERR_EVERNOTE_TITLEEMPTY", resourceCulture);
             }
         }
-
-        internal static string KFOS_SERVICESURL {
+        
+        internal static string ERR_EVERNOTE_UNKNOWN {
             get {
-                return ResourceManager.GetString("KFOS_SERVICESURL", resourceCulture);
+                return ResourceManager.GetString("ERR_EVERNOTE_UNKNOWN", resourceCulture);
             }
         }
-
-        internal static string KFOS_TECHNICALLABEL {
+        
+        internal static string ERR_FAX_INCOMING_CONTACT {
             get {
-                return ResourceManager.GetString("KFOS_TECHNICALLABEL", resourceCulture);
+                return ResourceManager.GetString("ERR_FAX_INCOMING_CONTACT", resourceCulture);
             }
         }
-
-        internal static string LABEL_ARGUMENTS {
+        
+        internal static string ERR_FAX_INCOMING_COPYFROMQ {
             get {
-                return ResourceManager.GetString("LABEL_ARGUMENTS", resourceCulture);
+                return ResourceManager.GetString("ERR_FAX_INCOMING_COPYFROMQ", resourceCulture);
             }
         }
-
-        internal static string LABEL_CHALLENGE {
+        
+        internal static string ERR_FAX_INCOMING_COPYTOLAN {
             get {
-                return ResourceManager.GetString("LABEL_CHALLENGE", resourceCulture);
+                return ResourceManager.GetString("ERR_FAX_INCOMING_COPYTOLAN", resourceCulture);
             }
         }
-
-        internal static string LABEL_COMMAND {
+        
+        internal static string ERR_FAX_INCOMING_CREATETEMPFOLDER {
             get {
-                return ResourceManager.GetString("LABEL_COMMAND", resourceCulture);
+                return ResourceManager.GetString("ERR_FAX_INCOMING_CREATETEMPFOLDER", resourceCulture);
             }
         }
-
-        internal static string LABEL_OUTPUT {
+        
+        internal static string ERR_FAX_INCOMING_EMAIL {
             get {
-                return ResourceManager.GetString("LABEL_OUTPUT", resourceCulture);
+                return ResourceManager.GetString("ERR_FAX_INCOMING_EMAIL", resourceCulture);
             }
         }
-
-        internal static string LABEL_RESPONSE {
+        
+        internal static string ERR_FAX_INCOMING_EMAIL_SUBJECT {
             get {
-                return ResourceManager.GetString("LABEL_RESPONSE", resourceCulture);
+                return ResourceManager.GetString("ERR_FAX_INCOMING_EMAIL_SUBJECT", resourceCulture);
             }
         }
-
-        internal static string LABEL_SELECT_CONFIGURATION_TO_UPLOAD {
+        
+        internal static string ERR_FAX_INCOMING_FOLDER {
             get {
-                return ResourceManager.GetString("LABEL_SELECT_CONFIGURATION_TO_UPLOAD", resourceCulture);
+                return ResourceManager.GetString("ERR_FAX_INCOMING_FOLDER", resourceCulture);
             }
         }
-
-        internal static string MENU_EDIT {
+        
+        internal static string ERR_FAX_INCOMING_FTP {
             get {
-                return ResourceManager.GetString("MENU_EDIT", resourceCulture);
+                return ResourceManager.GetString("ERR_FAX_INCOMING_FTP", resourceCulture);
             }
         }
-
-        internal static string MENU_FILE {
+        
+        internal static string ERR_FAX_INCOMING_PRINTER {
             get {
-                return ResourceManager.GetString("MENU_FILE", resourceCulture);
+                return ResourceManager.GetString("ERR_FAX_INCOMING_PRINTER", resourceCulture);
             }
         }
-
-        internal static string MENU_HELP {
+        
+        internal static string ERR_FAX_INCOMING_PRINTER_EXTRACT {
             get {
-                return ResourceManager.GetString("MENU_HELP", resourceCulture);
+                return ResourceManager.GetString("ERR_FAX_INCOMING_PRINTER_EXTRACT", resourceCulture);
             }
         }
-
-        internal static string MENU_LAYOUT {
+        
+        internal static string ERR_FAX_INCOMING_PROCESSING {
             get {
-                return ResourceManager.GetString("MENU_LAYOUT", resourceCulture);
+                return ResourceManager.GetString("ERR_FAX_INCOMING_PROCESSING", resourceCulture);
             }
         }
-
-        internal static string MENU_USER {
+        
+        internal static string ERR_FAX_INCOMING_UPDATE {
             get {
-                return ResourceManager.GetString("MENU_USER", resourceCulture);
+                return ResourceManager.GetString("ERR_FAX_INCOMING_UPDATE", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_CLEAR_ALL_LOGS {
+        
+        internal static string ERR_FAX_SEND {
             get {
-                return ResourceManager.GetString("MENUITEM_CLEAR_ALL_LOGS", resourceCulture);
+                return ResourceManager.GetString("ERR_FAX_SEND", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_CLEAR_LOGS {
+        
+        internal static string ERR_FS_DIRCREATIONERROR {
             get {
-                return ResourceManager.GetString("MENUITEM_CLEAR_LOGS", resourceCulture);
+                return ResourceManager.GetString("ERR_FS_DIRCREATIONERROR", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_CLEAR_TRANSACTION_LOGS {
+        
+        internal static string ERR_FS_FILENOTFOUND {
             get {
-                return ResourceManager.GetString("MENUITEM_CLEAR_TRANSACTION_LOGS", resourceCulture);
+                return ResourceManager.GetString("ERR_FS_FILENOTFOUND", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_CONFIGURATION {
+        
+        internal static string ERR_FS_INSUFFICIENTRIGHTS {
             get {
-                return ResourceManager.GetString("MENUITEM_CONFIGURATION", resourceCulture);
+                return ResourceManager.GetString("ERR_FS_INSUFFICIENTRIGHTS", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_DELETE_SCANNER {
+        
+        internal static string ERR_FS_INSUFFICIENTSPACE {
             get {
-                return ResourceManager.GetString("MENUITEM_DELETE_SCANNER", resourceCulture);
+                return ResourceManager.GetString("ERR_FS_INSUFFICIENTSPACE", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_DETAILS {
+        
+        internal static string ERR_FS_NOFILESELECTED {
             get {
-                return ResourceManager.GetString("MENUITEM_DETAILS", resourceCulture);
+                return ResourceManager.GetString("ERR_FS_NOFILESELECTED", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_EDITADDGROUP {
+        
+        internal static string ERR_FTP_AUTHENTICATIONERROR {
             get {
-                return ResourceManager.GetString("MENUITEM_EDITADDGROUP", resourceCulture);
+                return ResourceManager.GetString("ERR_FTP_AUTHENTICATIONERROR", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_EDITADDGROUPEMAIL {
+        
+        internal static string ERR_FTP_CERTNOTVERIFIED {
             get {
-                return ResourceManager.GetString("MENUITEM_EDITADDGROUPEMAIL", resourceCulture);
+                return ResourceManager.GetString("ERR_FTP_CERTNOTVERIFIED", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_EDITADDGROUPEVERNOTE {
+        
+        internal static string ERR_FTP_CONNECTIONERROR {
             get {
-                return ResourceManager.GetString("MENUITEM_EDITADDGROUPEVERNOTE", resourceCulture);
+                return ResourceManager.GetString("ERR_FTP_CONNECTIONERROR", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_EDITADDGROUPFAX {
+        
+        internal static string ERR_FTP_INITIALIZERRROR {
             get {
-                return ResourceManager.GetString("MENUITEM_EDITADDGROUPFAX", resourceCulture);
+                return ResourceManager.GetString("ERR_FTP_INITIALIZERRROR", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_EDITADDGROUPFLASHFOLDER {
+        
+        internal static string ERR_FTP_READCERTIFICATEERROR {
             get {
-                return ResourceManager.GetString("MENUITEM_EDITADDGROUPFLASHFOLDER", resourceCulture);
+                return ResourceManager.GetString("ERR_FTP_READCERTIFICATEERROR", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_EDITADDGROUPFTP {
+        
+        internal static string ERR_FTP_READKEYERROR {
             get {
-                return ResourceManager.GetString("MENUITEM_EDITADDGROUPFTP", resourceCulture);
+                return ResourceManager.GetString("ERR_FTP_READKEYERROR", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_EDITADDGROUPGOOGLEDOCS {
+        
+        internal static string ERR_FTP_UPLOADERROR {
             get {
-                return ResourceManager.GetString("MENUITEM_EDITADDGROUPGOOGLEDOCS", resourceCulture);
+                return ResourceManager.GetString("ERR_FTP_UPLOADERROR", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_EDITADDGROUPJOB {
+        
+        internal static string ERR_FTPS_CERTIFICATE_FILE_READ_ERROR {
             get {
-                return ResourceManager.GetString("MENUITEM_EDITADDGROUPJOB", resourceCulture);
+                return ResourceManager.GetString("ERR_FTPS_CERTIFICATE_FILE_READ_ERROR", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_EDITADDGROUPNETFOLDER {
+        
+        internal static string ERR_FTPS_PRIVATE_KEY_FILE_CONVERT_ERROR {
             get {
-                return ResourceManager.GetString("MENUITEM_EDITADDGROUPNETFOLDER", resourceCulture);
+                return ResourceManager.GetString("ERR_FTPS_PRIVATE_KEY_FILE_CONVERT_ERROR", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_EDITADDGROUPPRINTER {
+        
+        internal static string ERR_FTPS_PRIVATE_KEY_FILE_READ_ERROR {
             get {
-                return ResourceManager.GetString("MENUITEM_EDITADDGROUPPRINTER", resourceCulture);
+                return ResourceManager.GetString("ERR_FTPS_PRIVATE_KEY_FILE_READ_ERROR", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_EDITADDGROUPSHAREPOINT {
+        
+        internal static string ERR_GOOGLEDOCS_BADCONVERSION {
             get {
-                return ResourceManager.GetString("MENUITEM_EDITADDGROUPSHAREPOINT", resourceCulture);
+                return ResourceManager.GetString("ERR_GOOGLEDOCS_BADCONVERSION", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_EDITADDITEM {
+        
+        internal static string ERR_GOOGLEDOCS_CANNOTCREATEFOLDERS {
             get {
-                return ResourceManager.GetString("MENUITEM_EDITADDITEM", resourceCulture);
+                return ResourceManager.GetString("ERR_GOOGLEDOCS_CANNOTCREATEFOLDERS", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_EDITDELETEGROUP {
+        
+        internal static string ERR_GOOGLEDOCS_FAILED_RETRIEVE {
             get {
-                return ResourceManager.GetString("MENUITEM_EDITDELETEGROUP", resourceCulture);
+                return ResourceManager.GetString("ERR_GOOGLEDOCS_FAILED_RETRIEVE", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_EDITDELETEITEM {
+        
+        internal static string ERR_GOOGLEDOCS_FILETOLARGE {
             get {
-                return ResourceManager.GetString("MENUITEM_EDITDELETEITEM", resourceCulture);
+                return ResourceManager.GetString("ERR_GOOGLEDOCS_FILETOLARGE", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_EDITIMPORTEMAIL {
+        
+        internal static string ERR_GOOGLEDOCS_FOLDER_NOT_FOUND {
             get {
-                return ResourceManager.GetString("MENUITEM_EDITIMPORTEMAIL", resourceCulture);
+                return ResourceManager.GetString("ERR_GOOGLEDOCS_FOLDER_NOT_FOUND", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_EDITRENAMEGROUP {
+        
+        internal static string ERR_GOOGLEDOCS_INVALID_AUTHENTICATION {
             get {
-                return ResourceManager.GetString("MENUITEM_EDITRENAMEGROUP", resourceCulture);
+                return ResourceManager.GetString("ERR_GOOGLEDOCS_INVALID_AUTHENTICATION", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_EDITRENAMEITEM {
+        
+        internal static string ERR_GOOGLEDOCS_UNKNOWN {
             get {
-                return ResourceManager.GetString("MENUITEM_EDITRENAMEITEM", resourceCulture);
+                return ResourceManager.GetString("ERR_GOOGLEDOCS_UNKNOWN", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_FILE_DOWNLOAD {
+        
+        internal static string ERR_GOOGLEDOCS_UPLOADERROR {
             get {
-                return ResourceManager.GetString("MENUITEM_FILE_DOWNLOAD", resourceCulture);
+                return ResourceManager.GetString("ERR_GOOGLEDOCS_UPLOADERROR", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_FILE_UPLOAD {
+        
+        internal static string ERR_INVALID_CERTIFICATE {
             get {
-                return ResourceManager.GetString("MENUITEM_FILE_UPLOAD", resourceCulture);
+                return ResourceManager.GetString("ERR_INVALID_CERTIFICATE", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_FILEADMINISTRATOR {
+        
+        internal static string ERR_INVALID_CERTIFICATE_PASSWORD {
             get {
-                return ResourceManager.GetString("MENUITEM_FILEADMINISTRATOR", resourceCulture);
+                return ResourceManager.GetString("ERR_INVALID_CERTIFICATE_PASSWORD", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_FILECREATEBACKUP {
+        
+        internal static string ERR_INVALID_IPADDRESS_RANGE {
             get {
-                return ResourceManager.GetString("MENUITEM_FILECREATEBACKUP", resourceCulture);
+                return ResourceManager.GetString("ERR_INVALID_IPADDRESS_RANGE", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_FILEDELETEPROFILE {
+        
+        internal static string ERR_INVALIDPASSWORD {
             get {
-                return ResourceManager.GetString("MENUITEM_FILEDELETEPROFILE", resourceCulture);
+                return ResourceManager.GetString("ERR_INVALIDPASSWORD", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_FILEEXIT {
+        
+        internal static string ERR_JOBIMAGE {
             get {
-                return ResourceManager.GetString("MENUITEM_FILEEXIT", resourceCulture);
+                return ResourceManager.GetString("ERR_JOBIMAGE", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_FILELOADBACKUP {
+        
+        internal static string ERR_JOBIMAGETOOBIG {
             get {
-                return ResourceManager.GetString("MENUITEM_FILELOADBACKUP", resourceCulture);
+                return ResourceManager.GetString("ERR_JOBIMAGETOOBIG", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_FILEOPEN {
+        
+        internal static string ERR_KEY_FILE_ERROR {
             get {
-                return ResourceManager.GetString("MENUITEM_FILEOPEN", resourceCulture);
+                return ResourceManager.GetString("ERR_KEY_FILE_ERROR", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_FILEOPENPROFILE {
+        
+        internal static string ERR_KFOS_CLIENTIDEMPTY {
             get {
-                return ResourceManager.GetString("MENUITEM_FILEOPENPROFILE", resourceCulture);
+                return ResourceManager.GetString("ERR_KFOS_CLIENTIDEMPTY", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_FILERESET {
+        
+        internal static string ERR_KFOS_INVAIDAUTHENTICATION {
             get {
-                return ResourceManager.GetString("MENUITEM_FILERESET", resourceCulture);
+                return ResourceManager.GetString("ERR_KFOS_INVAIDAUTHENTICATION", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_FILESAVE {
+        
+        internal static string ERR_KFOS_INVALIDLICENSE {
             get {
-                return ResourceManager.GetString("MENUITEM_FILESAVE", resourceCulture);
+                return ResourceManager.GetString("ERR_KFOS_INVALIDLICENSE", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_FILESAVEAS {
+        
+        internal static string ERR_KFOS_INVALIDREQUEST {
             get {
-                return ResourceManager.GetString("MENUITEM_FILESAVEAS", resourceCulture);
+                return ResourceManager.GetString("ERR_KFOS_INVALIDREQUEST", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_FILESAVEASUSER {
+        
+        internal static string ERR_KFOS_SERVER_NAME_IPADDRESS_EMPTY {
             get {
-                return ResourceManager.GetString("MENUITEM_FILESAVEASUSER", resourceCulture);
+                return ResourceManager.GetString("ERR_KFOS_SERVER_NAME_IPADDRESS_EMPTY", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_FILESAVEPROFILE {
+        
+        internal static string ERR_KFOS_SERVER_SERVICE_URL {
             get {
-                return ResourceManager.GetString("MENUITEM_FILESAVEPROFILE", resourceCulture);
+                return ResourceManager.GetString("ERR_KFOS_SERVER_SERVICE_URL", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_FILESAVETOFLASH {
+        
+        internal static string ERR_KFOS_SHORTCUTNAME {
             get {
-                return ResourceManager.GetString("MENUITEM_FILESAVETOFLASH", resourceCulture);
+                return ResourceManager.GetString("ERR_KFOS_SHORTCUTNAME", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_HELPABOUT {
+        
+        internal static string ERR_KFOS_SITEEMPTY {
             get {
-                return ResourceManager.GetString("MENUITEM_HELPABOUT", resourceCulture);
+                return ResourceManager.GetString("ERR_KFOS_SITEEMPTY", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_HELPCONTENTS {
+        
+        internal static string ERR_KFOS_UNKNOWNERROR {
             get {
-                return ResourceManager.GetString("MENUITEM_HELPCONTENTS", resourceCulture);
+                return ResourceManager.GetString("ERR_KFOS_UNKNOWNERROR", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_HELPINDEX {
+        
+        internal static string ERR_LDAP_CERTIFICATE {
             get {
-                return ResourceManager.GetString("MENUITEM_HELPINDEX", resourceCulture);
+                return ResourceManager.GetString("ERR_LDAP_CERTIFICATE", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_HELPSEARCH {
+        
+        internal static string ERR_MAIL_FAILADDATTACHMENT {
             get {
-                return ResourceManager.GetString("MENUITEM_HELPSEARCH", resourceCulture);
+                return ResourceManager.GetString("ERR_MAIL_FAILADDATTACHMENT", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_LAYOUTMOVEGROUPLEFT {
+        
+        internal static string ERR_MAIL_FAILCREATEMAIL {
             get {
-                return ResourceManager.GetString("MENUITEM_LAYOUTMOVEGROUPLEFT", resourceCulture);
+                return ResourceManager.GetString("ERR_MAIL_FAILCREATEMAIL", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_LAYOUTMOVEGROUPRIGHT {
+        
+        internal static string ERR_MAIL_FAILDELATTACHMENT {
             get {
-                return ResourceManager.GetString("MENUITEM_LAYOUTMOVEGROUPRIGHT", resourceCulture);
+                return ResourceManager.GetString("ERR_MAIL_FAILDELATTACHMENT", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_LAYOUTMOVEITEMDOWN {
+        
+        internal static string ERR_MAIL_FAILEDSMTPOPEN {
             get {
-                return ResourceManager.GetString("MENUITEM_LAYOUTMOVEITEMDOWN", resourceCulture);
+                return ResourceManager.GetString("ERR_MAIL_FAILEDSMTPOPEN", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_LAYOUTMOVEITEMUP {
+        
+        internal static string ERR_MAIL_FAILSENDEMAIL {
             get {
-                return ResourceManager.GetString("MENUITEM_LAYOUTMOVEITEMUP", resourceCulture);
+                return ResourceManager.GetString("ERR_MAIL_FAILSENDEMAIL", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_MODIFY_SCANNER {
+        
+        internal static string ERR_MAIL_NULLMESSAGE {
             get {
-                return ResourceManager.GetString("MENUITEM_MODIFY_SCANNER", resourceCulture);
+                return ResourceManager.GetString("ERR_MAIL_NULLMESSAGE", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_POWER_OFF {
+        
+        internal static string ERR_MAIL_TOOBIG {
             get {
-                return ResourceManager.GetString("MENUITEM_POWER_OFF", resourceCulture);
+                return ResourceManager.GetString("ERR_MAIL_TOOBIG", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_POWER_OPTIONS {
+        
+        internal static string ERR_MISC_BASESTREAMCANTWRITE {
             get {
-                return ResourceManager.GetString("MENUITEM_POWER_OPTIONS", resourceCulture);
+                return ResourceManager.GetString("ERR_MISC_BASESTREAMCANTWRITE", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_REBOOT {
+        
+        internal static string ERR_MISC_CREATEDIRFAILED {
             get {
-                return ResourceManager.GetString("MENUITEM_REBOOT", resourceCulture);
+                return ResourceManager.GetString("ERR_MISC_CREATEDIRFAILED", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_REGISTER_SCANNER {
+        
+        internal static string ERR_MISC_CSVCONVERT_FAILED {
             get {
-                return ResourceManager.GetString("MENUITEM_REGISTER_SCANNER", resourceCulture);
+                return ResourceManager.GetString("ERR_MISC_CSVCONVERT_FAILED", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_SAVE_LOGS {
+        
+        internal static string ERR_MISC_FILEACCESSERROR {
             get {
-                return ResourceManager.GetString("MENUITEM_SAVE_LOGS", resourceCulture);
+                return ResourceManager.GetString("ERR_MISC_FILEACCESSERROR", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_SAVE_TRANSACTION_LOGS {
+        
+        internal static string ERR_MISC_NULLLIST {
             get {
-                return ResourceManager.GetString("MENUITEM_SAVE_TRANSACTION_LOGS", resourceCulture);
+                return ResourceManager.GetString("ERR_MISC_NULLLIST", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_SCANNER {
+        
+        internal static string ERR_MISC_THREADCREATEFAILED {
             get {
-                return ResourceManager.GetString("MENUITEM_SCANNER", resourceCulture);
+                return ResourceManager.GetString("ERR_MISC_THREADCREATEFAILED", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_SSL_HTTPS {
+        
+        internal static string ERR_MISC_VALUEOUTOFRANGE {
             get {
-                return ResourceManager.GetString("MENUITEM_SSL_HTTPS", resourceCulture);
+                return ResourceManager.GetString("ERR_MISC_VALUEOUTOFRANGE", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_SSL_HTTPS_OFF {
+        
+        internal static string ERR_MISC_WINMSGERR {
             get {
-                return ResourceManager.GetString("MENUITEM_SSL_HTTPS_OFF", resourceCulture);
+                return ResourceManager.GetString("ERR_MISC_WINMSGERR", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_SSL_HTTPS_ON {
+        
+        internal static string ERR_MISC_XMLFILEUNDEFINED {
             get {
-                return ResourceManager.GetString("MENUITEM_SSL_HTTPS_ON", resourceCulture);
+                return ResourceManager.GetString("ERR_MISC_XMLFILEUNDEFINED", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_UPDATE_ALL_STATUS {
+        
+        internal static string ERR_MISSINGINVALIDPARAMS {
             get {
-                return ResourceManager.GetString("MENUITEM_UPDATE_ALL_STATUS", resourceCulture);
+                return ResourceManager.GetString("ERR_MISSINGINVALIDPARAMS", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_UPDATE_SELECTED_STATUS {
+        
+        internal static string ERR_NET_BADEMAILADDR {
             get {
-                return ResourceManager.GetString("MENUITEM_UPDATE_SELECTED_STATUS", resourceCulture);
+                return ResourceManager.GetString("ERR_NET_BADEMAILADDR", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_UPDATE_STATUS {
+        
+        internal static string ERR_NET_BADIPADDR {
             get {
-                return ResourceManager.GetString("MENUITEM_UPDATE_STATUS", resourceCulture);
+                return ResourceManager.GetString("ERR_NET_BADIPADDR", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_UPDATE_TIME_DATE {
+        
+        internal static string ERR_NET_BADPRINTER {
             get {
-                return ResourceManager.GetString("MENUITEM_UPDATE_TIME_DATE", resourceCulture);
+                return ResourceManager.GetString("ERR_NET_BADPRINTER", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_UPLOAD_CONFIGURATION {
+        
+        internal static string ERR_NET_MISSINGPRINTER {
             get {
-                return ResourceManager.GetString("MENUITEM_UPLOAD_CONFIGURATION", resourceCulture);
+                return ResourceManager.GetString("ERR_NET_MISSINGPRINTER", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_UPLOAD_FIRMWARE {
+        
+        internal static string ERR_NET_PRINTERNOTINSTALLED {
             get {
-                return ResourceManager.GetString("MENUITEM_UPLOAD_FIRMWARE", resourceCulture);
+                return ResourceManager.GetString("ERR_NET_PRINTERNOTINSTALLED", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_USER_EMAILSUBJECT {
+        
+        internal static string ERR_NET_PRINTINGFAILED {
             get {
-                return ResourceManager.GetString("MENUITEM_USER_EMAILSUBJECT", resourceCulture);
+                return ResourceManager.GetString("ERR_NET_PRINTINGFAILED", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_USER_FROMEMAIL {
+        
+        internal static string ERR_NOPROFILENAMESELECTED {
             get {
-                return ResourceManager.GetString("MENUITEM_USER_FROMEMAIL", resourceCulture);
+                return ResourceManager.GetString("ERR_NOPROFILENAMESELECTED", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_USERPINPROTECT {
+        
+        internal static string ERR_NTP_NAME_REQUIRED {
             get {
-                return ResourceManager.GetString("MENUITEM_USERPINPROTECT", resourceCulture);
+                return ResourceManager.GetString("ERR_NTP_NAME_REQUIRED", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_WINDOWS_UPDATE {
+        
+        internal static string ERR_PIN_MISMATCH {
             get {
-                return ResourceManager.GetString("MENUITEM_WINDOWS_UPDATE", resourceCulture);
+                return ResourceManager.GetString("ERR_PIN_MISMATCH", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_WINDOWS_UPDATE_OFF {
+        
+        internal static string ERR_PRIVATE_KEY_FILE_OPEN_ERROR {
             get {
-                return ResourceManager.GetString("MENUITEM_WINDOWS_UPDATE_OFF", resourceCulture);
+                return ResourceManager.GetString("ERR_PRIVATE_KEY_FILE_OPEN_ERROR", resourceCulture);
             }
         }
-
-        internal static string MENUITEM_WINDOWS_UPDATE_ON {
+        
+        internal static string ERR_PRIVATE_KEY_FILE_READ_ERROR {
             get {
-                return ResourceManager.GetString("MENUITEM_WINDOWS_UPDATE_ON", resourceCulture);
+                return ResourceManager.GetString("ERR_PRIVATE_KEY_FILE_READ_ERROR", resourceCulture);
             }
         }
-
-        internal static string MSG_ACQUIRE_IPADDRESS {
+        
+        internal static string ERR_PROFILENAMEBADINPUT {
             get {
-                return ResourceManager.GetString("MSG_ACQUIRE_IPADDRESS", resourceCulture);
+                return ResourceManager.GetString("ERR_PROFILENAMEBADINPUT", resourceCulture);
             }
         }
-
-        internal static string MSG_ADDRESSINVALID {
+        
+        internal static string ERR_PROFILENAMEREQUIRED {
             get {
-                return ResourceManager.GetString("MSG_ADDRESSINVALID", resourceCulture);
+                return ResourceManager.GetString("ERR_PROFILENAMEREQUIRED", resourceCulture);
             }
         }
-
-        internal static string MSG_AREYOUSURE_CANCEL {
+        
+        internal static string ERR_PROXY_ADDRESS_REQUIRED {
             get {
-                return ResourceManager.GetString("MSG_AREYOUSURE_CANCEL", resourceCulture);
+                return ResourceManager.GetString("ERR_PROXY_ADDRESS_REQUIRED", resourceCulture);
             }
         }
-
-        internal static string MSG_AUDIO_RECORDFIRST {
+        
+        internal static string ERR_RETRIEVING_DETAILS_TITLE {
             get {
-                return ResourceManager.GetString("MSG_AUDIO_RECORDFIRST", resourceCulture);
+                return ResourceManager.GetString("ERR_RETRIEVING_DETAILS_TITLE", resourceCulture);
             }
         }
-
-        internal static string MSG_BACKGROUND_ERROR {
+        
+        internal static string ERR_SAT_ALREADY_OPEN {
             get {
-                return ResourceManager.GetString("MSG_BACKGROUND_ERROR", resourceCulture);
+                return ResourceManager.GetString("ERR_SAT_ALREADY_OPEN", resourceCulture);
             }
         }
-
-        internal static string MSG_BACKGROUNDPROCESSING_EMAIL {
+        
+        internal static string ERR_SENDING_COMMAND {
             get {
-                return ResourceManager.GetString("MSG_BACKGROUNDPROCESSING_EMAIL", resourceCulture);
+                return ResourceManager.GetString("ERR_SENDING_COMMAND", resourceCulture);
             }
         }
-
-        internal static string MSG_BACKGROUNDPROCESSING_FIFO {
+        
+        internal static string ERR_SENDING_COMMAND_TITLE {
             get {
-                return ResourceManager.GetString("MSG_BACKGROUNDPROCESSING_FIFO", resourceCulture);
+                return ResourceManager.GetString("ERR_SENDING_COMMAND_TITLE", resourceCulture);
             }
         }
-
-        internal static string MSG_BACKGROUNDPROCESSING_NOTIFICATION {
+        
+        internal static string ERR_SET_DATE {
             get {
-                return ResourceManager.GetString("MSG_BACKGROUNDPROCESSING_NOTIFICATION", resourceCulture);
+                return ResourceManager.GetString("ERR_SET_DATE", resourceCulture);
             }
         }
-
-        internal static string MSG_BACKGROUNDPROCESSING_SPECIFICTIME {
+        
+        internal static string ERR_SET_TIME {
             get {
-                return ResourceManager.GetString("MSG_BACKGROUNDPROCESSING_SPECIFICTIME", resourceCulture);
+                return ResourceManager.GetString("ERR_SET_TIME", resourceCulture);
             }
         }
-
-        internal static string MSG_BACKGROUNDPROCESSING_TIME {
+        
+        internal static string ERR_SET_TIMEZONE {
             get {
-                return ResourceManager.GetString("MSG_BACKGROUNDPROCESSING_TIME", resourceCulture);
+                return ResourceManager.GetString("ERR_SET_TIMEZONE", resourceCulture);
             }
         }
-
-        internal static string MSG_BACKUPREADERROR {
+        
+        internal static string ERR_SHAREPOINT_ACCESSDENIEDADDCERTIFICATE {
             get {
-                return ResourceManager.GetString("MSG_BACKUPREADERROR", resourceCulture);
+                return ResourceManager.GetString("ERR_SHAREPOINT_ACCESSDENIEDADDCERTIFICATE", resourceCulture);
             }
         }
-
-        internal static string MSG_BACKUPSAVEERROR {
+        
+        internal static string ERR_SHAREPOINT_ADDCERTIFICATE {
             get {
-                return ResourceManager.GetString("MSG_BACKUPSAVEERROR", resourceCulture);
+                return ResourceManager.GetString("ERR_SHAREPOINT_ADDCERTIFICATE", resourceCulture);
             }
         }
-
-        internal static string MSG_BAD_DNS_SUFFIXES {
+        
+        internal static string ERR_SHAREPOINT_CERTIFICATEEXPIRED {
             get {
-                return ResourceManager.GetString("MSG_BAD_DNS_SUFFIXES", resourceCulture);
+                return ResourceManager.GetString("ERR_SHAREPOINT_CERTIFICATEEXPIRED", resourceCulture);
             }
         }
-
-        internal static string MSG_BAD_IPADDRESS {
+        
+        internal static string ERR_SHAREPOINT_DOCUMENTPATHEMPTY {
             get {
-                return ResourceManager.GetString("MSG_BAD_IPADDRESS", resourceCulture);
+                return ResourceManager.GetString("ERR_SHAREPOINT_DOCUMENTPATHEMPTY", resourceCulture);
             }
         }
-
-        internal static string MSG_CANCELCONFIRMATION {
+        
+        internal static string ERR_SHAREPOINT_FAILCHECKIN {
             get {
-                return ResourceManager.GetString("MSG_CANCELCONFIRMATION", resourceCulture);
+                return ResourceManager.GetString("ERR_SHAREPOINT_FAILCHECKIN", resourceCulture);
             }
         }
-
-        internal static string MSG_CANCELCONFIRMATIONLOGOUT {
+        
+        internal static string ERR_SHAREPOINT_FAILOVERWRITE {
             get {
-                return ResourceManager.GetString("MSG_CANCELCONFIRMATIONLOGOUT", resourceCulture);
+                return ResourceManager.GetString("ERR_SHAREPOINT_FAILOVERWRITE", resourceCulture);
             }
         }
-
-        internal static string MSG_CANCELLED {
+        
+        internal static string ERR_SHAREPOINT_INVAIDDOMAIN {
             get {
-                return ResourceManager.GetString("MSG_CANCELLED", resourceCulture);
+                return ResourceManager.GetString("ERR_SHAREPOINT_INVAIDDOMAIN", resourceCulture);
             }
         }
-
-        internal static string MSG_CANCELSCAN {
+        
+        internal static string ERR_SHAREPOINT_INVAIDLIBRARY {
             get {
-                return ResourceManager.GetString("MSG_CANCELSCAN", resourceCulture);
+                return ResourceManager.GetString("ERR_SHAREPOINT_INVAIDLIBRARY", resourceCulture);
             }
         }
-
-        internal static string MSG_CANCELSCAN_QUERY {
+        
+        internal static string ERR_SHAREPOINT_INVAIDLOGIN {
             get {
-                return ResourceManager.GetString("MSG_CANCELSCAN_QUERY", resourceCulture);
+                return ResourceManager.GetString("ERR_SHAREPOINT_INVAIDLOGIN", resourceCulture);
             }
         }
-
-        internal static string MSG_CANNOTDELETE {
+        
+        internal static string ERR_SHAREPOINT_PASSWORDEMPTY {
             get {
-                return ResourceManager.GetString("MSG_CANNOTDELETE", resourceCulture);
+                return ResourceManager.GetString("ERR_SHAREPOINT_PASSWORDEMPTY", resourceCulture);
             }
         }
-
-        internal static string MSG_CHANGESNOTSAVED {
+        
+        internal static string ERR_SHAREPOINT_REQUIREDVALUEEMPTY {
             get {
-                return ResourceManager.GetString("MSG_CHANGESNOTSAVED", resourceCulture);
+                return ResourceManager.GetString("ERR_SHAREPOINT_REQUIREDVALUEEMPTY", resourceCulture);
             }
         }
-
-        internal static string MSG_CHANGESWILLBELOST {
+        
+        internal static string ERR_SHAREPOINT_REQUIREDVALUEINVALID {
             get {
-                return ResourceManager.GetString("MSG_CHANGESWILLBELOST", resourceCulture);
+                return ResourceManager.GetString("ERR_SHAREPOINT_REQUIREDVALUEINVALID", resourceCulture);
             }
         }
-
-        internal static string MSG_CLEARLOGS {
+        
+        internal static string ERR_SHAREPOINT_SITEEMPTY {
             get {
-                return ResourceManager.GetString("MSG_CLEARLOGS", resourceCulture);
+                return ResourceManager.GetString("ERR_SHAREPOINT_SITEEMPTY", resourceCulture);
             }
         }
-
-        internal static string MSG_CLEARTRANSLOGS {
+        
+        internal static string ERR_SHAREPOINT_TEXTTOOLONG {
             get {
-                return ResourceManager.GetString("MSG_CLEARTRANSLOGS", resourceCulture);
+                return ResourceManager.GetString("ERR_SHAREPOINT_TEXTTOOLONG", resourceCulture);
             }
         }
-
-        internal static string MSG_COLUMNDATABAD {
+        
+        internal static string ERR_SHAREPOINT_UNKNOWNERROR {
             get {
-                return ResourceManager.GetString("MSG_COLUMNDATABAD", resourceCulture);
+                return ResourceManager.GetString("ERR_SHAREPOINT_UNKNOWNERROR", resourceCulture);
             }
         }
-
-        internal static string MSG_COMFIRMDELETE {
+        
+        internal static string ERR_SHAREPOINT_UPDATELISTITEMS {
             get {
-                return ResourceManager.GetString("MSG_COMFIRMDELETE", resourceCulture);
+                return ResourceManager.GetString("ERR_SHAREPOINT_UPDATELISTITEMS", resourceCulture);
             }
         }
-
-        internal static string MSG_CONFIG_UPLOAD_UNSAVED_CHANGES {
+        
+        internal static string ERR_SHAREPOINT_USERNAMEEMPTY {
             get {
-                return ResourceManager.GetString("MSG_CONFIG_UPLOAD_UNSAVED_CHANGES", resourceCulture);
+                return ResourceManager.GetString("ERR_SHAREPOINT_USERNAMEEMPTY", resourceCulture);
             }
         }
-
-        internal static string MSG_CONFIG_USERFILE {
+        
+        internal static string ERR_TEMP_FILE_OPEN {
             get {
-                return ResourceManager.GetString("MSG_CONFIG_USERFILE", resourceCulture);
+                return ResourceManager.GetString("ERR_TEMP_FILE_OPEN", resourceCulture);
             }
         }
-
-        internal static string MSG_CONFIGSAVE {
+        
+        internal static string ERR_TEMP_FILE_SAVE {
             get {
-                return ResourceManager.GetString("MSG_CONFIGSAVE", resourceCulture);
+                return ResourceManager.GetString("ERR_TEMP_FILE_SAVE", resourceCulture);
             }
         }
-
-        internal static string MSG_CONFIGSAVEDALL {
+        
+        internal static string ERR_TW_ACQUIREFAILED {
             get {
-                return ResourceManager.GetString("MSG_CONFIGSAVEDALL", resourceCulture);
+                return ResourceManager.GetString("ERR_TW_ACQUIREFAILED", resourceCulture);
             }
         }
-
-        internal static string MSG_CONFIGSAVEDPARTIAL {
+        
+        internal static string ERR_TW_CLOSEDSFAILED {
             get {
-                return ResourceManager.GetString("MSG_CONFIGSAVEDPARTIAL", resourceCulture);
+                return ResourceManager.GetString("ERR_TW_CLOSEDSFAILED", resourceCulture);
             }
         }
-
-        internal static string MSG_CONTENT_MISMATCH {
+        
+        internal static string ERR_TW_DISABLEDSFAILED {
             get {
-                return ResourceManager.GetString("MSG_CONTENT_MISMATCH", resourceCulture);
+                return ResourceManager.GetString("ERR_TW_DISABLEDSFAILED", resourceCulture);
             }
         }
-
-        internal static string MSG_CONTENTONFLASH {
+        
+        internal static string ERR_TW_GETCAPFAILED {
             get {
-                return ResourceManager.GetString("MSG_CONTENTONFLASH", resourceCulture);
+                return ResourceManager.GetString("ERR_TW_GETCAPFAILED", resourceCulture);
             }
         }
-
-        internal static string MSG_DELETEGROUPQUESTION {
+        
+        internal static string ERR_TW_GETEXTIMAGEINFOFAILED {
             get {
-                return ResourceManager.GetString("MSG_DELETEGROUPQUESTION", resourceCulture);
+                return ResourceManager.GetString("ERR_TW_GETEXTIMAGEINFOFAILED", resourceCulture);
             }
         }
-
-        internal static string MSG_DESTPROCESSED {
+        
+        internal static string ERR_TW_GETIMAGEINFOFAILED {
             get {
-                return ResourceManager.GetString("MSG_DESTPROCESSED", resourceCulture);
+                return ResourceManager.GetString("ERR_TW_GETIMAGEINFOFAILED", resourceCulture);
             }
         }
-
-        internal static string MSG_DEVICENAMEINVALID {
+        
+        internal static string ERR_TW_IMAGEFILEXFERFAILED {
             get {
-                return ResourceManager.GetString("MSG_DEVICENAMEINVALID", resourceCulture);
+                return ResourceManager.GetString("ERR_TW_IMAGEFILEXFERFAILED", resourceCulture);
             }
         }
-
-        internal static string MSG_DEVICEUNAVAIL {
+        
+        internal static string ERR_TW_INVALIDSETTINGS {
             get {
-                return ResourceManager.GetString("MSG_DEVICEUNAVAIL", resourceCulture);
+                return ResourceManager.GetString("ERR_TW_INVALIDSETTINGS", resourceCulture);
             }
         }
-
-        internal static string MSG_DIAGGEN_CLEAR {
+        
+        internal static string ERR_TW_MULTIFEED {
             get {
-                return ResourceManager.GetString("MSG_DIAGGEN_CLEAR", resourceCulture);
+                return ResourceManager.GetString("ERR_TW_MULTIFEED", resourceCulture);
             }
         }
-
-        internal static string MSG_DIAGGEN_CLEARTRANS {
+        
+        internal static string ERR_TW_NOPAGESSCANNED {
             get {
-                return ResourceManager.GetString("MSG_DIAGGEN_CLEARTRANS", resourceCulture);
+                return ResourceManager.GetString("ERR_TW_NOPAGESSCANNED", resourceCulture);
             }
         }
-
-        internal static string MSG_DIAGGEN_ERROR {
+        
+        internal static string ERR_TW_NOSCANNERSELECTED {
             get {
-                return ResourceManager.GetString("MSG_DIAGGEN_ERROR", resourceCulture);
+                return ResourceManager.GetString("ERR_TW_NOSCANNERSELECTED", resourceCulture);
             }
         }
-
-        internal static string MSG_DIAGGEN_SAVE {
+        
+        internal static string ERR_TW_PAPERMISFEED {
             get {
-                return ResourceManager.GetString("MSG_DIAGGEN_SAVE", resourceCulture);
+                return ResourceManager.GetString("ERR_TW_PAPERMISFEED", resourceCulture);
             }
         }
-
-        internal static string MSG_DISCARDCHANGES {
+        
+        internal static string ERR_TW_SCANNERINITFAILED {
             get {
-                return ResourceManager.GetString("MSG_DISCARDCHANGES", resourceCulture);
+                return ResourceManager.GetString("ERR_TW_SCANNERINITFAILED", resourceCulture);
             }
         }
-
-        internal static string MSG_DISCARDCHANGES_ALL {
+        
+        internal static string ERR_TW_SCANNERNOTOPENED {
             get {
-                return ResourceManager.GetString("MSG_DISCARDCHANGES_ALL", resourceCulture);
+                return ResourceManager.GetString("ERR_TW_SCANNERNOTOPENED", resourceCulture);
             }
         }
-
-        internal static string MSG_DISCARDCHANGES_EMAIL {
+        
+        internal static string ERR_TW_SETCAPFAILED {
             get {
-                return ResourceManager.GetString("MSG_DISCARDCHANGES_EMAIL", resourceCulture);
+                return ResourceManager.GetString("ERR_TW_SETCAPFAILED", resourceCulture);
             }
         }
-
-        internal static string MSG_DISCARDCONFIG {
+        
+        /// <summary>
+        /// This key is distinct from ERR_TW_SETCAPFAILED above; the two are separate entries, and
+        /// changing the text of one does not change the other.
+        /// </summary>
+        internal static string ERR_TW_SETCAPFAILED_MSG {
             get {
-                return ResourceManager.GetString("MSG_DISCARDCONFIG", resourceCulture);
+                return ResourceManager.GetString("ERR_TW_SETCAPFAILED_MSG", resourceCulture);
             }
         }
-
-        internal static string MSG_EMAILINVALID {
+        
+        internal static string ERR_TW_SETUPFILEXFERFAILED {
             get {
-                return ResourceManager.GetString("MSG_EMAILINVALID", resourceCulture);
+                return ResourceManager.GetString("ERR_TW_SETUPFILEXFERFAILED", resourceCulture);
             }
         }
     }
