@@ -279,7 +279,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     /// <param name="a_iOffsetY">Offset image to the down in the button</param>
     public void Create(string a_strGraphicUp, string a_strGraphicDown, int a_iOffsetX, int a_iOffsetY)
     {
-      Create(a_strGraphicUp, a_strGraphicDown, (string) null, (string) null, a_iOffsetX, a_iOffsetY);
+      Create(a_strGraphicUp, a_strGraphicDown, null, null, a_iOffsetX, a_iOffsetY);
     }
 
     /// <summary>
@@ -396,7 +396,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     /// <param name="a_strGraphic">Graphic to show in the middle of the button</param>
     public void SetLabelGraphic(string a_strGraphic)
     {
-      SetLabelGraphic(a_strGraphic, (string) null, iCENTER, iCENTER, (string) null);
+      SetLabelGraphic(a_strGraphic, null, iCENTER, iCENTER, null);
     }
     /// <summary>
     /// Set the text of the label of the button.
@@ -412,7 +412,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
       }
       else
       {
-        SetLabelGraphic((string) null, (string) null, iCENTER, iCENTER, a_strText);
+        SetLabelGraphic(null, null, iCENTER, iCENTER, a_strText);
       }
     }
     /// <summary>
@@ -422,7 +422,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     /// <param name="a_strOverlay">Image to draw on the graphic, useful for loading a blank graphic and custum graphic to overlay</param>
     public void SetLabelGraphic(string a_strGraphic, string a_strOverlay )
     {
-      SetLabelGraphic(a_strGraphic, a_strOverlay, iCENTER, iCENTER, (string) null);
+      SetLabelGraphic(a_strGraphic, a_strOverlay, iCENTER, iCENTER, null);
     }
     /// <summary>
     /// Set a graphic that is a label at the location at the bottom.
@@ -434,7 +434,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     /// <param name="a_iOffsetY">Y offset of icon from bottom</param>
     public void SetLabelGraphic(string a_strGraphic, int a_iOffsetX, int a_iOffsetY)
     {
-      SetLabelGraphic(a_strGraphic, (string) null, a_iOffsetX, a_iOffsetY, (string) null);
+      SetLabelGraphic(a_strGraphic, null, a_iOffsetX, a_iOffsetY, null);
     }
     /// <summary>
     /// Set a graphic that is a label at the location at the bottom.
@@ -944,7 +944,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     ///</summary>
     public void ClearKeyEvent()
     {
-      SetKeyEvent((Control) null, Keys.None);
+      SetKeyEvent(null, Keys.None);
     }
     /// <summary>
     /// Set which key activates the button click

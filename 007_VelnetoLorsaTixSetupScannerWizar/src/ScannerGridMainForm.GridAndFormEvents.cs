@@ -125,7 +125,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
       // Grid data is saved before the unsaved-changes prompt, so it is kept even if the user
       // cancels the close.
       this.SaveDataGrid();
-      if (this.m_listconfigdata.ToList<ConfigData>().Any<ConfigData>((Func<ConfigData, bool>) (cd => cd.HasChanged)))
+      if (this.m_listconfigdata.ToList<ConfigData>().Any<ConfigData>(cd => cd.HasChanged))
       {
         string caption = this._astrs.LoadStr("TEXT_EXIT");
         // Answering No cancels the close.
@@ -176,7 +176,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
         folderBrowserDialog.ShowNewFolderButton = true;
         folderBrowserDialog.Description = this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS_DESCRIPTION");
-        if (DialogResult.OK == folderBrowserDialog.ShowDialog((IWin32Window) this))
+        if (DialogResult.OK == folderBrowserDialog.ShowDialog(this))
         {
           ProgressControl progressWindow = new ProgressControl();
           progressWindow.ProgressControlLabel = this._astrs.LoadStr("TEXT_RETRIEVING_LOGS");
@@ -200,20 +200,20 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 flag = false;
                 // The scanner counts as unreachable only if both the ping by name and the ping by
                 // IP address with MAC fail.
-                if (!DeviceUtility.PingIp(row["ScannerNameColumn"].ToString(), (string) null) && !DeviceUtility.PingIp(row["IPAddressColumn"].ToString(), row["MacAddressColumn"].ToString()))
+                if (!DeviceUtility.PingIp(row["ScannerNameColumn"].ToString(), null) && !DeviceUtility.PingIp(row["IPAddressColumn"].ToString(), row["MacAddressColumn"].ToString()))
                   flag = true;
                 if (!flag)
                 {
                   blReachable = true;
                   // The timestamp uses the format yyyyMMdd_HHmmss, where HH is the 24-hour hour.
-                  path = string.Format("{0}\\{1}\\{2}", (object) folderBrowserDialog.SelectedPath, (object) row[nameof (ScannerNameColumn)].ToString(), (object) DateTime.Now.ToString("yyyyMMdd_HHmmss"));
+                  path = string.Format("{0}\\{1}\\{2}", folderBrowserDialog.SelectedPath, row[nameof (ScannerNameColumn)].ToString(), DateTime.Now.ToString("yyyyMMdd_HHmmss"));
                   if (!Directory.Exists(path))
                     Directory.CreateDirectory(path);
                   // Seeds the HTTPS flag for this row. The ref calls below may update it, and
                   // later downloads reuse the result.
                   isSS1000 = (bool) row["HttpsColumn"];
-                  str2 = string.Format("{0}\\{1}", (object) path, (object) "analog.log");
-                  if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, str2, "sslog", "analog.log", ref blPasswordInvalid, ref isSS1000, (string) null))
+                  str2 = string.Format("{0}\\{1}", path, "analog.log");
+                  if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, str2, "sslog", "analog.log", ref blPasswordInvalid, ref isSS1000, null))
                   {
                     AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", "Could not retrieve the analog file.");
                     // The call itself flagged a bad password, so the row is marked failed without
@@ -227,14 +227,14 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                       // Connected but the download failed, which is treated as a bad password. The
                       // progress window is closed so the prompt is not hidden behind it.
                       this.StopProgressWindow(progressWindow);
-                      if (MessageBox.Show(string.Format(this._astrs.LoadStr("ERR_INVALIDPASSWORD"), (object) row["ScannerNameColumn"].ToString()), this._astrs.LoadStr("TEXT_ERROR"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                      if (MessageBox.Show(string.Format(this._astrs.LoadStr("ERR_INVALIDPASSWORD"), row["ScannerNameColumn"].ToString()), this._astrs.LoadStr("TEXT_ERROR"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                       {
                         PasswordDialog passwordDialog = new PasswordDialog();
                         if (passwordDialog.ShowDialog() == DialogResult.OK)
                         {
                           // The new password is written back to the grid row, so later downloads
                           // and grid saves use it.
-                          row["PasswordColumn"] = (object) passwordDialog.Password;
+                          row["PasswordColumn"] = passwordDialog.Password;
                           // The previous progress window was stopped, so a fresh one is started
                           // before retrying.
                           progressWindow = new ProgressControl();
@@ -256,7 +256,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
               if (blSkipRow)
               {
                 flag = true;
-                str1 += string.Format("{0}\n", (object) row["ScannerNameColumn"].ToString());
+                str1 += string.Format("{0}\n", row["ScannerNameColumn"].ToString());
                 // Restarts progress for the next row, because it was stopped before the prompt.
                 progressWindow = new ProgressControl();
                 progressWindow.ProgressControlLabel = this._astrs.LoadStr("TEXT_RETRIEVING_LOGS");
@@ -268,17 +268,17 @@ namespace Velneto.LorsaTix.SetupScannerWizard
               if (blReachable)
               {
                 if ((bool) row["IsSS500Column"])
-                  str2 = string.Format("{0}\\{1}", (object) path, (object) "KSS500DeviceDetails.html");
+                  str2 = string.Format("{0}\\{1}", path, "KSS500DeviceDetails.html");
                 else
-                  str2 = str2 = string.Format("{0}\\{1}", (object) path, (object) "DeviceDetails.html");
-                if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, str2, "sslog", (bool) row["IsSS500Column"] ? "KSS500DeviceDetails.html" : "DeviceDetails.html", ref blPasswordInvalid, ref isSS1000, (string) null))
+                  str2 = string.Format("{0}\\{1}", path, "DeviceDetails.html");
+                if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, str2, "sslog", (bool) row["IsSS500Column"] ? "KSS500DeviceDetails.html" : "DeviceDetails.html", ref blPasswordInvalid, ref isSS1000, null))
                 {
                   AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", "Could not retrieve the device details html file.");
                   if (blPasswordInvalid)
                     flag = true;
                 }
-                str2 = string.Format("{0}\\{1}", (object) path, (object) "TransactionLog.xml");
-                if (WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, str2, "sslog", "TransactionLog.xml", ref blPasswordInvalid, ref isSS1000, (string) null))
+                str2 = string.Format("{0}\\{1}", path, "TransactionLog.xml");
+                if (WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, str2, "sslog", "TransactionLog.xml", ref blPasswordInvalid, ref isSS1000, null))
                 {
                   if (File.Exists(str2))
                   {
@@ -312,12 +312,12 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                   if (blPasswordInvalid)
                     flag = true;
                 }
-                str2 = string.Format("{0}\\{1}", (object) path, (object) "KSSPostInstall.log");
+                str2 = string.Format("{0}\\{1}", path, "KSSPostInstall.log");
                 if ((bool) row["IsSS500Column"])
-                  str2 = string.Format("{0}\\{1}", (object) path, (object) "KSS500PostInstall.log");
+                  str2 = string.Format("{0}\\{1}", path, "KSS500PostInstall.log");
                 else
-                  str2 = str2 = string.Format("{0}\\{1}", (object) path, (object) "KSSPostInstall.log");
-                if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, str2, "sslog", (bool) row["IsSS500Column"] ? "KSS500PostInstall.log" : "KSSPostInstall.log", ref blPasswordInvalid, ref isSS1000, (string) null))
+                  str2 = string.Format("{0}\\{1}", path, "KSSPostInstall.log");
+                if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, str2, "sslog", (bool) row["IsSS500Column"] ? "KSS500PostInstall.log" : "KSSPostInstall.log", ref blPasswordInvalid, ref isSS1000, null))
                 {
                   AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", "Could not retrieve the post install log file.");
                   if (blPasswordInvalid)
@@ -327,7 +327,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
               // Only rows with no failure get the last-command and status updates.
               if (flag)
               {
-                str1 += string.Format("{0}\n", (object) row["ScannerNameColumn"].ToString());
+                str1 += string.Format("{0}\n", row["ScannerNameColumn"].ToString());
               }
               else
               {
@@ -339,7 +339,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             {
               flag = true;
               AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", ex.Message);
-              str1 += string.Format("{0}\n", (object) row["ScannerNameColumn"].ToString());
+              str1 += string.Format("{0}\n", row["ScannerNameColumn"].ToString());
             }
           }
           // The progress window in use at this point may be a replacement made during a retry or
@@ -347,12 +347,12 @@ namespace Velneto.LorsaTix.SetupScannerWizard
           this.StopProgressWindow(progressWindow);
           if (!string.IsNullOrEmpty(str1))
           {
-            AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", string.Format("Failed to retrieve all logs from: {0}", (object) str1));
-            MessageBox.Show(string.Format(this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS_ERR"), (object) str1), this._astrs.LoadStr("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", string.Format("Failed to retrieve all logs from: {0}", str1));
+            MessageBox.Show(string.Format(this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS_ERR"), str1), this._astrs.LoadStr("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
           }
           else
           {
-            MessageBox.Show(string.Format(this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS_COMPLETE"), (object) folderBrowserDialog.SelectedPath), this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show(string.Format(this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS_COMPLETE"), folderBrowserDialog.SelectedPath), this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
           }
         }
       }
@@ -366,7 +366,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     private void ListBox_DrawItem(object sender, DrawItemEventArgs e)
     {
       e.DrawBackground();
-      ConfigData configData = (ConfigData) null;
+      ConfigData configData = null;
       // Guards against drawing before the list is filled or with an index outside it; -1 is passed
       // when the list is empty.
       if (e.Index >= 0 && this.m_listconfigdata != null && (this.m_listconfigdata.Count > 0 && e.Index < this.m_listconfigdata.Count))
@@ -375,11 +375,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         return;
       // Unsaved configurations are marked with a trailing " *" and drawn in red. White is used on
       // the selected background.
-      string s = configData.HasChanged ? string.Format("{0} *", (object) configData.ConfigName) : configData.ConfigName;
+      string s = configData.HasChanged ? string.Format("{0} *", configData.ConfigName) : configData.ConfigName;
       Brush brush = configData.HasChanged ? Brushes.Red : Brushes.Black;
-      if (e.State.HasFlag((Enum) DrawItemState.Selected))
+      if (e.State.HasFlag(DrawItemState.Selected))
         brush = Brushes.White;
-      e.Graphics.DrawString(s, e.Font, brush, (RectangleF) e.Bounds, StringFormat.GenericDefault);
+      e.Graphics.DrawString(s, e.Font, brush, e.Bounds, StringFormat.GenericDefault);
       e.DrawFocusRectangle();
     }
 
