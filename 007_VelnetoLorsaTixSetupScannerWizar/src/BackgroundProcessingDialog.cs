@@ -109,12 +109,12 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             // The new list replaces the field only on OK. The list passed to the constructor is
             // not modified here, so after Cancel ProcessingQueue still returns that original list.
-            List<ProcessingData> l = new List<ProcessingData>();
+            List<ProcessingData> newList = new List<ProcessingData>();
             foreach (var p in m_listboxJobs.Items)
             {
-                l.Add((ProcessingData)p);
+                newList.Add((ProcessingData)p);
             }
-            m_listprocessingdata = l;
+            m_listprocessingdata = newList;
             // The Cancel button needs no handler because its DialogResult is set in the designer.
             this.DialogResult = DialogResult.OK;
             this.Close();

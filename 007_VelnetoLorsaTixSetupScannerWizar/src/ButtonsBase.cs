@@ -1240,12 +1240,12 @@ namespace Velneto.LorsaTix.SetupScannerWizard
       }
 
       //Make transparent
-      using(Bitmap bitmap2 = new Bitmap(stream))
+      using(Bitmap bitmapUnscaled = new Bitmap(stream))
       {
         if(a_transparentpixel != TransparentPixel.None)
         {
           // A zero-sized image has no corner pixel to read, so it keeps its colours.
-          if(bitmap2.Width > 0 && bitmap2.Height > 0)
+          if(bitmapUnscaled.Width > 0 && bitmapUnscaled.Height > 0)
           {
             switch(a_transparentpixel)
             {
@@ -1253,37 +1253,37 @@ namespace Velneto.LorsaTix.SetupScannerWizard
               // Any unknown value falls back to the upper-left corner.
               default:
               {
-                colorTransparent = bitmap2.GetPixel(0, 0);
+                colorTransparent = bitmapUnscaled.GetPixel(0, 0);
                 break;
               }
               case TransparentPixel.UpperRight:
               {
-                colorTransparent = bitmap2.GetPixel(bitmap2.Width - 1, 0);
+                colorTransparent = bitmapUnscaled.GetPixel(bitmapUnscaled.Width - 1, 0);
                 break;
               }
               case TransparentPixel.LowerLeft:
               {
-                colorTransparent = bitmap2.GetPixel(0, bitmap2.Height - 1);
+                colorTransparent = bitmapUnscaled.GetPixel(0, bitmapUnscaled.Height - 1);
                 break;
               }
               case TransparentPixel.LowerRight:
               {
-                colorTransparent = bitmap2.GetPixel(bitmap2.Width - 1, bitmap2.Height - 1);
+                colorTransparent = bitmapUnscaled.GetPixel(bitmapUnscaled.Width - 1, bitmapUnscaled.Height - 1);
                 break;
               }
             }
             // Transparency is applied to the unscaled image, so the exact corner colour is matched
             // before scaling blends pixels.
-            bitmap2.MakeTransparent(colorTransparent);
+            bitmapUnscaled.MakeTransparent(colorTransparent);
           }
         }
 
         //Scale
-        iWidth = ScaleNumber(bitmap2.Width);
-        iHeight = ScaleNumber(bitmap2.Height);
+        iWidth = ScaleNumber(bitmapUnscaled.Width);
+        iHeight = ScaleNumber(bitmapUnscaled.Height);
         // Copying into a new Bitmap detaches the result from the resource stream, which GDI+
         // otherwise needs open for the bitmap's lifetime. This lets the stream be closed below.
-        bitmap = new Bitmap(bitmap2, iWidth, iHeight);
+        bitmap = new Bitmap(bitmapUnscaled, iWidth, iHeight);
       }
 
       stream.Close();

@@ -401,7 +401,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
         private bool FindGoogleDocsCollection(TreeNodeCollection a_treenodecollection, string a_strParentNode, string a_strCollection)
         {
-            String strB;
+            String strPath;
             foreach (TreeNode node in a_treenodecollection)
             {
                 // Paths are built from node text joined by a backslash, with no leading separator.
@@ -409,20 +409,20 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 // depth-first order wins.
                 if (string.IsNullOrEmpty(a_strParentNode))
                 {
-                    strB = node.Text;
+                    strPath = node.Text;
                 }
                 else
                 {
-                    strB = a_strParentNode + "\\" + node.Text;
+                    strPath = a_strParentNode + "\\" + node.Text;
                 }
 
-                if (strB == a_strCollection)
+                if (strPath == a_strCollection)
                 {
                     return true;
                 }
 
                 // The child count is checked before recursing, so leaf nodes cost no extra call.
-                if (node.Nodes.Count > 0 && FindGoogleDocsCollection(node.Nodes, strB, a_strCollection))
+                if (node.Nodes.Count > 0 && FindGoogleDocsCollection(node.Nodes, strPath, a_strCollection))
                 {
                     return true;
                 }

@@ -55,7 +55,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			// with a not-found status.
 			bool	isSecureAccessMode = false;
 			bool	isSecure = false;
-			string	strTempFile1;
+			string	strTempFile;
 			string	strIpAddress;
 			string	strScannerName;
 			bool	bUpdateIpAddress;
@@ -65,7 +65,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             AnacondaStrings astrs = AnacondaStrings.Instance;
             bUpdateIpAddress = false;
 
-            strTempFile1 = AnacondaUtility.GetTempPath() + "KSSNetworkInformation.txt";
+            strTempFile = AnacondaUtility.GetTempPath() + "KSSNetworkInformation.txt";
 			// A null or empty password means the default web-user password, which is also stored
 			// on the result.
 			if (!string.IsNullOrEmpty(a_strPassword))
@@ -74,11 +74,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 				strScanPassword = PublicDefs.COMMAND_WEBUSER_PASSWORD;
 
 			bool	bCancelled = false;
-            if (!WizardUtils.GetFileFromDevice(null, a_strAddress, strScanPassword, ref isSecureAccessMode, strTempFile1,
+            if (!WizardUtils.GetFileFromDevice(null, a_strAddress, strScanPassword, ref isSecureAccessMode, strTempFile,
                 "sslog", "KSSNetworkInformation.txt", ref isSecure, ref bCancelled, null))
 				return socketstatus;
 
-			StreamReader file = new StreamReader(strTempFile1);
+			StreamReader file = new StreamReader(strTempFile);
 			strScannerName = file.ReadLine();
 			strIpAddress = file.ReadLine();
 			file.ReadLine();
@@ -91,20 +91,20 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 				file.ReadLine();
 			}
 			file.Close();
-			AnacondaUtility.DeleteFile(strTempFile1);
+			AnacondaUtility.DeleteFile(strTempFile);
 			socketstatus = new SocketStatus(strIpAddress, strScannerName);
 			socketstatus.UpdateIpAddress = bUpdateIpAddress;
 			socketstatus.Password = strScanPassword;
 			socketstatus.SerialNumber = strSerialNumber;
-			strTempFile1 = AnacondaUtility.GetTempPath() + "KSSstatus.txt";
+			strTempFile = AnacondaUtility.GetTempPath() + "KSSstatus.txt";
             // The status file is fetched from the address the device reported, not from the one
             // that was queried.
-            if (WizardUtils.GetFileFromDevice(strScannerName, strIpAddress, strScanPassword, ref isSecureAccessMode, strTempFile1,
+            if (WizardUtils.GetFileFromDevice(strScannerName, strIpAddress, strScanPassword, ref isSecureAccessMode, strTempFile,
                 "sslog", "KSSstatus.txt", ref isSecure, ref bCancelled, null))
 			{
 				// The file's text is used as the key for the localized status string.
-				socketstatus.Status = astrs.LoadStr(AnacondaUtility.ReadAllTextFromFile(strTempFile1));
-				AnacondaUtility.DeleteFile(strTempFile1);
+				socketstatus.Status = astrs.LoadStr(AnacondaUtility.ReadAllTextFromFile(strTempFile));
+				AnacondaUtility.DeleteFile(strTempFile);
 			}
 			else
 			{
@@ -237,7 +237,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			else
 			{
 				//search existing device, update ip address if needed
-				ScannerDevice[] ani;
+				ScannerDevice[] devices;
 				foreach (ScannerDevice dev in a_scanner.Upload)
 				{
 					// Matches by serial number only. A match updates the IP address and name and
@@ -251,18 +251,18 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 				}
 
 				//add new device
-				ani = new ScannerDevice[a_scanner.Upload.Length + 1];
+				devices = new ScannerDevice[a_scanner.Upload.Length + 1];
 				// The array grows by one: the old entries are copied and a fresh device goes in
 				// the last slot.
-				a_scanner.Upload.CopyTo(ani, 0);
-				ani[a_scanner.Upload.Length] = new ScannerDevice();
-				a_scanner.Upload = ani;
+				a_scanner.Upload.CopyTo(devices, 0);
+				devices[a_scanner.Upload.Length] = new ScannerDevice();
+				a_scanner.Upload = devices;
 			}
 			// In both branches the last slot is the new device.
-			ScannerDevice dev2 = a_scanner.Upload[a_scanner.Upload.Length - 1];
-			dev2.IPAddress = a_socketstatus.IpAddress;
-			dev2.ScannerName = a_socketstatus.ScannerName;
-			dev2.SerialNumber = a_socketstatus.SerialNumber;
+			ScannerDevice newDevice = a_scanner.Upload[a_scanner.Upload.Length - 1];
+			newDevice.IPAddress = a_socketstatus.IpAddress;
+			newDevice.ScannerName = a_socketstatus.ScannerName;
+			newDevice.SerialNumber = a_socketstatus.SerialNumber;
 		}
 
 		private void BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)

@@ -411,15 +411,15 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			TextBoxActiveDirectoryHomeDirectoryTag.Text = "HomeDirectory";
 			TextBoxActiveDirectoryFaxTag.Text = "facsimiletelephonenumber";
 
-			var psteps2 = new List<DataItem>();
+			var faxCountryItems = new List<DataItem>();
 			// An empty value means no country is chosen.
-			psteps2.Add(new DataItem("", m_astrs.LoadStr("TEXT_NONE")));
+			faxCountryItems.Add(new DataItem("", m_astrs.LoadStr("TEXT_NONE")));
 			foreach (var FaxCountry in DeviceSettings.FaxModemData)
 			{
 				string DisplayString = string.Format("{0} ({1})", m_astrs.LoadStr("TEXT_COUNTRYNAME_" + FaxCountry.countryName), FaxCountry.countryCode);
-				psteps2.Add(new DataItem(FaxCountry.countryCode, DisplayString));
+				faxCountryItems.Add(new DataItem(FaxCountry.countryCode, DisplayString));
 			}
-			ComboBoxFaxCountryCode.ItemsSource = psteps2;
+			ComboBoxFaxCountryCode.ItemsSource = faxCountryItems;
 			ComboBoxFaxCountryCode.DisplayMemberPath = "DisplayString";
 			ComboBoxFaxCountryCode.SelectedValuePath = "Value";
 			ComboBoxFaxCountryCode.SelectedIndex = 0;

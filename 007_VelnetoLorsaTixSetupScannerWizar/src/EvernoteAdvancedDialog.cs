@@ -61,10 +61,10 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 					{
 						// FindStringExact matches the first item equal to the tag, ignoring
 						// case.
-						int num = this.CheckedListBoxTags.FindStringExact(evernoteTag);
-						if (num != -1)
+						int index = this.CheckedListBoxTags.FindStringExact(evernoteTag);
+						if (index != -1)
 						{
-							this.CheckedListBoxTags.SetItemChecked(num, true);
+							this.CheckedListBoxTags.SetItemChecked(index, true);
 						}
 					}
 				}

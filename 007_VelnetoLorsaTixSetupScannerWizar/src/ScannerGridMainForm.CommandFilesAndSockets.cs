@@ -236,9 +236,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         /// <returns></returns>
         private bool UploadSSLCommandFile(DataRow row, string a_strName, string a_strIpAddress, string a_strPassword, string a_strCmdFile, ref bool a_blUnauthorized)
         {
-            bool r = false;
+            bool blResult = false;
             bool blForbidden = false;
-            bool ssl = false;
+            bool blUnauthorized = false;
             int counter = 0;
             bool bHttps = true;
             string sourcefile = AnacondaUtility.GetExecutingDirectory(true) + "CMD\\" + a_strCmdFile;
@@ -258,8 +258,8 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             }
 
             //Upload command file to device.            
-            r = WizardUtils.SendFileToDevice(a_strName, a_strIpAddress, a_strPassword, sourcefile, subDir, destName, ref a_blUnauthorized, ref blForbidden, ref bHttps);
-            while (r) //Disable SSL processing
+            blResult = WizardUtils.SendFileToDevice(a_strName, a_strIpAddress, a_strPassword, sourcefile, subDir, destName, ref a_blUnauthorized, ref blForbidden, ref bHttps);
+            while (blResult) //Disable SSL processing
             {
                 if (a_strCmdFile != DisableSSLCmdFile)
                     break;
@@ -270,8 +270,8 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 {
                     Thread.Sleep(100);
                     bHttps = false;
-                    r = WizardUtils.GetFileFromDevice(a_strName, a_strIpAddress, a_strPassword, ref ssl, tempfile, "sslog", "KSSstatus.txt", ref blForbidden, ref bHttps);
-                    if (r && !bHttps)
+                    blResult = WizardUtils.GetFileFromDevice(a_strName, a_strIpAddress, a_strPassword, ref blUnauthorized, tempfile, "sslog", "KSSstatus.txt", ref blForbidden, ref bHttps);
+                    if (blResult && !bHttps)
                     {
                         break;
                     }
@@ -282,7 +282,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 break;
             }
 
-            return r;
+            return blResult;
         }
         /// <summary>
         /// Certificates the validation.
@@ -562,8 +562,8 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         /// <returns></returns>
         private string GetStatus(string a_strText, string a_strCmd)
         {
-            int start1;
-            int end1;
+            int start;
+            int end;
             string[] alines;
             string text = string.Empty;
 
@@ -579,16 +579,16 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
             if (a_strText.Contains(a_strCmd))
             {
-                start1 = a_strText.LastIndexOf(a_strCmd);
-                if (start1 != -1)
+                start = a_strText.LastIndexOf(a_strCmd);
+                if (start != -1)
                 {
-                    start1 = start1 + a_strCmd.Length;
+                    start = start + a_strCmd.Length;
 
-                    end1 = a_strText.IndexOf(";", start1);
-                    if ((end1 != -1) && (end1 > start1))
+                    end = a_strText.IndexOf(";", start);
+                    if ((end != -1) && (end > start))
                     {
-                        end1 = end1 - start1;
-                        alines = a_strText.Substring(start1, end1).Split(' ');
+                        end = end - start;
+                        alines = a_strText.Substring(start, end).Split(' ');
                         if (alines.Length == 1)
                         {
                             text = _astrs.LoadStr(alines[0]);
@@ -646,15 +646,15 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         /// </summary>
         private void GetRefreshRate()
         {
-            int MinRate = 0;
-            int.TryParse(AnacondaUtility.GetCreateUserRegKeyData("SOFTWARE\\Nordanix Velneto\\Scan Station\\RefreshRate", "Rate", DEFAULT_REFRESH_RATE.ToString()), out MinRate);
+            int rateSeconds = 0;
+            int.TryParse(AnacondaUtility.GetCreateUserRegKeyData("SOFTWARE\\Nordanix Velneto\\Scan Station\\RefreshRate", "Rate", DEFAULT_REFRESH_RATE.ToString()), out rateSeconds);
 
-            if ((MinRate <= 0) || (MinRate > 600))
+            if ((rateSeconds <= 0) || (rateSeconds > 600))
             {
-                MinRate = DEFAULT_REFRESH_RATE;
+                rateSeconds = DEFAULT_REFRESH_RATE;
             }
 
-            m_iRefreshRate = MinRate * SIXTY_MINUTES_MILLISECONDS;
+            m_iRefreshRate = rateSeconds * MILLISECONDS_PER_SECOND;
         }
 
         /// <summary>

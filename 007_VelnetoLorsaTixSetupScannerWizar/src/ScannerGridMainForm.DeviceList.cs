@@ -39,16 +39,16 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 ds.AcceptChanges();
 
                 // Copy the dataset and remove unwanted columns
-                DataSet ds2 = ds.Copy();
+                DataSet dsCopy = ds.Copy();
                 // These columns are removed from a copy so that the live grid keeps its check-mark
                 // images and capabilities. Only the remaining columns are persisted. The image
                 // columns are rebuilt from the DHCP/HTTPS values rather than stored.
-                ds2.Tables[0].Columns.Remove("DhcpConfigured");
-                ds2.Tables[0].Columns.Remove("HttpsConfigured");
-                ds2.Tables[0].Columns.Remove("DeviceCapabilities");
+                dsCopy.Tables[0].Columns.Remove("DhcpConfigured");
+                dsCopy.Tables[0].Columns.Remove("HttpsConfigured");
+                dsCopy.Tables[0].Columns.Remove("DeviceCapabilities");
 
                 // Write out the temp xml file
-                ds2.WriteXml(tempPath);
+                dsCopy.WriteXml(tempPath);
             }
             catch (SecurityException e)
             {
@@ -635,10 +635,10 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                                                         ossc.WriteXML(false);
 
                                                         // Send the updated file back to the device
-                                                        string strTemp2 = "KSSUpdate.xml";
-                                                        if (blSS500) strTemp2 = "KSS500Update.xml";
+                                                        string strUpdateFile = "KSSUpdate.xml";
+                                                        if (blSS500) strUpdateFile = "KSS500Update.xml";
                                                         blSslStatus = WizardUtils.SendFileToDevice(strScannerName, strScannerIpAddr, strDevicePassword, strTemp, targetDir,
-                                                            strTemp2, ref blInvalidPassword, ref blForbidden, ref blHttps, null);
+                                                            strUpdateFile, ref blInvalidPassword, ref blForbidden, ref blHttps, null);
 
                                                         if (blSslStatus)
                                                         {

@@ -36,8 +36,8 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         if (selectedRows.Count > 0)
         {
           string fileName = Path.Combine(AnacondaUtility.GetTempPath(), "kss.xml");
-          DataRow row1 = (selectedRows[0].DataBoundItem as DataRowView).Row;
-          bool isSS500 = (bool) row1[nameof (IsSS500Column)];
+          DataRow row = (selectedRows[0].DataBoundItem as DataRowView).Row;
+          bool isSS500 = (bool) row[nameof (IsSS500Column)];
           string filePath = "ssxml";
           string deviceFileName = "kss.xml";
           // SS500 devices keep their configuration under "corona" as kss500.xml. Other devices use
@@ -48,8 +48,8 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             deviceFileName = "kss500.xml";
           }
           // Passed by ref, so the download call may change the HTTPS choice it starts with.
-          bool isSecure = (bool) row1[nameof (HttpsColumn)];
-          if (WizardUtils.GetFileFromDevice(row1["ScannerNameColumn"].ToString(), row1["IPAddressColumn"].ToString(), row1["PasswordColumn"].ToString(), ref blSocketConnected, fileName, filePath, deviceFileName, ref blPasswordInvalid, ref isSecure, (string) row1["MacAddressColumn"]))
+          bool isSecure = (bool) row[nameof (HttpsColumn)];
+          if (WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, fileName, filePath, deviceFileName, ref blPasswordInvalid, ref isSecure, (string) row["MacAddressColumn"]))
           {
             // The certificate callback is detached while the file is opened and attached again
             // afterwards. If OpenConfigFile throws, the catch below is reached before the += runs,
@@ -68,9 +68,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
           }
         }
       }
-      catch (Exception ex2)
+      catch (Exception ex)
       {
-        AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannersDataGridView_CellDoubleClick", ex2.Message);
+        AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannersDataGridView_CellDoubleClick", ex.Message);
       }
       this.m_blStopRefresh = false;
       this.Cursor = Cursors.Default;
@@ -98,17 +98,17 @@ namespace Velneto.LorsaTix.SetupScannerWizard
       {
         if (this.ScannersDataGridView == null || this.ScannersDataGridView.SelectedRows == null)
           return;
-        bool evaluation = false;
+        bool isPlusSelected = false;
         foreach (DataGridViewRow selectedRow in this.ScannersDataGridView.SelectedRows)
         {
           DataRow row = (selectedRow.DataBoundItem as DataRowView).Row;
           if (row != null && row["ScannerTypeColumn"].ToString() == "730EX Plus")
           {
-            evaluation = true;
+            isPlusSelected = true;
             break;
           }
         }
-        if (evaluation)
+        if (isPlusSelected)
           this.EditWindowsUpdateMenuItem.Enabled = true;
         else
           this.EditWindowsUpdateMenuItem.Enabled = false;
@@ -159,16 +159,16 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     /// <summary>
     /// Saves logs from every selected scanner into &lt;folder&gt;\&lt;scanner
     /// name&gt;\&lt;timestamp&gt;. The files are analog.log, device details HTML, a decrypted
-    /// TransactionLog.xml and a post-install log. str1 collects the names of scanners that failed,
-    /// one per line; the final message depends on whether it is empty.
+    /// TransactionLog.xml and a post-install log. strFailedScanners collects the names of scanners
+    /// that failed, one per line; the final message depends on whether it is empty.
     /// </summary>
     private void ScannerDeviceSaveAllLogsMenuItem_Click(object sender, EventArgs e)
     {
-      bool flag = false;
+      bool blFailed = false;
       bool blSocketConnected = false;
       bool blPasswordInvalid = false;
-      string str1 = string.Empty;
-      string str2 = string.Empty;
+      string strFailedScanners = string.Empty;
+      string strLocalFile = string.Empty;
       this.m_blStopRefresh = true;
       DataGridViewSelectedRowCollection selectedRows = this.ScannersDataGridView.SelectedRows;
       if (selectedRows != null && selectedRows.Count > 0)
@@ -187,7 +187,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             try
             {
               string path = null;
-              bool isSS1000 = false;
+              bool isSecure = false;
               bool blReachable = false;
               bool blSkipRow = false;
               bool blRetry;
@@ -197,12 +197,12 @@ namespace Velneto.LorsaTix.SetupScannerWizard
               {
                 blRetry = false;
                 blReachable = false;
-                flag = false;
+                blFailed = false;
                 // The scanner counts as unreachable only if both the ping by name and the ping by
                 // IP address with MAC fail.
                 if (!DeviceUtility.PingIp(row["ScannerNameColumn"].ToString(), null) && !DeviceUtility.PingIp(row["IPAddressColumn"].ToString(), row["MacAddressColumn"].ToString()))
-                  flag = true;
-                if (!flag)
+                  blFailed = true;
+                if (!blFailed)
                 {
                   blReachable = true;
                   // The timestamp uses the format yyyyMMdd_HHmmss, where HH is the 24-hour hour.
@@ -211,16 +211,16 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     Directory.CreateDirectory(path);
                   // Seeds the HTTPS flag for this row. The ref calls below may update it, and
                   // later downloads reuse the result.
-                  isSS1000 = (bool) row["HttpsColumn"];
-                  str2 = string.Format("{0}\\{1}", path, "analog.log");
-                  if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, str2, "sslog", "analog.log", ref blPasswordInvalid, ref isSS1000, null))
+                  isSecure = (bool) row["HttpsColumn"];
+                  strLocalFile = string.Format("{0}\\{1}", path, "analog.log");
+                  if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, strLocalFile, "sslog", "analog.log", ref blPasswordInvalid, ref isSecure, null))
                   {
                     AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", "Could not retrieve the analog file.");
                     // The call itself flagged a bad password, so the row is marked failed without
                     // prompting.
                     if (blPasswordInvalid)
                     {
-                      flag = true;
+                      blFailed = true;
                     }
                     else if (blSocketConnected)
                     {
@@ -255,50 +255,50 @@ namespace Velneto.LorsaTix.SetupScannerWizard
               while (blRetry);
               if (blSkipRow)
               {
-                flag = true;
-                str1 += string.Format("{0}\n", row["ScannerNameColumn"].ToString());
+                blFailed = true;
+                strFailedScanners += string.Format("{0}\n", row["ScannerNameColumn"].ToString());
                 // Restarts progress for the next row, because it was stopped before the prompt.
                 progressWindow = new ProgressControl();
                 progressWindow.ProgressControlLabel = this._astrs.LoadStr("TEXT_RETRIEVING_LOGS");
                 progressWindow.StartProgress(this._astrs.LoadStr("TEXT_PLEASE_WAIT"));
                 continue;
               }
-              // Unreachable rows skip the downloads. flag is still set for them, so they are
+              // Unreachable rows skip the downloads. blFailed is still set for them, so they are
               // reported as failed.
               if (blReachable)
               {
                 if ((bool) row["IsSS500Column"])
-                  str2 = string.Format("{0}\\{1}", path, "KSS500DeviceDetails.html");
+                  strLocalFile = string.Format("{0}\\{1}", path, "KSS500DeviceDetails.html");
                 else
-                  str2 = string.Format("{0}\\{1}", path, "DeviceDetails.html");
-                if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, str2, "sslog", (bool) row["IsSS500Column"] ? "KSS500DeviceDetails.html" : "DeviceDetails.html", ref blPasswordInvalid, ref isSS1000, null))
+                  strLocalFile = string.Format("{0}\\{1}", path, "DeviceDetails.html");
+                if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, strLocalFile, "sslog", (bool) row["IsSS500Column"] ? "KSS500DeviceDetails.html" : "DeviceDetails.html", ref blPasswordInvalid, ref isSecure, null))
                 {
                   AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", "Could not retrieve the device details html file.");
                   if (blPasswordInvalid)
-                    flag = true;
+                    blFailed = true;
                 }
-                str2 = string.Format("{0}\\{1}", path, "TransactionLog.xml");
-                if (WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, str2, "sslog", "TransactionLog.xml", ref blPasswordInvalid, ref isSS1000, null))
+                strLocalFile = string.Format("{0}\\{1}", path, "TransactionLog.xml");
+                if (WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, strLocalFile, "sslog", "TransactionLog.xml", ref blPasswordInvalid, ref isSecure, null))
                 {
-                  if (File.Exists(str2))
+                  if (File.Exists(strLocalFile))
                   {
                     // Decrypts into a .tmp file and then replaces the downloaded file. On any
                     // error both files are deleted, so no encrypted copy stays in the output
                     // folder.
-                    string str3 = str2 + ".tmp";
+                    string strTempFile = strLocalFile + ".tmp";
                     try
                     {
-                      new DataEncrypt().DecryptFile(str2, str3);
-                      AnacondaUtility.DeleteFile(str2);
-                      File.Move(str3, str2);
-                      AnacondaUtility.DeleteFile(str3);
+                      new DataEncrypt().DecryptFile(strLocalFile, strTempFile);
+                      AnacondaUtility.DeleteFile(strLocalFile);
+                      File.Move(strTempFile, strLocalFile);
+                      AnacondaUtility.DeleteFile(strTempFile);
                     }
                     catch (Exception ex)
                     {
-                      if (File.Exists(str2))
-                        AnacondaUtility.DeleteFile(str2);
-                      if (File.Exists(str3))
-                        AnacondaUtility.DeleteFile(str3);
+                      if (File.Exists(strLocalFile))
+                        AnacondaUtility.DeleteFile(strLocalFile);
+                      if (File.Exists(strTempFile))
+                        AnacondaUtility.DeleteFile(strTempFile);
                       AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", "Could not decrypt the transaction log file.");
                       AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", ex.Message);
                     }
@@ -310,24 +310,24 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 {
                   AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", "Could not download the transaction log file.");
                   if (blPasswordInvalid)
-                    flag = true;
+                    blFailed = true;
                 }
-                str2 = string.Format("{0}\\{1}", path, "KSSPostInstall.log");
+                strLocalFile = string.Format("{0}\\{1}", path, "KSSPostInstall.log");
                 if ((bool) row["IsSS500Column"])
-                  str2 = string.Format("{0}\\{1}", path, "KSS500PostInstall.log");
+                  strLocalFile = string.Format("{0}\\{1}", path, "KSS500PostInstall.log");
                 else
-                  str2 = string.Format("{0}\\{1}", path, "KSSPostInstall.log");
-                if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, str2, "sslog", (bool) row["IsSS500Column"] ? "KSS500PostInstall.log" : "KSSPostInstall.log", ref blPasswordInvalid, ref isSS1000, null))
+                  strLocalFile = string.Format("{0}\\{1}", path, "KSSPostInstall.log");
+                if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, strLocalFile, "sslog", (bool) row["IsSS500Column"] ? "KSS500PostInstall.log" : "KSSPostInstall.log", ref blPasswordInvalid, ref isSecure, null))
                 {
                   AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", "Could not retrieve the post install log file.");
                   if (blPasswordInvalid)
-                    flag = true;
+                    blFailed = true;
                 }
               }
               // Only rows with no failure get the last-command and status updates.
-              if (flag)
+              if (blFailed)
               {
-                str1 += string.Format("{0}\n", row["ScannerNameColumn"].ToString());
+                strFailedScanners += string.Format("{0}\n", row["ScannerNameColumn"].ToString());
               }
               else
               {
@@ -337,18 +337,18 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             }
             catch (Exception ex)
             {
-              flag = true;
+              blFailed = true;
               AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", ex.Message);
-              str1 += string.Format("{0}\n", row["ScannerNameColumn"].ToString());
+              strFailedScanners += string.Format("{0}\n", row["ScannerNameColumn"].ToString());
             }
           }
           // The progress window in use at this point may be a replacement made during a retry or
           // skip.
           this.StopProgressWindow(progressWindow);
-          if (!string.IsNullOrEmpty(str1))
+          if (!string.IsNullOrEmpty(strFailedScanners))
           {
-            AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", string.Format("Failed to retrieve all logs from: {0}", str1));
-            MessageBox.Show(string.Format(this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS_ERR"), str1), this._astrs.LoadStr("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", string.Format("Failed to retrieve all logs from: {0}", strFailedScanners));
+            MessageBox.Show(string.Format(this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS_ERR"), strFailedScanners), this._astrs.LoadStr("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
           }
           else
           {
@@ -375,11 +375,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         return;
       // Unsaved configurations are marked with a trailing " *" and drawn in red. White is used on
       // the selected background.
-      string s = configData.HasChanged ? string.Format("{0} *", configData.ConfigName) : configData.ConfigName;
+      string text = configData.HasChanged ? string.Format("{0} *", configData.ConfigName) : configData.ConfigName;
       Brush brush = configData.HasChanged ? Brushes.Red : Brushes.Black;
       if (e.State.HasFlag(DrawItemState.Selected))
         brush = Brushes.White;
-      e.Graphics.DrawString(s, e.Font, brush, e.Bounds, StringFormat.GenericDefault);
+      e.Graphics.DrawString(text, e.Font, brush, e.Bounds, StringFormat.GenericDefault);
       e.DrawFocusRectangle();
     }
 

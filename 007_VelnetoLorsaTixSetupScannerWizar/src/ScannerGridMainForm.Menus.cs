@@ -376,9 +376,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             {
                 // When nothing is selected, null is passed on, and the copy-from-selection command
                 // then acts like adding from the defaults.
-                ConfigData oninput = GetSelectedConfiguration();
+                ConfigData selectedConfig = GetSelectedConfiguration();
 
-                AddConfiguration(oninput);
+                AddConfiguration(selectedConfig);
             }
             catch (System.Exception ex)
             {
@@ -390,16 +390,16 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             try
             {
-                ConfigData oninput = GetSelectedConfiguration();
+                ConfigData selectedConfig = GetSelectedConfiguration();
 
-                // Double check that oninput is not null.
-                if (oninput != null)
+                // Double check that selectedConfig is not null.
+                if (selectedConfig != null)
                 {
                     // The entry is refreshed after saving so that the list shows any name that
                     // changed.
-                    SaveConfiguration(oninput);
+                    SaveConfiguration(selectedConfig);
                     // Refresh the name list
-                    RefreshConfigurationDataItem(oninput);
+                    RefreshConfigurationDataItem(selectedConfig);
                 }
             }
             catch (System.Exception ex)
@@ -412,14 +412,14 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             try
             {
-                ConfigData oninput = GetSelectedConfiguration();
-                if (oninput != null)
+                ConfigData selectedConfig = GetSelectedConfiguration();
+                if (selectedConfig != null)
                 {
                     // After a rename the entry has to be refreshed so that ItemChanged fires and
                     // the list is resorted by the new name.
-                    RenameConfiguration(oninput);
+                    RenameConfiguration(selectedConfig);
                     // Refresh the name list. Also lets the code know that there has been a name change.
-                    RefreshConfigurationDataItem(oninput);
+                    RefreshConfigurationDataItem(selectedConfig);
                 }
             }
             catch (System.Exception ex)
@@ -432,11 +432,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             try
             {
-                ConfigData oninput = GetSelectedConfiguration();
+                ConfigData selectedConfig = GetSelectedConfiguration();
 
-                if (oninput != null)
+                if (selectedConfig != null)
                 {
-                    DeleteConfiguration(oninput);
+                    DeleteConfiguration(selectedConfig);
                 }
             }
             catch (System.Exception ex)
@@ -450,12 +450,12 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             try
             {
                 // Null means the import was cancelled or failed, and then nothing is added.
-                ConfigData onoutput = ImportConfiguration();
+                ConfigData importedConfig = ImportConfiguration();
 
-                if (onoutput != null)
+                if (importedConfig != null)
                 {
                     // Add it to our list.
-                    AddConfiguration(onoutput);
+                    AddConfiguration(importedConfig);
                 }
             }
             catch (System.Exception ex)
@@ -469,11 +469,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             try
             {
                 // If there is a selection, export the configuration to a user-selected location.
-                ConfigData oninput = GetSelectedConfiguration();
+                ConfigData selectedConfig = GetSelectedConfiguration();
 
-                if (oninput != null)
+                if (selectedConfig != null)
                 {
-                    ExportConfiguration(oninput);
+                    ExportConfiguration(selectedConfig);
                 }
             }
             catch (System.Exception ex)
@@ -498,10 +498,10 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             try
             {
-                ConfigData oninput = GetSelectedConfiguration();
-                if (oninput != null)
+                ConfigData selectedConfig = GetSelectedConfiguration();
+                if (selectedConfig != null)
                 {
-                    EditDeviceSettings(oninput);
+                    EditDeviceSettings(selectedConfig);
                 }
             }
             catch (System.Exception ex)
@@ -514,11 +514,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             try
             {
-                ConfigData oninput = GetSelectedConfiguration();
+                ConfigData selectedConfig = GetSelectedConfiguration();
 
-                if (oninput != null)
+                if (selectedConfig != null)
                 {
-                    ShowSetupWindow(oninput, SetupWindow.SetupType.ScannerSettings);
+                    ShowSetupWindow(selectedConfig, SetupWindow.SetupType.ScannerSettings);
                 }
             }
             catch (System.Exception ex)
@@ -531,11 +531,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             try
             {
-                ConfigData oninput = GetSelectedConfiguration();
+                ConfigData selectedConfig = GetSelectedConfiguration();
 
-                if (oninput != null)
+                if (selectedConfig != null)
                 {
-                    ShowSetupWindow(oninput, SetupWindow.SetupType.BarcodeOcrSettings);
+                    ShowSetupWindow(selectedConfig, SetupWindow.SetupType.BarcodeOcrSettings);
                 }
             }
             catch (System.Exception ex)
@@ -548,11 +548,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             try
             {
-                ConfigData oninput = GetSelectedConfiguration();
+                ConfigData selectedConfig = GetSelectedConfiguration();
 
-                if (oninput != null)
+                if (selectedConfig != null)
                 {
-                    ShowSetupWindow(oninput, SetupWindow.SetupType.Destinations);
+                    ShowSetupWindow(selectedConfig, SetupWindow.SetupType.Destinations);
                 }
             }
             catch (System.Exception ex)
@@ -565,10 +565,10 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             try
             {
-                ConfigData oninput = GetSelectedConfiguration();
-                if (oninput != null)
+                ConfigData selectedConfig = GetSelectedConfiguration();
+                if (selectedConfig != null)
                 {
-                    ShowSetupWindow(oninput, SetupWindow.SetupType.Groups);
+                    ShowSetupWindow(selectedConfig, SetupWindow.SetupType.Groups);
                 }
             }
             catch (System.Exception ex)
@@ -581,11 +581,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             try
             {
-                ConfigData oninput = GetSelectedConfiguration();
+                ConfigData selectedConfig = GetSelectedConfiguration();
 
-                if (oninput != null)
+                if (selectedConfig != null)
                 {
-                    ShowSetupWindow(oninput, SetupWindow.SetupType.Jobs);
+                    ShowSetupWindow(selectedConfig, SetupWindow.SetupType.Jobs);
                 }
             }
             catch (System.Exception ex)

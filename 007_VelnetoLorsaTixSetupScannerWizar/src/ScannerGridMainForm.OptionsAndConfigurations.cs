@@ -480,20 +480,20 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
             RefreshRateDialog refreshRateDlg = new RefreshRateDialog();
 
-            // The stored rate is in milliseconds and the dialog works in units of
-            // SIXTY_MINUTES_MILLISECONDS. Integer division drops any remainder: a rate of 1.5
-            // units shows as 1.
-            refreshRateDlg.RefreshTime = m_iRefreshRate / SIXTY_MINUTES_MILLISECONDS;
+            // The stored rate is in milliseconds and the dialog works in seconds
+            // (MILLISECONDS_PER_SECOND each). Integer division drops any remainder: a rate of 1.5
+            // seconds shows as 1.
+            refreshRateDlg.RefreshTime = m_iRefreshRate / MILLISECONDS_PER_SECOND;
 
             if (DialogResult.OK == refreshRateDlg.ShowDialog())
             {
                 // Zero or negative values are ignored, so the previous rate stays. The registry
-                // keeps the unit count and the field keeps milliseconds; for example, 2 is stored
-                // as "2" and gives 2 × SIXTY_MINUTES_MILLISECONDS.
+                // keeps the seconds and the field keeps milliseconds; for example, 2 is stored
+                // as "2" and gives 2 × MILLISECONDS_PER_SECOND.
                 if (refreshRateDlg.RefreshTime > 0)
                 {
                     AnacondaUtility.SetUserRegKeyData("SOFTWARE\\Nordanix Velneto\\Scan Station\\RefreshRate", "Rate", refreshRateDlg.RefreshTime.ToString());
-                    m_iRefreshRate = refreshRateDlg.RefreshTime * SIXTY_MINUTES_MILLISECONDS;
+                    m_iRefreshRate = refreshRateDlg.RefreshTime * MILLISECONDS_PER_SECOND;
                 }
             }
 

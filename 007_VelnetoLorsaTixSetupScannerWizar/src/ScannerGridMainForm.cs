@@ -74,7 +74,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
 		public const string SS500_MODEL = "5xx";
 		public const int DEFAULT_REFRESH_RATE = 30;
-		public const int SIXTY_MINUTES_MILLISECONDS = 1000;
+		public const int MILLISECONDS_PER_SECOND = 1000;
 		public const string REG_KEY_HKLM_CORONA_DISPLAYTAB = "SOFTWARE\\Nordanix Velneto\\Scan Station\\DisplayTab";
 		public const string REGISTRY_DISPLAYTAB_INDEX = "Index";
 		#endregion
@@ -302,7 +302,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 		private void ReadDataFile(string filename)
 		{
 			bool success = true;
-			bool tempBool = false;
+			bool blHttps = false;
 			if(!File.Exists(filename))
 				return;
 			// The decrypted XML goes to a fixed name in the temp folder, so a second load
@@ -348,8 +348,8 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
 						// HttpsColumn is read more leniently than DhcpColumn. A missing or
 						// unparsable value counts as false and is written back as a real Boolean.
-						Boolean.TryParse(row["HttpsColumn"].ToString(), out tempBool);
-						if (tempBool)
+						Boolean.TryParse(row["HttpsColumn"].ToString(), out blHttps);
+						if (blHttps)
 						{
 							row["HttpsConfigured"] = checkMarkByteArray;
 						}
@@ -357,7 +357,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 						{
 							row["HttpsConfigured"] = blankByteArray;
 						}
-						row["HttpsColumn"] = tempBool;
+						row["HttpsColumn"] = blHttps;
 					}
 
 					RefreshTheGrid();

@@ -2022,10 +2022,10 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
 				if (ssListTemp != null)
 				{
-					ScannerScannerSettings[] ssListTemp2 = new ScannerScannerSettings[ssListTemp.GetLength(0) + 1];
-					ssListTemp.CopyTo(ssListTemp2, 0);
-					ssListTemp2[ssListTemp.GetLength(0)] = ssObj;
-					m_scanner.ScannerSettings = ssListTemp2;
+					ScannerScannerSettings[] ssListNew = new ScannerScannerSettings[ssListTemp.GetLength(0) + 1];
+					ssListTemp.CopyTo(ssListNew, 0);
+					ssListNew[ssListTemp.GetLength(0)] = ssObj;
+					m_scanner.ScannerSettings = ssListNew;
 				}
 				else
 				{

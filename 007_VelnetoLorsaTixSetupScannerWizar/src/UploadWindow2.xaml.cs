@@ -77,7 +77,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     }
 
     private void UpdateScanners() {
-      List<TreeViewNode> newVariable = new List<TreeViewNode>();
+      List<TreeViewNode> scannerNodes = new List<TreeViewNode>();
       Mouse.OverrideCursor = Cursors.Wait;
 
       // Loop through the selected devices and update the list for the tree view
@@ -89,11 +89,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
           treeViewNode.Initialize();
 
-          newVariable.Add(treeViewNode);
+          scannerNodes.Add(treeViewNode);
         }
       }
 
-      TreeViewScanners.ItemsSource = newVariable;
+      TreeViewScanners.ItemsSource = scannerNodes;
       TreeViewScanners.Items.Refresh();
       TreeViewScanners.Focus();
       Mouse.OverrideCursor = null;
