@@ -527,11 +527,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             {
                 foreach (KFOSItem item in listKfosItem)
                 {
-                    foreach (KFOSItem item2 in m_kfosdata.ItemList)
+                    foreach (KFOSItem storedItem in m_kfosdata.ItemList)
                     {
-                        if (item.Name == item2.Name)
+                        if (item.Name == storedItem.Name)
                         {
-                            item.Value = item2.Value;
+                            item.Value = storedItem.Value;
                             // Only the first stored item with a matching name is used.
                             break;
                         }

@@ -506,9 +506,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard {
 
 				// Writing the URL here can discard text the user typed into the URL box.
 				TextBoxKfosServicesURL.Text = szServicesURL;
-			} catch (Exception e1) {
+			} catch (Exception ex) {
 				// Errors are only logged, and the buttons are updated anyway.
-				AnaLog.Log(LogLevel.Error, "TextBoxKfosIPAddress_TextChanged  -  ", $"{m_astrs.LoadStr("TEXT_ERROR")} {e1.Message}");
+				AnaLog.Log(LogLevel.Error, "TextBoxKfosIPAddress_TextChanged  -  ", $"{m_astrs.LoadStr("TEXT_ERROR")} {ex.Message}");
 			}
 
             UpdateNavigationButtonsForKfos();

@@ -205,11 +205,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                                     // Index fields are rebuilt from scratch rather than merged, so
                                     // fields removed from the list are dropped from the item.
                                     _item.IndexField = new ScannerDestinationsSharePointItemIndexField[m_sharepointdata.SharePointItemList.Count];
-                                    foreach (SharePointItem item2 in m_sharepointdata.SharePointItemList)
+                                    foreach (SharePointItem sharePointItem in m_sharepointdata.SharePointItemList)
                                     {
                                         _item.IndexField[nIndex] = new ScannerDestinationsSharePointItemIndexField();
-                                        _item.IndexField[nIndex].Name = item2.ItemName;
-                                        _item.IndexField[nIndex].Value = item2.ItemValue;
+                                        _item.IndexField[nIndex].Name = sharePointItem.ItemName;
+                                        _item.IndexField[nIndex].Value = sharePointItem.ItemValue;
                                         nIndex++;
                                     }
                                 }

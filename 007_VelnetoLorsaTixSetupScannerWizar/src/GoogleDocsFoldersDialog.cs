@@ -71,10 +71,10 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			// A TreeNode can belong to only one TreeView. The nodes are copied out and removed
 			// from baseView before they are added here; adding them while still attached would
 			// throw.
-			TreeNode[] array = new TreeNode[baseView.Nodes.Count];
-			baseView.Nodes.CopyTo(array, 0);
+			TreeNode[] nodes = new TreeNode[baseView.Nodes.Count];
+			baseView.Nodes.CopyTo(nodes, 0);
 			baseView.Nodes.Clear();
-			this.documentsView.Nodes.AddRange(array);
+			this.documentsView.Nodes.AddRange(nodes);
 			this.documentsView.Focus();
 		}
 

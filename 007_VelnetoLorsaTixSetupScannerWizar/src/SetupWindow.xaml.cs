@@ -490,16 +490,16 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                         // single-entry list gives an empty array, not null.
                         ScannerGroup[] aObjects = new ScannerGroup[this.m_scanner.Group.Length - 1];
                         iCount = 0;
-                        foreach (ScannerGroup obj in this.m_scanner.Group)
+                        foreach (ScannerGroup entry in this.m_scanner.Group)
                         {
                             // The bound check keeps every write inside the shorter array. Only
                             // entries whose ID differs from the deleted one are copied, and their
                             // order is kept.
-                            if (group.ID == obj.ID || iCount >= aObjects.Length)
+                            if (group.ID == entry.ID || iCount >= aObjects.Length)
                             {
                                 continue;
                             }
-                            aObjects[iCount] = obj;
+                            aObjects[iCount] = entry;
                             iCount++;
                         }
                         this.m_scanner.Group = aObjects;
@@ -540,14 +540,14 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                         // is kept.
                         ScannerJob[] aObjects = new ScannerJob[this.m_scanner.Job.Length - 1];
                         iCount = 0;
-                        foreach (ScannerJob obj in this.m_scanner.Job)
+                        foreach (ScannerJob entry in this.m_scanner.Job)
                         {
                             // The bound check keeps the copy index inside the new array.
-                            if (job.ID == obj.ID || iCount >= aObjects.Length)
+                            if (job.ID == entry.ID || iCount >= aObjects.Length)
                             {
                                 continue;
                             }
-                            aObjects[iCount] = obj;
+                            aObjects[iCount] = entry;
                             iCount++;
                         }
                         this.m_scanner.Job = aObjects;
@@ -587,14 +587,14 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                         // leaves no entry marked until the user picks one.
                         ScannerScannerSettings[] aObjects = new ScannerScannerSettings[this.m_scanner.ScannerSettings.Length - 1];
                         iCount = 0;
-                        foreach (ScannerScannerSettings obj in this.m_scanner.ScannerSettings)
+                        foreach (ScannerScannerSettings entry in this.m_scanner.ScannerSettings)
                         {
                             // The bound check keeps the copy index inside the new array.
-                            if (scannerSettings.ID == obj.ID || iCount >= aObjects.Length)
+                            if (scannerSettings.ID == entry.ID || iCount >= aObjects.Length)
                             {
                                 continue;
                             }
-                            aObjects[iCount] = obj;
+                            aObjects[iCount] = entry;
                             iCount++;
                         }
                         this.m_scanner.ScannerSettings = aObjects;
@@ -635,14 +635,14 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                         // for the page label.
                         IndexTemplate[] aObjects = new IndexTemplate[this.m_scanner.IndexTemplates.Length - 1];
                         iCount = 0;
-                        foreach (IndexTemplate obj in this.m_scanner.IndexTemplates)
+                        foreach (IndexTemplate entry in this.m_scanner.IndexTemplates)
                         {
                             // The bound check keeps the copy index inside the new array.
-                            if (indexTemplate.ID == obj.ID || iCount >= aObjects.Length)
+                            if (indexTemplate.ID == entry.ID || iCount >= aObjects.Length)
                             {
                                 continue;
                             }
-                            aObjects[iCount] = obj;
+                            aObjects[iCount] = entry;
                             iCount++;
                         }
                         this.m_scanner.IndexTemplates = aObjects;
@@ -771,17 +771,17 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             if (this.m_listDestinations.Count > 0)
             {
                 listExpand = new List<String>();
-                foreach (TreeViewNode per in this.m_listDestinations)
+                foreach (TreeViewNode nodeCategory in this.m_listDestinations)
                 {
-                    if (per.IsExpanded)
+                    if (nodeCategory.IsExpanded)
                     {
-                        listExpand.Add(per.Uid);
+                        listExpand.Add(nodeCategory.Uid);
                     }
-                    foreach (TreeViewNode node1 in per.Children)
+                    foreach (TreeViewNode nodeGroup in nodeCategory.Children)
                     {
-                        if (node1.IsExpanded)
+                        if (nodeGroup.IsExpanded)
                         {
-                            listExpand.Add(node1.Uid);
+                            listExpand.Add(nodeGroup.Uid);
                         }
 
                         // On a rebuild the current ticks are kept, including ones not saved yet.
@@ -789,7 +789,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                         // is not read.
                         if (!a_blSetSelect)
                         {
-                            foreach (TreeViewNode nodeChild in node1.Children)
+                            foreach (TreeViewNode nodeChild in nodeGroup.Children)
                             {
                                 if (nodeChild.IsChecked == true)
                                 {
@@ -1104,17 +1104,17 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             //Resotre previously expand items
             if (this.m_listDestinations.Count > 0 && listExpand != null && listExpand.Count > 0)
             {
-                foreach (TreeViewNode nodeTop2 in this.m_listDestinations)
+                foreach (TreeViewNode nodeCategory in this.m_listDestinations)
                 {
-                    if (listExpand.Contains(nodeTop2.Uid))
+                    if (listExpand.Contains(nodeCategory.Uid))
                     {
-                        nodeTop2.IsExpanded = true;
+                        nodeCategory.IsExpanded = true;
                     }
-                    foreach (TreeViewNode nodeTop3 in nodeTop2.Children)
+                    foreach (TreeViewNode nodeGroup in nodeCategory.Children)
                     {
-                        if (listExpand.Contains(nodeTop3.Uid))
+                        if (listExpand.Contains(nodeGroup.Uid))
                         {
-                            nodeTop3.IsExpanded = true;
+                            nodeGroup.IsExpanded = true;
                         }
                     }
                 }
@@ -1122,15 +1122,15 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             //Restore previously selected items
             if (this.m_listDestinations.Count > 0 && listSelectedIds != null && listSelectedIds.Count > 0)
             {
-                foreach (TreeViewNode nodeTop2 in this.m_listDestinations)
+                foreach (TreeViewNode nodeCategory in this.m_listDestinations)
                 {
-                    foreach (TreeViewNode nodeTop3 in nodeTop2.Children)
+                    foreach (TreeViewNode nodeGroup in nodeCategory.Children)
                     {
-                        foreach (TreeViewNode nodeTop4 in nodeTop3.Children)
+                        foreach (TreeViewNode nodeItem in nodeGroup.Children)
                         {
-                            if (listSelectedIds.Contains(nodeTop4.Uid))
+                            if (listSelectedIds.Contains(nodeItem.Uid))
                             {
-                                nodeTop4.IsChecked = true;
+                                nodeItem.IsChecked = true;
                             }
                         }
                     }
@@ -1428,8 +1428,8 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             Boolean blListRemove = false;
             Boolean blItemRemove = false;
-            Int32 iCount;
-            Int32 iCount2;
+            Int32 iGroupCount;
+            Int32 iItemCount;
 
             if (this.m_scanner == null || this.m_scanner.Destinations == null)
             {
@@ -1446,7 +1446,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     this.m_scanner.Destinations.Email = null;
                     return;
                 }
-                iCount = 0;
+                iGroupCount = 0;
                 ScannerDestinationsEmail[] email = null;
                 // With one group left, removing it leaves the array null, not empty.
                 // LoadDestinations still shows the category node while the array is not null.
@@ -1454,38 +1454,38 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 {
                     email = new ScannerDestinationsEmail[this.m_scanner.Destinations.Email.Length - 1];
                 }
-                foreach (ScannerDestinationsEmail obj in this.m_scanner.Destinations.Email)
+                foreach (ScannerDestinationsEmail destinationGroup in this.m_scanner.Destinations.Email)
                 {
                     // If a group matches, it is kept out of the copy. Its items are still scanned
                     // below, but the group array is replaced only after the loop.
-                    if (obj.ID == a_strId)
+                    if (destinationGroup.ID == a_strId)
                     {
                         blListRemove = true;
                     }
-                    else if (email != null && iCount < email.Length)
+                    else if (email != null && iGroupCount < email.Length)
                     {
-                        email[iCount] = obj;
-                        iCount++;
+                        email[iGroupCount] = destinationGroup;
+                        iGroupCount++;
                     }
-                    if (obj.Item != null)
+                    if (destinationGroup.Item != null)
                     {
-                        iCount2 = 0;
+                        iItemCount = 0;
                         ScannerDestinationsEmailItem[] items = null;
                         // An item list with one entry becomes null once that entry is removed.
-                        if (obj.Item.Length > 1)
+                        if (destinationGroup.Item.Length > 1)
                         {
-                            items = new ScannerDestinationsEmailItem[obj.Item.Length - 1];
+                            items = new ScannerDestinationsEmailItem[destinationGroup.Item.Length - 1];
                         }
-                        foreach (ScannerDestinationsEmailItem item in obj.Item)
+                        foreach (ScannerDestinationsEmailItem item in destinationGroup.Item)
                         {
                             if (item.ID == a_strId)
                             {
                                 blItemRemove = true;
                             }
-                            else if (items != null && iCount2 < items.Length)
+                            else if (items != null && iItemCount < items.Length)
                             {
-                                items[iCount2] = item;
-                                iCount2++;
+                                items[iItemCount] = item;
+                                iItemCount++;
                             }
                         }
                         // An item match replaces that group's item array and ends the whole
@@ -1493,7 +1493,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                         // category.
                         if (blItemRemove)
                         {
-                            obj.Item = items;
+                            destinationGroup.Item = items;
                             return;
                         }
                     }
@@ -1516,46 +1516,46 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     return;
                 }
 
-                iCount = 0;
+                iGroupCount = 0;
                 ScannerDestinationsNetwork[] network = null;
                 if (this.m_scanner.Destinations.Network.Length > 1)
                 {
                     network = new ScannerDestinationsNetwork[this.m_scanner.Destinations.Network.Length - 1];
                 }
-                foreach (ScannerDestinationsNetwork obj in this.m_scanner.Destinations.Network)
+                foreach (ScannerDestinationsNetwork destinationGroup in this.m_scanner.Destinations.Network)
                 {
-                    if (obj.ID == a_strId)
+                    if (destinationGroup.ID == a_strId)
                     {
                         blListRemove = true;
                     }
-                    else if (network != null && iCount < network.Length)
+                    else if (network != null && iGroupCount < network.Length)
                     {
-                        network[iCount] = obj;
-                        iCount++;
+                        network[iGroupCount] = destinationGroup;
+                        iGroupCount++;
                     }
-                    if (obj.Item != null)
+                    if (destinationGroup.Item != null)
                     {
-                        iCount2 = 0;
+                        iItemCount = 0;
                         ScannerDestinationsNetworkItem[] items = null;
-                        if (obj.Item.Length > 1)
+                        if (destinationGroup.Item.Length > 1)
                         {
-                            items = new ScannerDestinationsNetworkItem[obj.Item.Length - 1];
+                            items = new ScannerDestinationsNetworkItem[destinationGroup.Item.Length - 1];
                         }
-                        foreach (ScannerDestinationsNetworkItem item in obj.Item)
+                        foreach (ScannerDestinationsNetworkItem item in destinationGroup.Item)
                         {
                             if (item.ID == a_strId)
                             {
                                 blItemRemove = true;
                             }
-                            else if (items != null && iCount2 < items.Length)
+                            else if (items != null && iItemCount < items.Length)
                             {
-                                items[iCount2] = item;
-                                iCount2++;
+                                items[iItemCount] = item;
+                                iItemCount++;
                             }
                         }
                         if (blItemRemove)
                         {
-                            obj.Item = items;
+                            destinationGroup.Item = items;
                             return;
                         }
                     }
@@ -1575,46 +1575,46 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     this.m_scanner.Destinations.Printer = null;
                     return;
                 }
-                iCount = 0;
+                iGroupCount = 0;
                 ScannerDestinationsPrinter[] printer = null;
                 if (this.m_scanner.Destinations.Printer.Length > 1)
                 {
                     printer = new ScannerDestinationsPrinter[this.m_scanner.Destinations.Printer.Length - 1];
                 }
-                foreach (ScannerDestinationsPrinter obj in this.m_scanner.Destinations.Printer)
+                foreach (ScannerDestinationsPrinter destinationGroup in this.m_scanner.Destinations.Printer)
                 {
-                    if (obj.ID == a_strId)
+                    if (destinationGroup.ID == a_strId)
                     {
                         blListRemove = true;
                     }
-                    else if (printer != null && iCount < printer.Length)
+                    else if (printer != null && iGroupCount < printer.Length)
                     {
-                        printer[iCount] = obj;
-                        iCount++;
+                        printer[iGroupCount] = destinationGroup;
+                        iGroupCount++;
                     }
-                    if (obj.Item != null)
+                    if (destinationGroup.Item != null)
                     {
-                        iCount2 = 0;
+                        iItemCount = 0;
                         ScannerDestinationsPrinterItem[] items = null;
-                        if (obj.Item.Length > 1)
+                        if (destinationGroup.Item.Length > 1)
                         {
-                            items = new ScannerDestinationsPrinterItem[obj.Item.Length - 1];
+                            items = new ScannerDestinationsPrinterItem[destinationGroup.Item.Length - 1];
                         }
-                        foreach (ScannerDestinationsPrinterItem item in obj.Item)
+                        foreach (ScannerDestinationsPrinterItem item in destinationGroup.Item)
                         {
                             if (item.ID == a_strId)
                             {
                                 blItemRemove = true;
                             }
-                            else if (items != null && iCount2 < items.Length)
+                            else if (items != null && iItemCount < items.Length)
                             {
-                                items[iCount2] = item;
-                                iCount2++;
+                                items[iItemCount] = item;
+                                iItemCount++;
                             }
                         }
                         if (blItemRemove)
                         {
-                            obj.Item = items;
+                            destinationGroup.Item = items;
                             return;
                         }
                     }
@@ -1634,46 +1634,46 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     this.m_scanner.Destinations.Ftp = null;
                     return;
                 }
-                iCount = 0;
+                iGroupCount = 0;
                 ScannerDestinationsFtp[] ftp = null;
                 if (this.m_scanner.Destinations.Ftp.Length > 1)
                 {
                     ftp = new ScannerDestinationsFtp[this.m_scanner.Destinations.Ftp.Length - 1];
                 }
-                foreach (ScannerDestinationsFtp obj in this.m_scanner.Destinations.Ftp)
+                foreach (ScannerDestinationsFtp destinationGroup in this.m_scanner.Destinations.Ftp)
                 {
-                    if (obj.ID == a_strId)
+                    if (destinationGroup.ID == a_strId)
                     {
                         blListRemove = true;
                     }
-                    else if (ftp != null && iCount < ftp.Length)
+                    else if (ftp != null && iGroupCount < ftp.Length)
                     {
-                        ftp[iCount] = obj;
-                        iCount++;
+                        ftp[iGroupCount] = destinationGroup;
+                        iGroupCount++;
                     }
-                    if (obj.Item != null)
+                    if (destinationGroup.Item != null)
                     {
-                        iCount2 = 0;
+                        iItemCount = 0;
                         ScannerDestinationsFtpItem[] items = null;
-                        if (obj.Item.Length > 1)
+                        if (destinationGroup.Item.Length > 1)
                         {
-                            items = new ScannerDestinationsFtpItem[obj.Item.Length - 1];
+                            items = new ScannerDestinationsFtpItem[destinationGroup.Item.Length - 1];
                         }
-                        foreach (ScannerDestinationsFtpItem item in obj.Item)
+                        foreach (ScannerDestinationsFtpItem item in destinationGroup.Item)
                         {
                             if (item.ID == a_strId)
                             {
                                 blItemRemove = true;
                             }
-                            else if (items != null && iCount2 < items.Length)
+                            else if (items != null && iItemCount < items.Length)
                             {
-                                items[iCount2] = item;
-                                iCount2++;
+                                items[iItemCount] = item;
+                                iItemCount++;
                             }
                         }
                         if (blItemRemove)
                         {
-                            obj.Item = items;
+                            destinationGroup.Item = items;
                             return;
                         }
                     }
@@ -1693,47 +1693,47 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     this.m_scanner.Destinations.Fax = null;
                     return;
                 }
-                iCount = 0;
+                iGroupCount = 0;
                 ScannerDestinationsFax[] fax = null;
                 if (this.m_scanner.Destinations.Fax.Length > 1)
                 {
                     fax = new ScannerDestinationsFax[this.m_scanner.Destinations.Fax.Length - 1];
                 }
-                foreach (ScannerDestinationsFax obj in this.m_scanner.Destinations.Fax)
+                foreach (ScannerDestinationsFax destinationGroup in this.m_scanner.Destinations.Fax)
                 {
-                    if (obj.ID == a_strId)
+                    if (destinationGroup.ID == a_strId)
                     {
                         blListRemove = true;
                     }
-                    else if (fax != null && iCount < fax.Length)
+                    else if (fax != null && iGroupCount < fax.Length)
                     {
-                        fax[iCount] = obj;
-                        iCount++;
+                        fax[iGroupCount] = destinationGroup;
+                        iGroupCount++;
                     }
 
-                    if (obj.Item != null)
+                    if (destinationGroup.Item != null)
                     {
-                        iCount2 = 0;
+                        iItemCount = 0;
                         ScannerDestinationsFaxItem[] items = null;
-                        if (obj.Item.Length > 1)
+                        if (destinationGroup.Item.Length > 1)
                         {
-                            items = new ScannerDestinationsFaxItem[obj.Item.Length - 1];
+                            items = new ScannerDestinationsFaxItem[destinationGroup.Item.Length - 1];
                         }
-                        foreach (ScannerDestinationsFaxItem item in obj.Item)
+                        foreach (ScannerDestinationsFaxItem item in destinationGroup.Item)
                         {
                             if (item.ID == a_strId)
                             {
                                 blItemRemove = true;
                             }
-                            else if (items != null && iCount2 < items.Length)
+                            else if (items != null && iItemCount < items.Length)
                             {
-                                items[iCount2] = item;
-                                iCount2++;
+                                items[iItemCount] = item;
+                                iItemCount++;
                             }
                         }
                         if (blItemRemove)
                         {
-                            obj.Item = items;
+                            destinationGroup.Item = items;
                             return;
                         }
                     }
@@ -1753,47 +1753,47 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     this.m_scanner.Destinations.FaxServer = null;
                     return;
                 }
-                iCount = 0;
+                iGroupCount = 0;
                 ScannerDestinationsFaxServer[] fax = null;
                 if (this.m_scanner.Destinations.FaxServer.Length > 1)
                 {
                     fax = new ScannerDestinationsFaxServer[this.m_scanner.Destinations.FaxServer.Length - 1];
                 }
-                foreach (ScannerDestinationsFaxServer obj in this.m_scanner.Destinations.FaxServer)
+                foreach (ScannerDestinationsFaxServer destinationGroup in this.m_scanner.Destinations.FaxServer)
                 {
-                    if (obj.ID == a_strId)
+                    if (destinationGroup.ID == a_strId)
                     {
                         blListRemove = true;
                     }
-                    else if (fax != null && iCount < fax.Length)
+                    else if (fax != null && iGroupCount < fax.Length)
                     {
-                        fax[iCount] = obj;
-                        iCount++;
+                        fax[iGroupCount] = destinationGroup;
+                        iGroupCount++;
                     }
 
-                    if (obj.Item != null)
+                    if (destinationGroup.Item != null)
                     {
-                        iCount2 = 0;
+                        iItemCount = 0;
                         ScannerDestinationsFaxServerItem[] items = null;
-                        if (obj.Item.Length > 1)
+                        if (destinationGroup.Item.Length > 1)
                         {
-                            items = new ScannerDestinationsFaxServerItem[obj.Item.Length - 1];
+                            items = new ScannerDestinationsFaxServerItem[destinationGroup.Item.Length - 1];
                         }
-                        foreach (ScannerDestinationsFaxServerItem item in obj.Item)
+                        foreach (ScannerDestinationsFaxServerItem item in destinationGroup.Item)
                         {
                             if (item.ID == a_strId)
                             {
                                 blItemRemove = true;
                             }
-                            else if (items != null && iCount2 < items.Length)
+                            else if (items != null && iItemCount < items.Length)
                             {
-                                items[iCount2] = item;
-                                iCount2++;
+                                items[iItemCount] = item;
+                                iItemCount++;
                             }
                         }
                         if (blItemRemove)
                         {
-                            obj.Item = items;
+                            destinationGroup.Item = items;
                             return;
                         }
                     }
@@ -1813,46 +1813,46 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     this.m_scanner.Destinations.SharePoint = null;
                     return;
                 }
-                iCount = 0;
+                iGroupCount = 0;
                 ScannerDestinationsSharePoint[] sharePoint = null;
                 if (this.m_scanner.Destinations.SharePoint.Length > 1)
                 {
                     sharePoint = new ScannerDestinationsSharePoint[this.m_scanner.Destinations.SharePoint.Length - 1];
                 }
-                foreach (ScannerDestinationsSharePoint obj in this.m_scanner.Destinations.SharePoint)
+                foreach (ScannerDestinationsSharePoint destinationGroup in this.m_scanner.Destinations.SharePoint)
                 {
-                    if (obj.ID == a_strId)
+                    if (destinationGroup.ID == a_strId)
                     {
                         blListRemove = true;
                     }
-                    else if (sharePoint != null && iCount < sharePoint.Length)
+                    else if (sharePoint != null && iGroupCount < sharePoint.Length)
                     {
-                        sharePoint[iCount] = obj;
-                        iCount++;
+                        sharePoint[iGroupCount] = destinationGroup;
+                        iGroupCount++;
                     }
-                    if (obj.Item != null)
+                    if (destinationGroup.Item != null)
                     {
-                        iCount2 = 0;
+                        iItemCount = 0;
                         ScannerDestinationsSharePointItem[] items = null;
-                        if (obj.Item.Length > 1)
+                        if (destinationGroup.Item.Length > 1)
                         {
-                            items = new ScannerDestinationsSharePointItem[obj.Item.Length - 1];
+                            items = new ScannerDestinationsSharePointItem[destinationGroup.Item.Length - 1];
                         }
-                        foreach (ScannerDestinationsSharePointItem item in obj.Item)
+                        foreach (ScannerDestinationsSharePointItem item in destinationGroup.Item)
                         {
                             if (item.ID == a_strId)
                             {
                                 blItemRemove = true;
                             }
-                            else if (items != null && iCount2 < items.Length)
+                            else if (items != null && iItemCount < items.Length)
                             {
-                                items[iCount2] = item;
-                                iCount2++;
+                                items[iItemCount] = item;
+                                iItemCount++;
                             }
                         }
                         if (blItemRemove)
                         {
-                            obj.Item = items;
+                            destinationGroup.Item = items;
                             return;
                         }
                     }
@@ -1872,46 +1872,46 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     this.m_scanner.Destinations.Evernote = null;
                     return;
                 }
-                iCount = 0;
+                iGroupCount = 0;
                 ScannerDestinationsEvernote[] evernote = null;
                 if (this.m_scanner.Destinations.Evernote.Length > 1)
                 {
                     evernote = new ScannerDestinationsEvernote[this.m_scanner.Destinations.Evernote.Length - 1];
                 }
-                foreach (ScannerDestinationsEvernote obj in this.m_scanner.Destinations.Evernote)
+                foreach (ScannerDestinationsEvernote destinationGroup in this.m_scanner.Destinations.Evernote)
                 {
-                    if (obj.ID == a_strId)
+                    if (destinationGroup.ID == a_strId)
                     {
                         blListRemove = true;
                     }
-                    else if (evernote != null && iCount < evernote.Length)
+                    else if (evernote != null && iGroupCount < evernote.Length)
                     {
-                        evernote[iCount] = obj;
-                        iCount++;
+                        evernote[iGroupCount] = destinationGroup;
+                        iGroupCount++;
                     }
-                    if (obj.Item != null)
+                    if (destinationGroup.Item != null)
                     {
-                        iCount2 = 0;
+                        iItemCount = 0;
                         ScannerDestinationsEvernoteItem[] items = null;
-                        if (obj.Item.Length > 1)
+                        if (destinationGroup.Item.Length > 1)
                         {
-                            items = new ScannerDestinationsEvernoteItem[obj.Item.Length - 1];
+                            items = new ScannerDestinationsEvernoteItem[destinationGroup.Item.Length - 1];
                         }
-                        foreach (ScannerDestinationsEvernoteItem item in obj.Item)
+                        foreach (ScannerDestinationsEvernoteItem item in destinationGroup.Item)
                         {
                             if (item.ID == a_strId)
                             {
                                 blItemRemove = true;
                             }
-                            else if (items != null && iCount2 < items.Length)
+                            else if (items != null && iItemCount < items.Length)
                             {
-                                items[iCount2] = item;
-                                iCount2++;
+                                items[iItemCount] = item;
+                                iItemCount++;
                             }
                         }
                         if (blItemRemove)
                         {
-                            obj.Item = items;
+                            destinationGroup.Item = items;
                             return;
                         }
                     }
@@ -1931,46 +1931,46 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     this.m_scanner.Destinations.GoogleDocs = null;
                     return;
                 }
-                iCount = 0;
+                iGroupCount = 0;
                 ScannerDestinationsGoogleDocs[] googledocs = null;
                 if (this.m_scanner.Destinations.GoogleDocs.Length > 1)
                 {
                     googledocs = new ScannerDestinationsGoogleDocs[this.m_scanner.Destinations.GoogleDocs.Length - 1];
                 }
-                foreach (ScannerDestinationsGoogleDocs obj in this.m_scanner.Destinations.GoogleDocs)
+                foreach (ScannerDestinationsGoogleDocs destinationGroup in this.m_scanner.Destinations.GoogleDocs)
                 {
-                    if (obj.ID == a_strId)
+                    if (destinationGroup.ID == a_strId)
                     {
                         blListRemove = true;
                     }
-                    else if (googledocs != null && iCount < googledocs.Length)
+                    else if (googledocs != null && iGroupCount < googledocs.Length)
                     {
-                        googledocs[iCount] = obj;
-                        iCount++;
+                        googledocs[iGroupCount] = destinationGroup;
+                        iGroupCount++;
                     }
-                    if (obj.Item != null)
+                    if (destinationGroup.Item != null)
                     {
-                        iCount2 = 0;
+                        iItemCount = 0;
                         ScannerDestinationsGoogleDocsItem[] items = null;
-                        if (obj.Item.Length > 1)
+                        if (destinationGroup.Item.Length > 1)
                         {
-                            items = new ScannerDestinationsGoogleDocsItem[obj.Item.Length - 1];
+                            items = new ScannerDestinationsGoogleDocsItem[destinationGroup.Item.Length - 1];
                         }
-                        foreach (ScannerDestinationsGoogleDocsItem item in obj.Item)
+                        foreach (ScannerDestinationsGoogleDocsItem item in destinationGroup.Item)
                         {
                             if (item.ID == a_strId)
                             {
                                 blItemRemove = true;
                             }
-                            else if (items != null && iCount2 < items.Length)
+                            else if (items != null && iItemCount < items.Length)
                             {
-                                items[iCount2] = item;
-                                iCount2++;
+                                items[iItemCount] = item;
+                                iItemCount++;
                             }
                         }
                         if (blItemRemove)
                         {
-                            obj.Item = items;
+                            destinationGroup.Item = items;
                             return;
                         }
                     }
@@ -1990,46 +1990,46 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     this.m_scanner.Destinations.KFOS = null;
                     return;
                 }
-                iCount = 0;
+                iGroupCount = 0;
                 ScannerDestinationsKFOS[] kFOS = null;
                 if (this.m_scanner.Destinations.KFOS.Length > 1)
                 {
                     kFOS = new ScannerDestinationsKFOS[this.m_scanner.Destinations.KFOS.Length - 1];
                 }
-                foreach (ScannerDestinationsKFOS obj in this.m_scanner.Destinations.KFOS)
+                foreach (ScannerDestinationsKFOS destinationGroup in this.m_scanner.Destinations.KFOS)
                 {
-                    if (obj.ID == a_strId)
+                    if (destinationGroup.ID == a_strId)
                     {
                         blListRemove = true;
                     }
-                    else if (kFOS != null && iCount < kFOS.Length)
+                    else if (kFOS != null && iGroupCount < kFOS.Length)
                     {
-                        kFOS[iCount] = obj;
-                        iCount++;
+                        kFOS[iGroupCount] = destinationGroup;
+                        iGroupCount++;
                     }
-                    if (obj.Item != null)
+                    if (destinationGroup.Item != null)
                     {
-                        iCount2 = 0;
+                        iItemCount = 0;
                         ScannerDestinationsKFOSItem[] items = null;
-                        if (obj.Item.Length > 1)
+                        if (destinationGroup.Item.Length > 1)
                         {
-                            items = new ScannerDestinationsKFOSItem[obj.Item.Length - 1];
+                            items = new ScannerDestinationsKFOSItem[destinationGroup.Item.Length - 1];
                         }
-                        foreach (ScannerDestinationsKFOSItem item in obj.Item)
+                        foreach (ScannerDestinationsKFOSItem item in destinationGroup.Item)
                         {
                             if (item.ID == a_strId)
                             {
                                 blItemRemove = true;
                             }
-                            else if (items != null && iCount2 < items.Length)
+                            else if (items != null && iItemCount < items.Length)
                             {
-                                items[iCount2] = item;
-                                iCount2++;
+                                items[iItemCount] = item;
+                                iItemCount++;
                             }
                         }
                         if (blItemRemove)
                         {
-                            obj.Item = items;
+                            destinationGroup.Item = items;
                             return;
                         }
                     }

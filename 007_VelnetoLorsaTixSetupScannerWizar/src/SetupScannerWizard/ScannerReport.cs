@@ -444,8 +444,8 @@ namespace SetupScannerWizard
         private bool GetScannerConfiguration(ScannerID sID)
         {
             bool blHttps = sID.Https;
-            const string strFile1 = "kss.xml";
-            const string strFile2Dir = "ssxml";
+            const string strFile = "kss.xml";
+            const string strFileDir = "ssxml";
 
             string strDestPath = System.IO.Path.GetTempFileName();
 
@@ -455,7 +455,7 @@ namespace SetupScannerWizard
             bool blRtn = true;
             try
             {
-                blRtn = WizardUtils.GetFileFromDevice(sID.Name, sID.IPAddress, sID.Password, ref blHttpError, strDestPath, strFile2Dir, strFile1, ref blAdvanceAuthLogin, ref blHttps, null);
+                blRtn = WizardUtils.GetFileFromDevice(sID.Name, sID.IPAddress, sID.Password, ref blHttpError, strDestPath, strFileDir, strFile, ref blAdvanceAuthLogin, ref blHttps, null);
 
                 blRtn &= File.Exists(strDestPath);
                 if (blRtn == true)
@@ -489,10 +489,10 @@ namespace SetupScannerWizard
             bool blHttpError = false;
 
             bool blRtn = true;
-            string strFile1 = "DeviceDetails.html";
+            string strFile = "DeviceDetails.html";
             try
             {
-                blRtn = WizardUtils.GetFileFromDevice(sID.Name, sID.IPAddress, sID.Password, ref blHttpError, strDestPath, "sslog", strFile1, ref blAdvanceAuthLogin, ref blHttps, null);
+                blRtn = WizardUtils.GetFileFromDevice(sID.Name, sID.IPAddress, sID.Password, ref blHttpError, strDestPath, "sslog", strFile, ref blAdvanceAuthLogin, ref blHttps, null);
                 blRtn &= File.Exists(strDestPath);
                 if (blRtn == true)
                 {

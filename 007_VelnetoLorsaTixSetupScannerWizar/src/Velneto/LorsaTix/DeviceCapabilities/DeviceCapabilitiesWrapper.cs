@@ -52,11 +52,11 @@ namespace Velneto.LorsaTix.DeviceCapabilities
                 using (TextReader tr = new StreamReader(devCapFile))
                 {
                     // Create the validating reader and specify DeviceCapabilities XML Schema.
-                    using (XmlReader vr1 = XmlReader.Create(tr, settings))
+                    using (XmlReader validatingReader = XmlReader.Create(tr, settings))
                     {
                         XmlSerializer deviceCapabilities = new XmlSerializer(typeof(DeviceCapabilitiesType));
                         //store XML elements to Device Capabilities type
-                        _deviceCapabilitiesType = (DeviceCapabilitiesType)deviceCapabilities.Deserialize(vr1);
+                        _deviceCapabilitiesType = (DeviceCapabilitiesType)deviceCapabilities.Deserialize(validatingReader);
                     }
                 }
             }
