@@ -128,7 +128,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
             List<String> listNotebooks;
             int iError = EvernoteDI.GetNotebooks(m_evernoteData, out listNotebooks);
-            if (iError != 0)
+            if (iError != EvernoteDI.ERROR_NONE)
             {
                 ShowEvernoteErrorMessage(iError);
                 return;
@@ -154,7 +154,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
             List<string> listTags;
             int iError = EvernoteDI.GetTags(m_evernoteData, out listTags);
-            if (iError != 0)
+            if (iError != EvernoteDI.ERROR_NONE)
             {
                 ShowEvernoteErrorMessage(iError);
                 return;
@@ -187,9 +187,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             switch (a_iError)
             {
-                case 0:
+                case EvernoteDI.ERROR_NONE:
                     break;
-                case 2:
+                case EvernoteDI.ERROR_INVALID_AUTHENTICATION:
                     MessageBox.Show(m_astrs.LoadStr("ERR_EVERNOTE_INVALID_AUTHENTICATION"), m_astrs.LoadStr("TEXT_ERROR"),
                             MessageBoxButton.OK, MessageBoxImage.Hand);
                     break;
@@ -197,7 +197,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     MessageBox.Show(m_astrs.LoadStr("ERR_EVERNOTE_AUTHENTICATION_EXPIRED"), m_astrs.LoadStr("TEXT_ERROR"),
                             MessageBoxButton.OK, MessageBoxImage.Hand);
                     break;
-                case 6:
+                case EvernoteDI.ERROR_FAILED_CONNECTION:
                     MessageBox.Show(m_astrs.LoadStr("ERR_EVERNOTE_FAILED_CONNECTION"), m_astrs.LoadStr("TEXT_ERROR"),
                             MessageBoxButton.OK, MessageBoxImage.Hand);
                     break;
@@ -268,7 +268,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
             List<String> listNotebooks;
             int iError = EvernoteDI.GetNotebooks(m_evernoteData, out listNotebooks);
-            if (iError != 0)
+            if (iError != EvernoteDI.ERROR_NONE)
             {
                 ShowEvernoteErrorMessage(iError);
                 return false;
@@ -302,7 +302,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 // Otherwise the wait cursor would stay on after an error.
                 Mouse.OverrideCursor = Cursors.Wait;
                 error = GoogleDocsDI.Login(m_googledocsData);
-                if (error != 0)
+                if (error != GoogleDocsDI.ERROR_NONE)
                 {
                     Mouse.OverrideCursor = null;
                     ShowGoogleDocsErrorMessage(error);
@@ -310,7 +310,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 }
 
                 TreeView treeview = GoogleDocsDI.GetFolderView(ref error);
-                if (error != 0)
+                if (error != GoogleDocsDI.ERROR_NONE)
                 {
                     Mouse.OverrideCursor = null;
                     ShowGoogleDocsErrorMessage(error);
@@ -345,13 +345,13 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             switch (a_iError)
             {
-                case 0:
+                case GoogleDocsDI.ERROR_NONE:
                     break;
-                case 2:
+                case GoogleDocsDI.ERROR_INVALID_AUTHENTICATION:
                     MessageBox.Show(m_astrs.LoadStr("ERR_GOOGLEDOCS_INVALID_AUTHENTICATION"), m_astrs.LoadStr("TEXT_ERROR"),
                             MessageBoxButton.OK, MessageBoxImage.Hand);
                     break;
-                case 3:
+                case GoogleDocsDI.ERROR_FAILED_RETRIEVE:
                     MessageBox.Show(m_astrs.LoadStr("ERR_GOOGLEDOCS_FAILED_RETRIEVE"), m_astrs.LoadStr("TEXT_ERROR"),
                             MessageBoxButton.OK, MessageBoxImage.Hand);
                     break;
@@ -455,14 +455,14 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             try
             {
                 int error = GoogleDocsDI.Login(m_googledocsData);
-                if (error != 0)
+                if (error != GoogleDocsDI.ERROR_NONE)
                 {
                     ShowGoogleDocsErrorMessage(error);
                     return false;
                 }
 
                 TreeView treeview = GoogleDocsDI.GetFolderView(ref error);
-                if (error != 0)
+                if (error != GoogleDocsDI.ERROR_NONE)
                 {
                     ShowGoogleDocsErrorMessage(error);
                     return false;
@@ -589,7 +589,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             // The cursor is reset before any error message, so the message box is not shown under
             // a wait cursor.
             Mouse.OverrideCursor = null;
-            if (iError != 0)
+            if (iError != KFOSConnector.SUCCESS)
             {
                 ShowKfosErrorMessage(iError, string.Empty);
                 return null;
@@ -610,7 +610,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             Mouse.OverrideCursor = Cursors.Wait;
             iError = KFOSConnector.GetIndexFields(m_kfosdata, out listKfosItem);
             Mouse.OverrideCursor = null;
-            if (iError != 0)
+            if (iError != KFOSConnector.SUCCESS)
             {
                 ShowKfosErrorMessage(iError, string.Empty);
                 return null;
@@ -626,17 +626,17 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             switch (a_iError)
             {
-                case 0:
+                case KFOSConnector.SUCCESS:
                     break;
-                case 7:
+                case KFOSConnector.ERROR_AUTHENTICATION:
                     MessageBox.Show(m_astrs.LoadStr("ERR_KFOS_INVAIDAUTHENTICATION"), m_astrs.LoadStr("TEXT_ERROR"),
                             MessageBoxButton.OK, MessageBoxImage.Hand);
                     break;
-                case 3:
+                case KFOSConnector.ERROR_INVALIDREQUEST:
                     MessageBox.Show(m_astrs.LoadStr("ERR_KFOS_INVALIDREQUEST"), m_astrs.LoadStr("TEXT_ERROR"),
                             MessageBoxButton.OK, MessageBoxImage.Hand);
                     break;
-                case 5:
+                case KFOSConnector.ERROR_INVALIDLICENSE:
                     MessageBox.Show(m_astrs.LoadStr("ERR_KFOS_INVALIDLICENSE"), m_astrs.LoadStr("TEXT_ERROR"),
                             MessageBoxButton.OK, MessageBoxImage.Hand);
                     break;

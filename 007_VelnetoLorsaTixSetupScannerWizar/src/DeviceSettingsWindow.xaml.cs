@@ -360,7 +360,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			ComboBoxEmailAuthentication.DisplayMemberPath = "DisplayString";
 			ComboBoxEmailAuthentication.SelectedValuePath = "iValue";
 			ComboBoxEmailAuthentication.SelectedIndex = 0;
-			IntegerUpDownEmailServerPort.Value = 25;
+			IntegerUpDownEmailServerPort.Value = PublicDefs.SMTP_DEFAULT_PORT;
 			IntegerUpDownEmailServerPort.Minimum = 0;
 			IntegerUpDownEmailServerPort.Maximum = 65535;
 			IntegerUpDownEmailServerPort.Increment = 1;
@@ -386,7 +386,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			CheckBoxDestSuccessNotify.IsChecked = true;
 			CheckBoxDestFailNotify.IsChecked = true;
 
-			IntegerUpDownActiveDirectoryPort.Value = 389;
+			IntegerUpDownActiveDirectoryPort.Value = PublicDefs.LDAP_DEFAULT_PORT;
 			IntegerUpDownActiveDirectoryPort.Minimum = 0;
 			IntegerUpDownActiveDirectoryPort.Maximum = 65535;
 			IntegerUpDownActiveDirectoryPort.Increment = 1;
@@ -756,7 +756,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
 				bool blResult = po.TestMail(TextBoxEmailServerAddress.Text,
 					new Credentials(TextBoxEmailServerUsername.Text, PasswordBoxEmailServerPassword.Password, TextBoxEmailServerDomain.Text),
-					IntegerUpDownEmailServerPort.Value ?? 25,
+					IntegerUpDownEmailServerPort.Value ?? PublicDefs.SMTP_DEFAULT_PORT,
 					1 == ((DataItem)ComboBoxEmailSecurityType.SelectedItem).iValue,
 					2 == ((DataItem)ComboBoxEmailSecurityType.SelectedItem).iValue,
 					(PublicDefs.EmailSmtpAuthScheme)((DataItem)ComboBoxEmailAuthentication.SelectedItem).iValue);
@@ -904,7 +904,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 				ActiveDir.Server = TextBoxActiveDirectoryAddress.Text;
 				// An empty port falls back to 389 and an empty result count to 50, the same
 				// defaults as Window_Loaded.
-				ActiveDir.Port = IntegerUpDownActiveDirectoryPort.Value ?? 389;
+				ActiveDir.Port = IntegerUpDownActiveDirectoryPort.Value ?? PublicDefs.LDAP_DEFAULT_PORT;
 				ActiveDir.BaseDn = TextBoxActiveDirectoryBaseDN.Text;
 				ActiveDir.DisplayNameTag = TextBoxActiveDirectoryFullNameTag.Text;
 				ActiveDir.SearchTag = TextBoxActiveDirectorySearchFieldTag.Text;
@@ -1214,7 +1214,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			emailServer.Username = TextBoxEmailServerUsername.Text;
 			emailServer.Password = PasswordBoxEmailServerPassword.Password;
 			emailServer.Domain = TextBoxEmailServerDomain.Text;
-			emailServer.Port = (uint)(IntegerUpDownEmailServerPort.Value ?? 25);
+			emailServer.Port = (uint)(IntegerUpDownEmailServerPort.Value ?? PublicDefs.SMTP_DEFAULT_PORT);
 			emailServer.Authentication = (uint)((DataItem)ComboBoxEmailAuthentication.SelectedItem).iValue;
 			// Security index 1 means SSL and index 2 means STARTTLS, and 0 sets neither.
 			emailServer.UseSSL = 1 == ((DataItem)ComboBoxEmailSecurityType.SelectedItem).iValue;
@@ -1235,7 +1235,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			activeDirectory.Username = TextBoxActiveDirectoryUsername.Text;
 			activeDirectory.Password = PasswordBoxActiveDirectoryPassword.Password;
 			activeDirectory.Domain = TextBoxActiveDirectoryDomain.Text;
-			activeDirectory.Port = (uint)(IntegerUpDownActiveDirectoryPort.Value ?? 389);
+			activeDirectory.Port = (uint)(IntegerUpDownActiveDirectoryPort.Value ?? PublicDefs.LDAP_DEFAULT_PORT);
 			activeDirectory.BaseDN = TextBoxActiveDirectoryBaseDN.Text;
 			activeDirectory.SearchFieldTag = TextBoxActiveDirectorySearchFieldTag.Text;
 			activeDirectory.EmailAddressTag = TextBoxActiveDirectoryEmailTag.Text;

@@ -327,7 +327,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     status.ConnectSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 
                     //Connect to the scanner
-                    status.ConnectSocket.Connect(IPAddress.Parse(a_strIpAddress), 3436);
+                    status.ConnectSocket.Connect(IPAddress.Parse(a_strIpAddress), PublicDefs.SocketPort);
 
                     status.ConnectSocket.BeginReceive(status.Data, 0, status.Data.Length, SocketFlags.None, new AsyncCallback(OnDataReceived), status);
                     status.Connected = true;

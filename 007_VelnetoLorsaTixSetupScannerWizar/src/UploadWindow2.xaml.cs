@@ -106,7 +106,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         a_socketstatus.Data = new Byte[255];
         a_socketstatus.ConnectSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
         // This is a blocking connect to a fixed port, and it runs on the upload worker thread.
-        a_socketstatus.ConnectSocket.Connect(IPAddress.Parse(a_socketstatus.IpAddress), 3436);
+        a_socketstatus.ConnectSocket.Connect(IPAddress.Parse(a_socketstatus.IpAddress), PublicDefs.SocketPort);
         // Status replies arrive through the async callback, starting right after the connect. A
         // failure leaves Connected false and returns false.
         a_socketstatus.ConnectSocket.BeginReceive(a_socketstatus.Data, 0, a_socketstatus.Data.Length, SocketFlags.None, m_asynccallbackSocket, a_socketstatus); 

@@ -50,12 +50,12 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 {
                     // With a_blHttps false this builds http on port 3434, otherwise https on port
                     // 3435.
-                    fRet = DeviceUtility.Download((!a_blHttps) ? string.Format("{0}{1}:{2}/{3}/{4}", ((!a_blHttps) ? "http://" : "https://"), name, "3434", devicePath, file) : string.Format("{0}{1}:{2}/{3}/{4}", ((a_blHttps) ? "https://" : "http://"), name, "3435", devicePath, file), localFilePath, PublicDefs.COMMAND_WEBUSER_NAME, password, ref unauthorized, ref a_blForbidden);
+                    fRet = DeviceUtility.Download((!a_blHttps) ? string.Format("{0}{1}:{2}/{3}/{4}", ((!a_blHttps) ? "http://" : "https://"), name, PublicDefs.NetworkAdminPort, devicePath, file) : string.Format("{0}{1}:{2}/{3}/{4}", ((a_blHttps) ? "https://" : "http://"), name, PublicDefs.HTTPSPort, devicePath, file), localFilePath, PublicDefs.COMMAND_WEBUSER_NAME, password, ref unauthorized, ref a_blForbidden);
                     // A refusal over HTTP port 3434 triggers one HTTPS retry on 3435; success
                     // latches a_blHttps so later calls go straight to HTTPS.
                     if (!fRet && a_blForbidden && !a_blHttps)
                     {
-                        fRet = DeviceUtility.Download(string.Format("{0}{1}:{2}/{3}/{4}", "https://", name, "3435", devicePath, file), localFilePath, PublicDefs.COMMAND_WEBUSER_NAME, password, ref unauthorized, ref a_blForbidden);
+                        fRet = DeviceUtility.Download(string.Format("{0}{1}:{2}/{3}/{4}", "https://", name, PublicDefs.HTTPSPort, devicePath, file), localFilePath, PublicDefs.COMMAND_WEBUSER_NAME, password, ref unauthorized, ref a_blForbidden);
                         if (fRet)
                             a_blHttps = true;
                     }
@@ -68,10 +68,10 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             {
                 if (DeviceUtility.PingIp(ipaddress, macAddress))
                 {
-                    fRet = DeviceUtility.Download((!a_blHttps) ? string.Format("{0}{1}:{2}/{3}/{4}", ((!a_blHttps) ? "http://" : "https://"), ipaddress, "3434", devicePath, file) : string.Format("{0}{1}:{2}/{3}/{4}", ((a_blHttps) ? "https://" : "http://"), ipaddress, "3435", devicePath, file), localFilePath, PublicDefs.COMMAND_WEBUSER_NAME, password, ref unauthorized, ref a_blForbidden);
+                    fRet = DeviceUtility.Download((!a_blHttps) ? string.Format("{0}{1}:{2}/{3}/{4}", ((!a_blHttps) ? "http://" : "https://"), ipaddress, PublicDefs.NetworkAdminPort, devicePath, file) : string.Format("{0}{1}:{2}/{3}/{4}", ((a_blHttps) ? "https://" : "http://"), ipaddress, PublicDefs.HTTPSPort, devicePath, file), localFilePath, PublicDefs.COMMAND_WEBUSER_NAME, password, ref unauthorized, ref a_blForbidden);
                     if (!fRet && a_blForbidden && !a_blHttps)
                     {
-                        fRet = DeviceUtility.Download(string.Format("{0}{1}:{2}/{3}/{4}", "https://", ipaddress, "3435", devicePath, file), localFilePath, PublicDefs.COMMAND_WEBUSER_NAME, password, ref unauthorized, ref a_blForbidden);
+                        fRet = DeviceUtility.Download(string.Format("{0}{1}:{2}/{3}/{4}", "https://", ipaddress, PublicDefs.HTTPSPort, devicePath, file), localFilePath, PublicDefs.COMMAND_WEBUSER_NAME, password, ref unauthorized, ref a_blForbidden);
                         if (fRet)
                             a_blHttps = true;
                     }
@@ -97,12 +97,12 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             {
                 if (DeviceUtility.PingIp(name, macAddress))
                 {
-                    fRet = DeviceUtility.UploadFile((!a_blHttps) ? string.Format("{0}{1}:{2}/{3}/{4}", ((!a_blHttps) ? "http://" : "https://"), name, "3434", devicePath, file) : string.Format("{0}{1}:{2}/{3}/{4}", ((a_blHttps) ? "https://" : "http://"), name, "3435", devicePath, file), localFilePath, PublicDefs.COMMAND_WEBUSER_NAME, password, ref a_blUnauthorized, ref a_blForbidden);
+                    fRet = DeviceUtility.UploadFile((!a_blHttps) ? string.Format("{0}{1}:{2}/{3}/{4}", ((!a_blHttps) ? "http://" : "https://"), name, PublicDefs.NetworkAdminPort, devicePath, file) : string.Format("{0}{1}:{2}/{3}/{4}", ((a_blHttps) ? "https://" : "http://"), name, PublicDefs.HTTPSPort, devicePath, file), localFilePath, PublicDefs.COMMAND_WEBUSER_NAME, password, ref a_blUnauthorized, ref a_blForbidden);
                     // A refusal over HTTP triggers one HTTPS retry on 3435; success latches
                     // a_blHttps for later calls.
                     if (!fRet && a_blForbidden && !a_blHttps)
                     {
-                        fRet = DeviceUtility.UploadFile(string.Format("{0}{1}:{2}/{3}/{4}", "https://", name, "3435", devicePath, file), localFilePath, PublicDefs.COMMAND_WEBUSER_NAME, password, ref a_blUnauthorized, ref a_blForbidden);
+                        fRet = DeviceUtility.UploadFile(string.Format("{0}{1}:{2}/{3}/{4}", "https://", name, PublicDefs.HTTPSPort, devicePath, file), localFilePath, PublicDefs.COMMAND_WEBUSER_NAME, password, ref a_blUnauthorized, ref a_blForbidden);
                         if (fRet)
                             a_blHttps = true;
                     }
@@ -114,10 +114,10 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             {
                 if (DeviceUtility.PingIp(ipaddress, macAddress))
                 {
-                    fRet = DeviceUtility.UploadFile((!a_blHttps) ? string.Format("{0}{1}:{2}/{3}/{4}", ((!a_blHttps) ? "http://" : "https://"), ipaddress, "3434", devicePath, file) : string.Format("{0}{1}:{2}/{3}/{4}", ((a_blHttps) ? "https://" : "http://"), ipaddress, "3435", devicePath, file), localFilePath, PublicDefs.COMMAND_WEBUSER_NAME, password, ref a_blUnauthorized, ref a_blForbidden);
+                    fRet = DeviceUtility.UploadFile((!a_blHttps) ? string.Format("{0}{1}:{2}/{3}/{4}", ((!a_blHttps) ? "http://" : "https://"), ipaddress, PublicDefs.NetworkAdminPort, devicePath, file) : string.Format("{0}{1}:{2}/{3}/{4}", ((a_blHttps) ? "https://" : "http://"), ipaddress, PublicDefs.HTTPSPort, devicePath, file), localFilePath, PublicDefs.COMMAND_WEBUSER_NAME, password, ref a_blUnauthorized, ref a_blForbidden);
                     if (!fRet && a_blForbidden && !a_blHttps)
                     {
-                        fRet = DeviceUtility.UploadFile(string.Format("{0}{1}:{2}/{3}/{4}", "https://", ipaddress, "3435", devicePath, file), localFilePath, PublicDefs.COMMAND_WEBUSER_NAME, password, ref a_blUnauthorized, ref a_blForbidden);
+                        fRet = DeviceUtility.UploadFile(string.Format("{0}{1}:{2}/{3}/{4}", "https://", ipaddress, PublicDefs.HTTPSPort, devicePath, file), localFilePath, PublicDefs.COMMAND_WEBUSER_NAME, password, ref a_blUnauthorized, ref a_blForbidden);
                         if (fRet)
                             a_blHttps = true;
                     }
