@@ -53,8 +53,8 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			// Fetches the device's network information file, then its status file. Returns null
 			// only when the first fetch fails. A failed status fetch still returns the object,
 			// with a not-found status.
-			bool	isSecureAccessMode = false;
-			bool	isSecure = false;
+			bool	blUnauthorized = false;
+			bool	blForbidden = false;
 			string	strTempFile;
 			string	strIpAddress;
 			string	strScannerName;
@@ -73,9 +73,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			else
 				strScanPassword = PublicDefs.COMMAND_WEBUSER_PASSWORD;
 
-			bool	bCancelled = false;
-            if (!WizardUtils.GetFileFromDevice(null, a_strAddress, strScanPassword, ref isSecureAccessMode, strTempFile,
-                "sslog", "KSSNetworkInformation.txt", ref isSecure, ref bCancelled, null))
+			bool	blHttps = false;
+            if (!WizardUtils.GetFileFromDevice(null, a_strAddress, strScanPassword, ref blUnauthorized, strTempFile,
+                "sslog", "KSSNetworkInformation.txt", ref blForbidden, ref blHttps, null))
 				return socketstatus;
 
 			StreamReader file = new StreamReader(strTempFile);
@@ -99,8 +99,8 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 			strTempFile = AnacondaUtility.GetTempPath() + "KSSstatus.txt";
             // The status file is fetched from the address the device reported, not from the one
             // that was queried.
-            if (WizardUtils.GetFileFromDevice(strScannerName, strIpAddress, strScanPassword, ref isSecureAccessMode, strTempFile,
-                "sslog", "KSSstatus.txt", ref isSecure, ref bCancelled, null))
+            if (WizardUtils.GetFileFromDevice(strScannerName, strIpAddress, strScanPassword, ref blUnauthorized, strTempFile,
+                "sslog", "KSSstatus.txt", ref blForbidden, ref blHttps, null))
 			{
 				// The file's text is used as the key for the localized status string.
 				socketstatus.Status = astrs.LoadStr(AnacondaUtility.ReadAllTextFromFile(strTempFile));

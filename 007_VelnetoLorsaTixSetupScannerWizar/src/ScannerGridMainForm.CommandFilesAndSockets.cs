@@ -505,12 +505,12 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             a_listprocessingdata = new List<ProcessingData>();
             string strTempFile = AnacondaUtility.GetTempPath() + "BackgroundProcessing.xml";
-            bool ssl = false;
+            bool blUnauthorized = false;
             bool blForbidden = false;
 
             bool https = (bool)row["HttpsColumn"];
             if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(),
-                row["PasswordColumn"].ToString(), ref ssl, strTempFile, "sslog", "BackgroundProcessing.xml", ref blForbidden, ref https))
+                row["PasswordColumn"].ToString(), ref blUnauthorized, strTempFile, "sslog", "BackgroundProcessing.xml", ref blForbidden, ref https))
             {
                 return blForbidden ? (int)FileGetResult.Forbidden : (int)FileGetResult.Failure;
             }

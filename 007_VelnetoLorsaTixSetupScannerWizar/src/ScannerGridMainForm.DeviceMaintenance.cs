@@ -20,9 +20,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     {
         private void GetDeviceDetails()
         {
-            // blError is true when the device call succeeds. It stays true only if the downloaded
+            // blSuccess is true when the device call succeeds. It stays true only if the downloaded
             // file also exists on disk.
-            var blError = false;
+            var blSuccess = false;
             var blNotSupported = false;
             var bIsAuthenticationError = false;
             string strFileName;
@@ -61,7 +61,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     var https = (bool)row["HttpsColumn"];
                     // https is passed by reference, so the call may change it. The changed value
                     // is not written back to the row.
-                    blError = WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(),
+                    blSuccess = WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(),
                             row["IPAddressColumn"].ToString(),
                             row["PasswordColumn"].ToString(),
                             ref bIsAuthenticationError,
@@ -69,15 +69,15 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                             "sslog", InfoFile,
                             ref blNotSupported, ref https, (string)row["MacAddressColumn"]);
 
-                    if (blError)
+                    if (blSuccess)
                     {
-                        blError = File.Exists(strFileName);
+                        blSuccess = File.Exists(strFileName);
                     }
 
                     // The ping result only chooses the window title. The name is used if it
                     // answers, otherwise the IP address; if neither answers, sFailedList stays
                     // empty.
-                    if (blError)
+                    if (blSuccess)
                     {
                         // Check communication using scanner's name.
                         if (DeviceUtility.PingIp(row["ScannerNameColumn"].ToString()))
@@ -95,7 +95,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     StopProgressWindow(progressWindow);
                     progressWindow = null;
 
-                    if (blError)
+                    if (blSuccess)
                     {
                         var browserForm = new BrowserDialog();
                         browserForm.BrowserTitle = sFailedList;
@@ -212,7 +212,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     }
 
                     var https = (bool)row["HttpsColumn"];
-                    var blError =
+                    var blSuccess =
                            WizardUtils.SendFileToDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(),
                                    row["PasswordColumn"].ToString(),
                                    dlgOpenFile.FileName,
@@ -223,7 +223,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
                     // The firmware file is uploaded first, then the update command file. The
                     // command goes only to devices that accepted the firmware.
-                    if (blError)
+                    if (blSuccess)
                     {
                         if (UploadCommandFile(row, FirmwareUpdateCmdFile, ref bIsAuthenticationError, ref blNotSupported))
                         {
@@ -710,7 +710,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                             }
                             AnaLog.Log(LogLevel.Info, "ChangePassword", "ScannerName: " + row["ScannerNameColumn"]?.ToString());
                             var https = (bool)row["HttpsColumn"];
-                            var blError = WizardUtils.SendFileToDevice(
+                            var blSuccess = WizardUtils.SendFileToDevice(
                                     row["ScannerNameColumn"].ToString(),
                                     row["IPAddressColumn"].ToString(),
                                     row["PasswordColumn"].ToString(),
@@ -720,7 +720,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                                     ref bIsAuthenticationError,
                                     ref blNotSupported, ref https, null);
 
-                            if (blError)
+                            if (blSuccess)
                             {
                                 // Upload the command file for changing password
                                 if (UploadCommandFile(row, ChangePasswordCmdFile, ref bIsAuthenticationError, ref blNotSupported))

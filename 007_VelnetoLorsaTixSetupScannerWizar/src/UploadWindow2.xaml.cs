@@ -394,7 +394,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     private bool UploadXmlFile(SocketStatus a_socketstatus, String a_strXmlFile, bool isSS500)
     {
       bool bPasswordError = false;
-      bool bWifiError = false;
+      bool bForbidden = false;
       bool bHasUploaded = false;
   
       // resource name
@@ -417,14 +417,14 @@ namespace Velneto.LorsaTix.SetupScannerWizard
       // The config file goes first. The command file is sent only if that succeeds, so the device
       // is never told to apply a file it did not receive.
       bHasUploaded = WizardUtils.SendFileToDevice(a_socketstatus.ScannerName, a_socketstatus.IpAddress, a_socketstatus.Password,
-                                                  a_strXmlFile, strResourceName, strFilename, ref bPasswordError, ref bWifiError,
+                                                  a_strXmlFile, strResourceName, strFilename, ref bPasswordError, ref bForbidden,
                                                   ref bTmp);
       if(bHasUploaded)
       {
         // execute cmd after transfer
         String strXmlCmd = AnacondaUtility.GetExecutingDirectory(true) + "CMD\\UCOCMD.xml";
         bHasUploaded = WizardUtils.SendFileToDevice(a_socketstatus.ScannerName, a_socketstatus.IpAddress, a_socketstatus.Password,
-                                                  strXmlCmd, strResourceName, strCmdFilename, ref bPasswordError, ref bWifiError,
+                                                  strXmlCmd, strResourceName, strCmdFilename, ref bPasswordError, ref bForbidden,
                                                   ref bTmp);
       }
           
