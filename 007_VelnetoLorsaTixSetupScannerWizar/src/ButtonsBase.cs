@@ -279,7 +279,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     /// <param name="a_iOffsetY">Offset image to the down in the button</param>
     public void Create(string a_strGraphicUp, string a_strGraphicDown, int a_iOffsetX, int a_iOffsetY)
     {
-      Create(a_strGraphicUp, a_strGraphicDown, (string) null, (string) null, a_iOffsetX, a_iOffsetY);
+      Create(a_strGraphicUp, a_strGraphicDown, null, null, a_iOffsetX, a_iOffsetY);
     }
 
     /// <summary>
@@ -396,7 +396,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     /// <param name="a_strGraphic">Graphic to show in the middle of the button</param>
     public void SetLabelGraphic(string a_strGraphic)
     {
-      SetLabelGraphic(a_strGraphic, (string) null, iCENTER, iCENTER, (string) null);
+      SetLabelGraphic(a_strGraphic, null, iCENTER, iCENTER, null);
     }
     /// <summary>
     /// Set the text of the label of the button.
@@ -412,7 +412,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
       }
       else
       {
-        SetLabelGraphic((string) null, (string) null, iCENTER, iCENTER, a_strText);
+        SetLabelGraphic(null, null, iCENTER, iCENTER, a_strText);
       }
     }
     /// <summary>
@@ -422,7 +422,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     /// <param name="a_strOverlay">Image to draw on the graphic, useful for loading a blank graphic and custum graphic to overlay</param>
     public void SetLabelGraphic(string a_strGraphic, string a_strOverlay )
     {
-      SetLabelGraphic(a_strGraphic, a_strOverlay, iCENTER, iCENTER, (string) null);
+      SetLabelGraphic(a_strGraphic, a_strOverlay, iCENTER, iCENTER, null);
     }
     /// <summary>
     /// Set a graphic that is a label at the location at the bottom.
@@ -434,7 +434,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     /// <param name="a_iOffsetY">Y offset of icon from bottom</param>
     public void SetLabelGraphic(string a_strGraphic, int a_iOffsetX, int a_iOffsetY)
     {
-      SetLabelGraphic(a_strGraphic, (string) null, a_iOffsetX, a_iOffsetY, (string) null);
+      SetLabelGraphic(a_strGraphic, null, a_iOffsetX, a_iOffsetY, null);
     }
     /// <summary>
     /// Set a graphic that is a label at the location at the bottom.
@@ -944,7 +944,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     ///</summary>
     public void ClearKeyEvent()
     {
-      SetKeyEvent((Control) null, Keys.None);
+      SetKeyEvent(null, Keys.None);
     }
     /// <summary>
     /// Set which key activates the button click
@@ -1240,12 +1240,12 @@ namespace Velneto.LorsaTix.SetupScannerWizard
       }
 
       //Make transparent
-      using(Bitmap bitmap2 = new Bitmap(stream))
+      using(Bitmap bitmapUnscaled = new Bitmap(stream))
       {
         if(a_transparentpixel != TransparentPixel.None)
         {
           // A zero-sized image has no corner pixel to read, so it keeps its colours.
-          if(bitmap2.Width > 0 && bitmap2.Height > 0)
+          if(bitmapUnscaled.Width > 0 && bitmapUnscaled.Height > 0)
           {
             switch(a_transparentpixel)
             {
@@ -1253,37 +1253,37 @@ namespace Velneto.LorsaTix.SetupScannerWizard
               // Any unknown value falls back to the upper-left corner.
               default:
               {
-                colorTransparent = bitmap2.GetPixel(0, 0);
+                colorTransparent = bitmapUnscaled.GetPixel(0, 0);
                 break;
               }
               case TransparentPixel.UpperRight:
               {
-                colorTransparent = bitmap2.GetPixel(bitmap2.Width - 1, 0);
+                colorTransparent = bitmapUnscaled.GetPixel(bitmapUnscaled.Width - 1, 0);
                 break;
               }
               case TransparentPixel.LowerLeft:
               {
-                colorTransparent = bitmap2.GetPixel(0, bitmap2.Height - 1);
+                colorTransparent = bitmapUnscaled.GetPixel(0, bitmapUnscaled.Height - 1);
                 break;
               }
               case TransparentPixel.LowerRight:
               {
-                colorTransparent = bitmap2.GetPixel(bitmap2.Width - 1, bitmap2.Height - 1);
+                colorTransparent = bitmapUnscaled.GetPixel(bitmapUnscaled.Width - 1, bitmapUnscaled.Height - 1);
                 break;
               }
             }
             // Transparency is applied to the unscaled image, so the exact corner colour is matched
             // before scaling blends pixels.
-            bitmap2.MakeTransparent(colorTransparent);
+            bitmapUnscaled.MakeTransparent(colorTransparent);
           }
         }
 
         //Scale
-        iWidth = ScaleNumber(bitmap2.Width);
-        iHeight = ScaleNumber(bitmap2.Height);
+        iWidth = ScaleNumber(bitmapUnscaled.Width);
+        iHeight = ScaleNumber(bitmapUnscaled.Height);
         // Copying into a new Bitmap detaches the result from the resource stream, which GDI+
         // otherwise needs open for the bitmap's lifetime. This lets the stream be closed below.
-        bitmap = new Bitmap(bitmap2, iWidth, iHeight);
+        bitmap = new Bitmap(bitmapUnscaled, iWidth, iHeight);
       }
 
       stream.Close();

@@ -77,7 +77,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     }
 
     private void UpdateScanners() {
-      List<TreeViewNode> newVariable = new List<TreeViewNode>();
+      List<TreeViewNode> scannerNodes = new List<TreeViewNode>();
       Mouse.OverrideCursor = Cursors.Wait;
 
       // Loop through the selected devices and update the list for the tree view
@@ -89,11 +89,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
           treeViewNode.Initialize();
 
-          newVariable.Add(treeViewNode);
+          scannerNodes.Add(treeViewNode);
         }
       }
 
-      TreeViewScanners.ItemsSource = newVariable;
+      TreeViewScanners.ItemsSource = scannerNodes;
       TreeViewScanners.Items.Refresh();
       TreeViewScanners.Focus();
       Mouse.OverrideCursor = null;
@@ -106,7 +106,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         a_socketstatus.Data = new Byte[255];
         a_socketstatus.ConnectSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
         // This is a blocking connect to a fixed port, and it runs on the upload worker thread.
-        a_socketstatus.ConnectSocket.Connect(IPAddress.Parse(a_socketstatus.IpAddress), 3436);
+        a_socketstatus.ConnectSocket.Connect(IPAddress.Parse(a_socketstatus.IpAddress), PublicDefs.SocketPort);
         // Status replies arrive through the async callback, starting right after the connect. A
         // failure leaves Connected false and returns false.
         a_socketstatus.ConnectSocket.BeginReceive(a_socketstatus.Data, 0, a_socketstatus.Data.Length, SocketFlags.None, m_asynccallbackSocket, a_socketstatus); 
@@ -394,7 +394,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     private bool UploadXmlFile(SocketStatus a_socketstatus, String a_strXmlFile, bool isSS500)
     {
       bool bPasswordError = false;
-      bool bWifiError = false;
+      bool bForbidden = false;
       bool bHasUploaded = false;
   
       // resource name
@@ -417,14 +417,14 @@ namespace Velneto.LorsaTix.SetupScannerWizard
       // The config file goes first. The command file is sent only if that succeeds, so the device
       // is never told to apply a file it did not receive.
       bHasUploaded = WizardUtils.SendFileToDevice(a_socketstatus.ScannerName, a_socketstatus.IpAddress, a_socketstatus.Password,
-                                                  a_strXmlFile, strResourceName, strFilename, ref bPasswordError, ref bWifiError,
+                                                  a_strXmlFile, strResourceName, strFilename, ref bPasswordError, ref bForbidden,
                                                   ref bTmp);
       if(bHasUploaded)
       {
         // execute cmd after transfer
         String strXmlCmd = AnacondaUtility.GetExecutingDirectory(true) + "CMD\\UCOCMD.xml";
         bHasUploaded = WizardUtils.SendFileToDevice(a_socketstatus.ScannerName, a_socketstatus.IpAddress, a_socketstatus.Password,
-                                                  strXmlCmd, strResourceName, strCmdFilename, ref bPasswordError, ref bWifiError,
+                                                  strXmlCmd, strResourceName, strCmdFilename, ref bPasswordError, ref bForbidden,
                                                   ref bTmp);
       }
           

@@ -128,7 +128,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
             List<String> listNotebooks;
             int iError = EvernoteDI.GetNotebooks(m_evernoteData, out listNotebooks);
-            if (iError != 0)
+            if (iError != EvernoteDI.ERROR_NONE)
             {
                 ShowEvernoteErrorMessage(iError);
                 return;
@@ -154,7 +154,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
             List<string> listTags;
             int iError = EvernoteDI.GetTags(m_evernoteData, out listTags);
-            if (iError != 0)
+            if (iError != EvernoteDI.ERROR_NONE)
             {
                 ShowEvernoteErrorMessage(iError);
                 return;
@@ -187,9 +187,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             switch (a_iError)
             {
-                case 0:
+                case EvernoteDI.ERROR_NONE:
                     break;
-                case 2:
+                case EvernoteDI.ERROR_INVALID_AUTHENTICATION:
                     MessageBox.Show(m_astrs.LoadStr("ERR_EVERNOTE_INVALID_AUTHENTICATION"), m_astrs.LoadStr("TEXT_ERROR"),
                             MessageBoxButton.OK, MessageBoxImage.Hand);
                     break;
@@ -197,7 +197,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                     MessageBox.Show(m_astrs.LoadStr("ERR_EVERNOTE_AUTHENTICATION_EXPIRED"), m_astrs.LoadStr("TEXT_ERROR"),
                             MessageBoxButton.OK, MessageBoxImage.Hand);
                     break;
-                case 6:
+                case EvernoteDI.ERROR_FAILED_CONNECTION:
                     MessageBox.Show(m_astrs.LoadStr("ERR_EVERNOTE_FAILED_CONNECTION"), m_astrs.LoadStr("TEXT_ERROR"),
                             MessageBoxButton.OK, MessageBoxImage.Hand);
                     break;
@@ -268,7 +268,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
             List<String> listNotebooks;
             int iError = EvernoteDI.GetNotebooks(m_evernoteData, out listNotebooks);
-            if (iError != 0)
+            if (iError != EvernoteDI.ERROR_NONE)
             {
                 ShowEvernoteErrorMessage(iError);
                 return false;
@@ -302,7 +302,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 // Otherwise the wait cursor would stay on after an error.
                 Mouse.OverrideCursor = Cursors.Wait;
                 error = GoogleDocsDI.Login(m_googledocsData);
-                if (error != 0)
+                if (error != GoogleDocsDI.ERROR_NONE)
                 {
                     Mouse.OverrideCursor = null;
                     ShowGoogleDocsErrorMessage(error);
@@ -310,7 +310,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 }
 
                 TreeView treeview = GoogleDocsDI.GetFolderView(ref error);
-                if (error != 0)
+                if (error != GoogleDocsDI.ERROR_NONE)
                 {
                     Mouse.OverrideCursor = null;
                     ShowGoogleDocsErrorMessage(error);
@@ -345,13 +345,13 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             switch (a_iError)
             {
-                case 0:
+                case GoogleDocsDI.ERROR_NONE:
                     break;
-                case 2:
+                case GoogleDocsDI.ERROR_INVALID_AUTHENTICATION:
                     MessageBox.Show(m_astrs.LoadStr("ERR_GOOGLEDOCS_INVALID_AUTHENTICATION"), m_astrs.LoadStr("TEXT_ERROR"),
                             MessageBoxButton.OK, MessageBoxImage.Hand);
                     break;
-                case 3:
+                case GoogleDocsDI.ERROR_FAILED_RETRIEVE:
                     MessageBox.Show(m_astrs.LoadStr("ERR_GOOGLEDOCS_FAILED_RETRIEVE"), m_astrs.LoadStr("TEXT_ERROR"),
                             MessageBoxButton.OK, MessageBoxImage.Hand);
                     break;
@@ -401,7 +401,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 
         private bool FindGoogleDocsCollection(TreeNodeCollection a_treenodecollection, string a_strParentNode, string a_strCollection)
         {
-            String strB;
+            String strPath;
             foreach (TreeNode node in a_treenodecollection)
             {
                 // Paths are built from node text joined by a backslash, with no leading separator.
@@ -409,20 +409,20 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 // depth-first order wins.
                 if (string.IsNullOrEmpty(a_strParentNode))
                 {
-                    strB = node.Text;
+                    strPath = node.Text;
                 }
                 else
                 {
-                    strB = a_strParentNode + "\\" + node.Text;
+                    strPath = a_strParentNode + "\\" + node.Text;
                 }
 
-                if (strB == a_strCollection)
+                if (strPath == a_strCollection)
                 {
                     return true;
                 }
 
                 // The child count is checked before recursing, so leaf nodes cost no extra call.
-                if (node.Nodes.Count > 0 && FindGoogleDocsCollection(node.Nodes, strB, a_strCollection))
+                if (node.Nodes.Count > 0 && FindGoogleDocsCollection(node.Nodes, strPath, a_strCollection))
                 {
                     return true;
                 }
@@ -455,14 +455,14 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             try
             {
                 int error = GoogleDocsDI.Login(m_googledocsData);
-                if (error != 0)
+                if (error != GoogleDocsDI.ERROR_NONE)
                 {
                     ShowGoogleDocsErrorMessage(error);
                     return false;
                 }
 
                 TreeView treeview = GoogleDocsDI.GetFolderView(ref error);
-                if (error != 0)
+                if (error != GoogleDocsDI.ERROR_NONE)
                 {
                     ShowGoogleDocsErrorMessage(error);
                     return false;
@@ -527,11 +527,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             {
                 foreach (KFOSItem item in listKfosItem)
                 {
-                    foreach (KFOSItem item2 in m_kfosdata.ItemList)
+                    foreach (KFOSItem storedItem in m_kfosdata.ItemList)
                     {
-                        if (item.Name == item2.Name)
+                        if (item.Name == storedItem.Name)
                         {
-                            item.Value = item2.Value;
+                            item.Value = storedItem.Value;
                             // Only the first stored item with a matching name is used.
                             break;
                         }
@@ -589,7 +589,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             // The cursor is reset before any error message, so the message box is not shown under
             // a wait cursor.
             Mouse.OverrideCursor = null;
-            if (iError != 0)
+            if (iError != KFOSConnector.SUCCESS)
             {
                 ShowKfosErrorMessage(iError, string.Empty);
                 return null;
@@ -610,7 +610,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             Mouse.OverrideCursor = Cursors.Wait;
             iError = KFOSConnector.GetIndexFields(m_kfosdata, out listKfosItem);
             Mouse.OverrideCursor = null;
-            if (iError != 0)
+            if (iError != KFOSConnector.SUCCESS)
             {
                 ShowKfosErrorMessage(iError, string.Empty);
                 return null;
@@ -626,17 +626,17 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         {
             switch (a_iError)
             {
-                case 0:
+                case KFOSConnector.SUCCESS:
                     break;
-                case 7:
+                case KFOSConnector.ERROR_AUTHENTICATION:
                     MessageBox.Show(m_astrs.LoadStr("ERR_KFOS_INVAIDAUTHENTICATION"), m_astrs.LoadStr("TEXT_ERROR"),
                             MessageBoxButton.OK, MessageBoxImage.Hand);
                     break;
-                case 3:
+                case KFOSConnector.ERROR_INVALIDREQUEST:
                     MessageBox.Show(m_astrs.LoadStr("ERR_KFOS_INVALIDREQUEST"), m_astrs.LoadStr("TEXT_ERROR"),
                             MessageBoxButton.OK, MessageBoxImage.Hand);
                     break;
-                case 5:
+                case KFOSConnector.ERROR_INVALIDLICENSE:
                     MessageBox.Show(m_astrs.LoadStr("ERR_KFOS_INVALIDLICENSE"), m_astrs.LoadStr("TEXT_ERROR"),
                             MessageBoxButton.OK, MessageBoxImage.Hand);
                     break;

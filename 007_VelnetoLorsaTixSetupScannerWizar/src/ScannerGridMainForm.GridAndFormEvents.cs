@@ -36,8 +36,8 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         if (selectedRows.Count > 0)
         {
           string fileName = Path.Combine(AnacondaUtility.GetTempPath(), "kss.xml");
-          DataRow row1 = (selectedRows[0].DataBoundItem as DataRowView).Row;
-          bool isSS500 = (bool) row1[nameof (IsSS500Column)];
+          DataRow row = (selectedRows[0].DataBoundItem as DataRowView).Row;
+          bool isSS500 = (bool) row[nameof (IsSS500Column)];
           string filePath = "ssxml";
           string deviceFileName = "kss.xml";
           // SS500 devices keep their configuration under "corona" as kss500.xml. Other devices use
@@ -48,8 +48,8 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             deviceFileName = "kss500.xml";
           }
           // Passed by ref, so the download call may change the HTTPS choice it starts with.
-          bool isSecure = (bool) row1[nameof (HttpsColumn)];
-          if (WizardUtils.GetFileFromDevice(row1["ScannerNameColumn"].ToString(), row1["IPAddressColumn"].ToString(), row1["PasswordColumn"].ToString(), ref blSocketConnected, fileName, filePath, deviceFileName, ref blPasswordInvalid, ref isSecure, (string) row1["MacAddressColumn"]))
+          bool isSecure = (bool) row[nameof (HttpsColumn)];
+          if (WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, fileName, filePath, deviceFileName, ref blPasswordInvalid, ref isSecure, (string) row["MacAddressColumn"]))
           {
             // The certificate callback is detached while the file is opened and attached again
             // afterwards. If OpenConfigFile throws, the catch below is reached before the += runs,
@@ -68,9 +68,9 @@ namespace Velneto.LorsaTix.SetupScannerWizard
           }
         }
       }
-      catch (Exception ex2)
+      catch (Exception ex)
       {
-        AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannersDataGridView_CellDoubleClick", ex2.Message);
+        AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannersDataGridView_CellDoubleClick", ex.Message);
       }
       this.m_blStopRefresh = false;
       this.Cursor = Cursors.Default;
@@ -98,17 +98,17 @@ namespace Velneto.LorsaTix.SetupScannerWizard
       {
         if (this.ScannersDataGridView == null || this.ScannersDataGridView.SelectedRows == null)
           return;
-        bool evaluation = false;
+        bool isPlusSelected = false;
         foreach (DataGridViewRow selectedRow in this.ScannersDataGridView.SelectedRows)
         {
           DataRow row = (selectedRow.DataBoundItem as DataRowView).Row;
           if (row != null && row["ScannerTypeColumn"].ToString() == "730EX Plus")
           {
-            evaluation = true;
+            isPlusSelected = true;
             break;
           }
         }
-        if (evaluation)
+        if (isPlusSelected)
           this.EditWindowsUpdateMenuItem.Enabled = true;
         else
           this.EditWindowsUpdateMenuItem.Enabled = false;
@@ -125,7 +125,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
       // Grid data is saved before the unsaved-changes prompt, so it is kept even if the user
       // cancels the close.
       this.SaveDataGrid();
-      if (this.m_listconfigdata.ToList<ConfigData>().Any<ConfigData>((Func<ConfigData, bool>) (cd => cd.HasChanged)))
+      if (this.m_listconfigdata.ToList<ConfigData>().Any<ConfigData>(cd => cd.HasChanged))
       {
         string caption = this._astrs.LoadStr("TEXT_EXIT");
         // Answering No cancels the close.
@@ -159,16 +159,16 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     /// <summary>
     /// Saves logs from every selected scanner into &lt;folder&gt;\&lt;scanner
     /// name&gt;\&lt;timestamp&gt;. The files are analog.log, device details HTML, a decrypted
-    /// TransactionLog.xml and a post-install log. str1 collects the names of scanners that failed,
-    /// one per line; the final message depends on whether it is empty.
+    /// TransactionLog.xml and a post-install log. strFailedScanners collects the names of scanners
+    /// that failed, one per line; the final message depends on whether it is empty.
     /// </summary>
     private void ScannerDeviceSaveAllLogsMenuItem_Click(object sender, EventArgs e)
     {
-      bool flag = false;
+      bool blFailed = false;
       bool blSocketConnected = false;
       bool blPasswordInvalid = false;
-      string str1 = string.Empty;
-      string str2 = string.Empty;
+      string strFailedScanners = string.Empty;
+      string strLocalFile = string.Empty;
       this.m_blStopRefresh = true;
       DataGridViewSelectedRowCollection selectedRows = this.ScannersDataGridView.SelectedRows;
       if (selectedRows != null && selectedRows.Count > 0)
@@ -176,7 +176,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
         folderBrowserDialog.ShowNewFolderButton = true;
         folderBrowserDialog.Description = this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS_DESCRIPTION");
-        if (DialogResult.OK == folderBrowserDialog.ShowDialog((IWin32Window) this))
+        if (DialogResult.OK == folderBrowserDialog.ShowDialog(this))
         {
           ProgressControl progressWindow = new ProgressControl();
           progressWindow.ProgressControlLabel = this._astrs.LoadStr("TEXT_RETRIEVING_LOGS");
@@ -187,7 +187,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             try
             {
               string path = null;
-              bool isSS1000 = false;
+              bool isSecure = false;
               bool blReachable = false;
               bool blSkipRow = false;
               bool blRetry;
@@ -197,44 +197,44 @@ namespace Velneto.LorsaTix.SetupScannerWizard
               {
                 blRetry = false;
                 blReachable = false;
-                flag = false;
+                blFailed = false;
                 // The scanner counts as unreachable only if both the ping by name and the ping by
                 // IP address with MAC fail.
-                if (!DeviceUtility.PingIp(row["ScannerNameColumn"].ToString(), (string) null) && !DeviceUtility.PingIp(row["IPAddressColumn"].ToString(), row["MacAddressColumn"].ToString()))
-                  flag = true;
-                if (!flag)
+                if (!DeviceUtility.PingIp(row["ScannerNameColumn"].ToString(), null) && !DeviceUtility.PingIp(row["IPAddressColumn"].ToString(), row["MacAddressColumn"].ToString()))
+                  blFailed = true;
+                if (!blFailed)
                 {
                   blReachable = true;
                   // The timestamp uses the format yyyyMMdd_HHmmss, where HH is the 24-hour hour.
-                  path = string.Format("{0}\\{1}\\{2}", (object) folderBrowserDialog.SelectedPath, (object) row[nameof (ScannerNameColumn)].ToString(), (object) DateTime.Now.ToString("yyyyMMdd_HHmmss"));
+                  path = string.Format("{0}\\{1}\\{2}", folderBrowserDialog.SelectedPath, row[nameof (ScannerNameColumn)].ToString(), DateTime.Now.ToString("yyyyMMdd_HHmmss"));
                   if (!Directory.Exists(path))
                     Directory.CreateDirectory(path);
                   // Seeds the HTTPS flag for this row. The ref calls below may update it, and
                   // later downloads reuse the result.
-                  isSS1000 = (bool) row["HttpsColumn"];
-                  str2 = string.Format("{0}\\{1}", (object) path, (object) "analog.log");
-                  if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, str2, "sslog", "analog.log", ref blPasswordInvalid, ref isSS1000, (string) null))
+                  isSecure = (bool) row["HttpsColumn"];
+                  strLocalFile = string.Format("{0}\\{1}", path, "analog.log");
+                  if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, strLocalFile, "sslog", "analog.log", ref blPasswordInvalid, ref isSecure, null))
                   {
                     AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", "Could not retrieve the analog file.");
                     // The call itself flagged a bad password, so the row is marked failed without
                     // prompting.
                     if (blPasswordInvalid)
                     {
-                      flag = true;
+                      blFailed = true;
                     }
                     else if (blSocketConnected)
                     {
                       // Connected but the download failed, which is treated as a bad password. The
                       // progress window is closed so the prompt is not hidden behind it.
                       this.StopProgressWindow(progressWindow);
-                      if (MessageBox.Show(string.Format(this._astrs.LoadStr("ERR_INVALIDPASSWORD"), (object) row["ScannerNameColumn"].ToString()), this._astrs.LoadStr("TEXT_ERROR"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                      if (MessageBox.Show(string.Format(this._astrs.LoadStr("ERR_INVALIDPASSWORD"), row["ScannerNameColumn"].ToString()), this._astrs.LoadStr("TEXT_ERROR"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                       {
                         PasswordDialog passwordDialog = new PasswordDialog();
                         if (passwordDialog.ShowDialog() == DialogResult.OK)
                         {
                           // The new password is written back to the grid row, so later downloads
                           // and grid saves use it.
-                          row["PasswordColumn"] = (object) passwordDialog.Password;
+                          row["PasswordColumn"] = passwordDialog.Password;
                           // The previous progress window was stopped, so a fresh one is started
                           // before retrying.
                           progressWindow = new ProgressControl();
@@ -255,50 +255,50 @@ namespace Velneto.LorsaTix.SetupScannerWizard
               while (blRetry);
               if (blSkipRow)
               {
-                flag = true;
-                str1 += string.Format("{0}\n", (object) row["ScannerNameColumn"].ToString());
+                blFailed = true;
+                strFailedScanners += string.Format("{0}\n", row["ScannerNameColumn"].ToString());
                 // Restarts progress for the next row, because it was stopped before the prompt.
                 progressWindow = new ProgressControl();
                 progressWindow.ProgressControlLabel = this._astrs.LoadStr("TEXT_RETRIEVING_LOGS");
                 progressWindow.StartProgress(this._astrs.LoadStr("TEXT_PLEASE_WAIT"));
                 continue;
               }
-              // Unreachable rows skip the downloads. flag is still set for them, so they are
+              // Unreachable rows skip the downloads. blFailed is still set for them, so they are
               // reported as failed.
               if (blReachable)
               {
                 if ((bool) row["IsSS500Column"])
-                  str2 = string.Format("{0}\\{1}", (object) path, (object) "KSS500DeviceDetails.html");
+                  strLocalFile = string.Format("{0}\\{1}", path, "KSS500DeviceDetails.html");
                 else
-                  str2 = str2 = string.Format("{0}\\{1}", (object) path, (object) "DeviceDetails.html");
-                if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, str2, "sslog", (bool) row["IsSS500Column"] ? "KSS500DeviceDetails.html" : "DeviceDetails.html", ref blPasswordInvalid, ref isSS1000, (string) null))
+                  strLocalFile = string.Format("{0}\\{1}", path, "DeviceDetails.html");
+                if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, strLocalFile, "sslog", (bool) row["IsSS500Column"] ? "KSS500DeviceDetails.html" : "DeviceDetails.html", ref blPasswordInvalid, ref isSecure, null))
                 {
                   AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", "Could not retrieve the device details html file.");
                   if (blPasswordInvalid)
-                    flag = true;
+                    blFailed = true;
                 }
-                str2 = string.Format("{0}\\{1}", (object) path, (object) "TransactionLog.xml");
-                if (WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, str2, "sslog", "TransactionLog.xml", ref blPasswordInvalid, ref isSS1000, (string) null))
+                strLocalFile = string.Format("{0}\\{1}", path, "TransactionLog.xml");
+                if (WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, strLocalFile, "sslog", "TransactionLog.xml", ref blPasswordInvalid, ref isSecure, null))
                 {
-                  if (File.Exists(str2))
+                  if (File.Exists(strLocalFile))
                   {
                     // Decrypts into a .tmp file and then replaces the downloaded file. On any
                     // error both files are deleted, so no encrypted copy stays in the output
                     // folder.
-                    string str3 = str2 + ".tmp";
+                    string strTempFile = strLocalFile + ".tmp";
                     try
                     {
-                      new DataEncrypt().DecryptFile(str2, str3);
-                      AnacondaUtility.DeleteFile(str2);
-                      File.Move(str3, str2);
-                      AnacondaUtility.DeleteFile(str3);
+                      new DataEncrypt().DecryptFile(strLocalFile, strTempFile);
+                      AnacondaUtility.DeleteFile(strLocalFile);
+                      File.Move(strTempFile, strLocalFile);
+                      AnacondaUtility.DeleteFile(strTempFile);
                     }
                     catch (Exception ex)
                     {
-                      if (File.Exists(str2))
-                        AnacondaUtility.DeleteFile(str2);
-                      if (File.Exists(str3))
-                        AnacondaUtility.DeleteFile(str3);
+                      if (File.Exists(strLocalFile))
+                        AnacondaUtility.DeleteFile(strLocalFile);
+                      if (File.Exists(strTempFile))
+                        AnacondaUtility.DeleteFile(strTempFile);
                       AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", "Could not decrypt the transaction log file.");
                       AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", ex.Message);
                     }
@@ -310,24 +310,24 @@ namespace Velneto.LorsaTix.SetupScannerWizard
                 {
                   AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", "Could not download the transaction log file.");
                   if (blPasswordInvalid)
-                    flag = true;
+                    blFailed = true;
                 }
-                str2 = string.Format("{0}\\{1}", (object) path, (object) "KSSPostInstall.log");
+                strLocalFile = string.Format("{0}\\{1}", path, "KSSPostInstall.log");
                 if ((bool) row["IsSS500Column"])
-                  str2 = string.Format("{0}\\{1}", (object) path, (object) "KSS500PostInstall.log");
+                  strLocalFile = string.Format("{0}\\{1}", path, "KSS500PostInstall.log");
                 else
-                  str2 = str2 = string.Format("{0}\\{1}", (object) path, (object) "KSSPostInstall.log");
-                if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, str2, "sslog", (bool) row["IsSS500Column"] ? "KSS500PostInstall.log" : "KSSPostInstall.log", ref blPasswordInvalid, ref isSS1000, (string) null))
+                  strLocalFile = string.Format("{0}\\{1}", path, "KSSPostInstall.log");
+                if (!WizardUtils.GetFileFromDevice(row["ScannerNameColumn"].ToString(), row["IPAddressColumn"].ToString(), row["PasswordColumn"].ToString(), ref blSocketConnected, strLocalFile, "sslog", (bool) row["IsSS500Column"] ? "KSS500PostInstall.log" : "KSSPostInstall.log", ref blPasswordInvalid, ref isSecure, null))
                 {
                   AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", "Could not retrieve the post install log file.");
                   if (blPasswordInvalid)
-                    flag = true;
+                    blFailed = true;
                 }
               }
               // Only rows with no failure get the last-command and status updates.
-              if (flag)
+              if (blFailed)
               {
-                str1 += string.Format("{0}\n", (object) row["ScannerNameColumn"].ToString());
+                strFailedScanners += string.Format("{0}\n", row["ScannerNameColumn"].ToString());
               }
               else
               {
@@ -337,22 +337,22 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             }
             catch (Exception ex)
             {
-              flag = true;
+              blFailed = true;
               AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", ex.Message);
-              str1 += string.Format("{0}\n", (object) row["ScannerNameColumn"].ToString());
+              strFailedScanners += string.Format("{0}\n", row["ScannerNameColumn"].ToString());
             }
           }
           // The progress window in use at this point may be a replacement made during a retry or
           // skip.
           this.StopProgressWindow(progressWindow);
-          if (!string.IsNullOrEmpty(str1))
+          if (!string.IsNullOrEmpty(strFailedScanners))
           {
-            AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", string.Format("Failed to retrieve all logs from: {0}", (object) str1));
-            MessageBox.Show(string.Format(this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS_ERR"), (object) str1), this._astrs.LoadStr("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            AnaLog.Log(LogLevel.ERROR, "ScannerGrid:ScannerDeviceSaveAllLogsMenuItem_Click", string.Format("Failed to retrieve all logs from: {0}", strFailedScanners));
+            MessageBox.Show(string.Format(this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS_ERR"), strFailedScanners), this._astrs.LoadStr("TEXT_ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
           }
           else
           {
-            MessageBox.Show(string.Format(this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS_COMPLETE"), (object) folderBrowserDialog.SelectedPath), this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show(string.Format(this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS_COMPLETE"), folderBrowserDialog.SelectedPath), this._astrs.LoadStr("TEXT_SAVE_ALL_LOGS"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
           }
         }
       }
@@ -366,7 +366,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     private void ListBox_DrawItem(object sender, DrawItemEventArgs e)
     {
       e.DrawBackground();
-      ConfigData configData = (ConfigData) null;
+      ConfigData configData = null;
       // Guards against drawing before the list is filled or with an index outside it; -1 is passed
       // when the list is empty.
       if (e.Index >= 0 && this.m_listconfigdata != null && (this.m_listconfigdata.Count > 0 && e.Index < this.m_listconfigdata.Count))
@@ -375,11 +375,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
         return;
       // Unsaved configurations are marked with a trailing " *" and drawn in red. White is used on
       // the selected background.
-      string s = configData.HasChanged ? string.Format("{0} *", (object) configData.ConfigName) : configData.ConfigName;
+      string text = configData.HasChanged ? string.Format("{0} *", configData.ConfigName) : configData.ConfigName;
       Brush brush = configData.HasChanged ? Brushes.Red : Brushes.Black;
-      if (e.State.HasFlag((Enum) DrawItemState.Selected))
+      if (e.State.HasFlag(DrawItemState.Selected))
         brush = Brushes.White;
-      e.Graphics.DrawString(s, e.Font, brush, (RectangleF) e.Bounds, StringFormat.GenericDefault);
+      e.Graphics.DrawString(text, e.Font, brush, e.Bounds, StringFormat.GenericDefault);
       e.DrawFocusRectangle();
     }
 
