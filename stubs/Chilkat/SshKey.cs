@@ -1,5 +1,5 @@
 // Stand-in for Chilkat.SshKey (the Chilkat SSH component is not to be had): the members that
-// 007's destinations window calls to read an SFTP key file and keep it as XML. RSA keys are read
+// SetupScannerWizard's destinations window calls to read an SFTP key file and keep it as XML. RSA keys are read
 // from OpenSSH (PEM, unencrypted), OpenSSH and RFC 4716 public keys, PuTTY (.ppk, unencrypted)
 // and .NET XML; the XML written is RSA.ToXmlString's.
 using System;

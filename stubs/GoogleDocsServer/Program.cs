@@ -1,5 +1,5 @@
 // Stand-in for the Google Docs service: ClientLogin sign-in and the documents list's folder feed
-// (GData 3.0), as 007's GoogleDocsDI calls them, on http://127.0.0.1:<port>/.
+// (GData 3.0), as SetupScannerWizard's GoogleDocsDI calls them, on http://127.0.0.1:<port>/.
 // Usage: GoogleDocsServer <accounts.xml> [port]
 // accounts.xml: <accounts><account email="..." password="..."><folder id="folder:1" title="..." parent="folder:0"/>...</account></accounts>
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the KFOS document server's SOAP services that 005's KFOSConnector calls through its
+// Stand-in for the KFOS document server's SOAP services that Infrastructure's KFOSConnector calls through its
 // web-service clients (KFOS/*.cs). Every path of the connector asks isLicenseValid first and stops
 // at its refusal, so only that is answered (document/literal SOAP 1.1 on 127.0.0.1): the licence is
 // never valid (resultCode 5); there is no key or setting that changes that. Any other operation

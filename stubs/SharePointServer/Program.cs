@@ -1,5 +1,5 @@
 // Stand-in for SharePoint's Lists web service (<site>/_vti_bin/Lists.asmx), the two operations that
-// 005's SiteQuery calls: GetListCollection (GetDocumentsLibrary) and GetList (GetFieldsByList),
+// Infrastructure's SiteQuery calls: GetListCollection (GetDocumentsLibrary) and GetList (GetFieldsByList),
 // SOAP 1.1 on 127.0.0.1. The site's lists and fields, and the users it accepts, come from the data
 // file given on the command line (see sample-site.xml); a list it does not hold gives a SOAP fault.
 //

@@ -1,4 +1,4 @@
-// Stand-in for the Extended WPF Toolkit's MessageBox: the three Show forms that 007 calls, handed
+// Stand-in for the Extended WPF Toolkit's MessageBox: the three Show forms that SetupScannerWizard calls, handed
 // on to the framework's own WPF message box.
 using System.Windows;
 

@@ -1,4 +1,4 @@
-// Build tool of 007: encrypts each plain data file into its target with DataEncrypt, the form in
+// Build tool of SetupScannerWizard: encrypts each plain data file into its target with DataEncrypt, the form in
 // which the program reads its command templates and default configuration.
 // Usage: EncryptDataFiles <plain file> <encrypted file> [<plain file> <encrypted file> ...]
 using System.IO;
