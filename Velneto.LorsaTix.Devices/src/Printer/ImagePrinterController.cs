@@ -49,8 +49,7 @@ namespace Velneto.LorsaTix.Devices.Printer
 		{
 			// GDI+ images need their source stream to stay open, so the stream is left open here
 			// and disposed by OnPrintPage after the image has been drawn.
-			Stream stream = DocumentStreamEnumerator.Current;
-			return Image.FromStream(stream);
+			return Image.FromStream(DocumentStreamEnumerator.Current);
 		}
 
 		/// <summary>
