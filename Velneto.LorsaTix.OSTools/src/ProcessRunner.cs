@@ -134,7 +134,7 @@ namespace Velneto.LorsaTix.OSTools
       try
       {
         // The "runas" verb only takes effect through ShellExecute, so admin runs force
-        // UseShellExecute on below.
+        // UseShellExecute on below, and ShellExecute runs redirect no output.
         bool runAsAdmin = command.EndsWith("cmd.exe", StringComparison.CurrentCultureIgnoreCase);
         if (command.EndsWith("DraraRel.exe", StringComparison.CurrentCultureIgnoreCase))
         {
@@ -145,11 +145,11 @@ namespace Velneto.LorsaTix.OSTools
         {
           Verb = runAsAdmin ? "runas" : "",
           CreateNoWindow = !ShowWindow,
-          UseShellExecute = !runAsAdmin && UseShellExecute,
+          UseShellExecute = runAsAdmin || UseShellExecute,
           LoadUserProfile = true,
-          RedirectStandardError = RedirectIO,
-          RedirectStandardInput = RedirectIO,
-          RedirectStandardOutput = RedirectIO,
+          RedirectStandardError = RedirectIO && !runAsAdmin,
+          RedirectStandardInput = RedirectIO && !runAsAdmin,
+          RedirectStandardOutput = RedirectIO && !runAsAdmin,
           WorkingDirectory = workingDirectory,
         };
 
@@ -158,7 +158,7 @@ namespace Velneto.LorsaTix.OSTools
         process.ErrorDataReceived += ProcessOutputHandler;
 
         process.Start();
-        if (RedirectIO)
+        if (RedirectIO && !runAsAdmin)
         {
           // Must follow Start; reading asynchronously keeps full pipe buffers from blocking the
           // child.

@@ -766,7 +766,7 @@ namespace Velneto.LorsaTix.SetupScannerWizard
             }
 
             //Font - see: http://support.microsoft.com/default.aspx?scid=kb;en-us;814355
-            Font f = new Font("Tahoma", m_iLabelPointSize12, FontStyle.Bold);
+            Font f = new Font("Tahoma", m_iLabelPointSize, FontStyle.Bold);
 
             //Create Label
             m_labelText = new Label();

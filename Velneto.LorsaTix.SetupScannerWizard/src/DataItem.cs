@@ -77,12 +77,11 @@ namespace Velneto.LorsaTix.SetupScannerWizard
 		        }
 
 			/// <summary>
-			/// Appends iValue to the display text, so items built from a string, bool or component
-			/// show a trailing 0, e.g. "Name0".
+			/// The display text, which a list without a display member shows.
 			/// </summary>
 			public override string ToString()
 			{
-				return string.Format("{0}{1}", DisplayString, iValue);
+				return DisplayString;
 			}
 		}
     }

@@ -98,6 +98,14 @@ namespace Velneto.LorsaTix.Tests
             copy.XmlFile = second;
             copy.WriteXML(false);
             Assert.Equal(PlainXml(first), PlainXml(second));
+
+            // Every type the writer names reads back.
+            copy.ConfigType = PublicDefs.ConfigType.FE;
+            copy.WriteXML(false);
+            var fe = new SysConfig(second);
+            fe.ReadXML(true);
+            fe.CloseXmlReader();
+            Assert.Equal(PublicDefs.ConfigType.FE, fe.ConfigType);
         }
 
         [Fact]

@@ -591,6 +591,9 @@ namespace Velneto.LorsaTix.Infrastructure
                         case "Diagnostic":
                             _configType = PublicDefs.ConfigType.Diagnostic;
                             break;
+                        case "FE":
+                            _configType = PublicDefs.ConfigType.FE;
+                            break;
                         case "Reset":
                             _configType = PublicDefs.ConfigType.Reset;
                             break;
