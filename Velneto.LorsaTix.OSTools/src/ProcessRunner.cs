@@ -140,6 +140,7 @@ namespace Velneto.LorsaTix.OSTools
         {
           runAsAdmin = true;
         }
+        bool redirectIO = RedirectIO && !runAsAdmin;
 
         var processStartInfo = new ProcessStartInfo(command, arguments)
         {
@@ -147,9 +148,9 @@ namespace Velneto.LorsaTix.OSTools
           CreateNoWindow = !ShowWindow,
           UseShellExecute = runAsAdmin || UseShellExecute,
           LoadUserProfile = true,
-          RedirectStandardError = RedirectIO && !runAsAdmin,
-          RedirectStandardInput = RedirectIO && !runAsAdmin,
-          RedirectStandardOutput = RedirectIO && !runAsAdmin,
+          RedirectStandardError = redirectIO,
+          RedirectStandardInput = redirectIO,
+          RedirectStandardOutput = redirectIO,
           WorkingDirectory = workingDirectory,
         };
 
@@ -158,7 +159,7 @@ namespace Velneto.LorsaTix.OSTools
         process.ErrorDataReceived += ProcessOutputHandler;
 
         process.Start();
-        if (RedirectIO && !runAsAdmin)
+        if (redirectIO)
         {
           // Must follow Start; reading asynchronously keeps full pipe buffers from blocking the
           // child.

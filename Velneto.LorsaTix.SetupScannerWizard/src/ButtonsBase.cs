@@ -51,10 +51,6 @@ namespace Velneto.LorsaTix.SetupScannerWizard
     ///</summary>
     private int m_iLabelPointSize = 16;
     /// <summary>
-    /// Label point size.
-    ///</summary>
-    private int m_iLabelPointSize12 = 12;
-    /// <summary>
     /// Tool tip class
     ///</summary>
     private ToolTip m_tooltip = null;
